@@ -1,0 +1,1106 @@
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
+{
+    private static void Write(Proto_JavaNet.FightObj a, ProtoBuf.ProtoWriter b)
+    {
+        // Only the exact FightObj type can be written. A subclass throws here rather than losing
+        // its extra members in silence.
+        if (((object)(a)).GetType() != (object)typeof(Proto_JavaNet.FightObj))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightObj), ((object)(a)).GetType());
+        }
+
+        {
+            // fightObjId is always written, even when it is 0 or -1, so field 1 is present in
+            // every encoded FightObj.
+            int num2 = a.fightObjId;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            int num3 = a.tableId;
+            // Each optional integer is skipped when it holds -1, so -1 is the value readers assume
+            // when the field is missing. A real value of -1 can therefore never be sent. Changing
+            // this sentinel on one side only makes round trips lose data.
+            if (num3 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            }
+            Proto_JavaNet.TableType tableType = a.tableType;
+            // NORMAL is the default and is left off the wire. The NORMAL case in the switch below
+            // can never be reached from here.
+            if ((tableType != Proto_JavaNet.TableType.NORMAL))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                Proto_JavaNet.TableType num5 = tableType;
+                // The wire numbers 0 to 3 are tied to these enum members by this switch, not by
+                // their numeric values in C#. Reordering the enum is safe, but changing these
+                // numbers breaks other readers. A value outside the four members throws instead of
+                // writing an unknown number.
+                switch (num5)
+                {
+                case Proto_JavaNet.TableType.NORMAL:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                    break;
+                case Proto_JavaNet.TableType.BOOS:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    break;
+                case Proto_JavaNet.TableType.HERO:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                    break;
+                case Proto_JavaNet.TableType.EMPLOY:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, num5);
+                    break;
+                }
+            }
+            int num6 = a.tableParam;
+            if (num6 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num6, b);
+            }
+            int num7 = a.level;
+            if (num7 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num7, b);
+            }
+            int num8 = a.px;
+            if (num8 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num8, b);
+            }
+            int num9 = a.py;
+            if (num9 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num9, b);
+            }
+            int num10 = a.posFace;
+            if (num10 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num10, b);
+            }
+            int num11 = a.maxHp;
+            if (num11 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num11, b);
+            }
+            int num12 = a.curHp;
+            if (num12 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num12, b);
+            }
+            int num13 = a.maxMagic;
+            if (num13 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num13, b);
+            }
+            int num14 = a.curMagic;
+            if (num14 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num14, b);
+            }
+            int num15 = a.moveSpeed;
+            if (num15 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num15, b);
+            }
+            // A null list writes nothing, and so does an empty one. A reader cannot tell the two
+            // apart, because both decode as an absent field.
+            System.Collections.Generic.List<Proto_JavaNet.PartObj> parts = a.parts;
+            if (parts != null)
+            {
+                System.Collections.Generic.List<Proto_JavaNet.PartObj>.Enumerator enumerator1 = parts.GetEnumerator();
+                try
+                {
+                    while (enumerator1.MoveNext())
+                    {
+                        Proto_JavaNet.PartObj current = enumerator1.Current;
+                        // Each part is written as its own length-delimited entry under field 15,
+                        // one header per element, not as a packed block. Field 14 is never used by
+                        // this type.
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, b);
+                        // StartSubItem and EndSubItem reserve and then fill in the length prefix
+                        // of the nested message. They must stay paired around the nested Write, or
+                        // every later field is misread.
+                        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(current, b);
+                        Write(current, b);
+                        ProtoBuf.ProtoWriter.EndSubItem(token1, b);
+                    }
+                }
+                finally
+                {
+                    enumerator1.Dispose();
+                }
+            }
+            int num16 = a.npcId;
+            if (num16 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num16, b);
+            }
+            System.Collections.Generic.List<Proto_JavaNet.BattleSkill> skills = a.skills;
+            if (skills != null)
+            {
+                System.Collections.Generic.List<Proto_JavaNet.BattleSkill>.Enumerator enumerator2 = skills.GetEnumerator();
+                try
+                {
+                    while (enumerator2.MoveNext())
+                    {
+                        Proto_JavaNet.BattleSkill current = enumerator2.Current;
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, b);
+                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(current, b);
+                        Write(current, b);
+                        ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+                    }
+                }
+                finally
+                {
+                    enumerator2.Dispose();
+                }
+            }
+            bool isPlayOpenAni = a.isPlayOpenAni;
+            // This field is written only when the flag is false, the reverse of the other flags,
+            // so true is the value a reader assumes when field 18 is absent. Inverting the test
+            // would drop every false value from the wire.
+            if (!isPlayOpenAni)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteBoolean(isPlayOpenAni, b);
+            }
+            Proto_JavaNet.TargetType type = a.type;
+            // SELF is the default and is skipped. A missing field 19 therefore decodes to whatever
+            // the FightObj constructor assigns.
+            if ((type != Proto_JavaNet.TargetType.SELF))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, b);
+                Proto_JavaNet.TargetType num18 = type;
+                // The mapping is fixed to SELF=0, NPC=1, FENME=2, MAINENEMY=3, and any other value
+                // throws. The reader uses the same numbers and must be kept in step with this
+                // switch.
+                switch (num18)
+                {
+                case Proto_JavaNet.TargetType.SELF:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                    break;
+                case Proto_JavaNet.TargetType.NPC:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    break;
+                case Proto_JavaNet.TargetType.FENME:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                    break;
+                case Proto_JavaNet.TargetType.MAINENEMY:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, num18);
+                    break;
+                }
+            }
+            int num19 = a.id;
+            if (num19 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num19, b);
+            }
+            // guildId is a 64-bit value written as a varint. A -1 sentinel is compared as a long
+            // here, and the reader uses ReadInt64 to match.
+            long num20 = a.guildId;
+            if (num20 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt64(num20, b);
+            }
+            int num21 = a.groupId;
+            if (num21 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num21, b);
+            }
+            bool controlRole = a.controlRole;
+            // controlRole, isCall and isEmploy are written only when true, so false is their
+            // assumed default.
+            if (controlRole)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteBoolean(controlRole, b);
+            }
+            int num23 = a.equipId;
+            if (num23 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num23, b);
+            }
+            bool isCall = a.isCall;
+            if (isCall)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteBoolean(isCall, b);
+            }
+            // equipInfo is a single nested message. It is written only when it is not null, framed
+            // as a length-delimited field 26.
+            Proto_JavaNet.ItemShowInfo equipInfo = a.equipInfo;
+            if (equipInfo != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.String, b);
+                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(equipInfo, b);
+                Write(equipInfo, b);
+                ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+            }
+            int num25 = a.score;
+            if (num25 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num25, b);
+            }
+            int num26 = a.cost;
+            if (num26 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num26, b);
+            }
+            int num27 = a.kills;
+            if (num27 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num27, b);
+            }
+            int num28 = a.deaths;
+            if (num28 != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(num28, b);
+            }
+            int callLiftTime = a.callLiftTime;
+            // callLiftTime is skipped at 0, not at -1 like the other integers, so 0 is the value
+            // assumed when field 31 is missing. A -1 here is written out.
+            if (callLiftTime != 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(callLiftTime, b);
+            }
+            int assist = a.assist;
+            if (assist != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(assist, b);
+            }
+            int skin = a.skin;
+            if (skin != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(skin, b);
+            }
+            int reviveTime = a.reviveTime;
+            if (reviveTime != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(reviveTime, b);
+            }
+            int magicRecovery = a.magicRecovery;
+            if (magicRecovery != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(magicRecovery, b);
+            }
+            bool isEmploy = a.isEmploy;
+            if (isEmploy)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteBoolean(isEmploy, b);
+            }
+            int grade = a.grade;
+            if (grade != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(grade, b);
+            }
+            int fightVlaue = a.fightVlaue;
+            if (fightVlaue != -1)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteInt32(fightVlaue, b);
+            }
+            // Unknown fields that were kept when the object was read are written back after all
+            // the known ones. This lets data from a newer schema survive a read and write cycle.
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+    }
+
+    /// <summary>
+    /// Reads fields in any order until the end of the message. When a is null, a new FightObj is
+    /// created the first time a field is seen, or at the end if there were none. Each time an
+    /// object is created it is registered with NoteObject, so the reader can keep track of it. A
+    /// field that appears twice keeps the last value, except for the lists, which collect entries.
+    /// </summary>
+    private static Proto_JavaNet.FightObj Read(Proto_JavaNet.FightObj a, ProtoBuf.ProtoReader b)
+    {
+        int num2;
+        Proto_JavaNet.TableType tableType;
+        Proto_JavaNet.TargetType targetType;
+        // ReadFieldHeader returns 0 at the end of the message or sub-item, and that ends the loop.
+        while ((num2 = b.ReadFieldHeader()) > 0)
+        {
+            if (num2 != 1)
+            {
+                if (num2 != 2)
+                {
+                    if (num2 != 3)
+                    {
+                        if (num2 != 4)
+                        {
+                            if (num2 != 5)
+                            {
+                                if (num2 != 6)
+                                {
+                                    if (num2 != 7)
+                                    {
+                                        if (num2 != 8)
+                                        {
+                                            if (num2 != 9)
+                                            {
+                                                if (num2 != 10)
+                                                {
+                                                    if (num2 != 11)
+                                                    {
+                                                        if (num2 != 12)
+                                                        {
+                                                            if (num2 != 13)
+                                                            {
+                                                                if (num2 != 15)
+                                                                {
+                                                                    if (num2 != 16)
+                                                                    {
+                                                                        if (num2 != 17)
+                                                                        {
+                                                                            if (num2 != 18)
+                                                                            {
+                                                                                if (num2 != 19)
+                                                                                {
+                                                                                    if (num2 != 20)
+                                                                                    {
+                                                                                        if (num2 != 21)
+                                                                                        {
+                                                                                            if (num2 != 22)
+                                                                                            {
+                                                                                                if (num2 != 23)
+                                                                                                {
+                                                                                                    if (num2 != 24)
+                                                                                                    {
+                                                                                                        if (num2 != 25)
+                                                                                                        {
+                                                                                                            if (num2 != 26)
+                                                                                                            {
+                                                                                                                if (num2 != 27)
+                                                                                                                {
+                                                                                                                    if (num2 != 28)
+                                                                                                                    {
+                                                                                                                        if (num2 != 29)
+                                                                                                                        {
+                                                                                                                            if (num2 != 30)
+                                                                                                                            {
+                                                                                                                                if (num2 != 31)
+                                                                                                                                {
+                                                                                                                                    if (num2 != 32)
+                                                                                                                                    {
+                                                                                                                                        if (num2 != 33)
+                                                                                                                                        {
+                                                                                                                                            if (num2 != 34)
+                                                                                                                                            {
+                                                                                                                                                if (num2 != 35)
+                                                                                                                                                {
+                                                                                                                                                    if (num2 != 36)
+                                                                                                                                                    {
+                                                                                                                                                        if (num2 != 37)
+                                                                                                                                                        {
+                                                                                                                                                            if (num2 != 38)
+                                                                                                                                                            {
+                                                                                                                                                                // Any field number not handled above, including 14,
+                                                                                                                                                                // is stored as extension data rather than thrown
+                                                                                                                                                                // away, so Write can emit it again.
+                                                                                                                                                                if ((object)(a) == null)
+                                                                                                                                                                {
+                                                                                                                                                                    Proto_JavaNet.FightObj obj41 = new Proto_JavaNet.FightObj();
+                                                                                                                                                                    ProtoBuf.ProtoReader.NoteObject(obj41, b);
+                                                                                                                                                                    a = obj41;
+                                                                                                                                                                }
+                                                                                                                                                                b.AppendExtensionData(a);
+                                                                                                                                                            }
+                                                                                                                                                            else
+                                                                                                                                                            {
+                                                                                                                                                                if ((object)(a) == null)
+                                                                                                                                                                {
+                                                                                                                                                                    Proto_JavaNet.FightObj obj40 = new Proto_JavaNet.FightObj();
+                                                                                                                                                                    ProtoBuf.ProtoReader.NoteObject(obj40, b);
+                                                                                                                                                                    a = obj40;
+                                                                                                                                                                }
+                                                                                                                                                                int num47 = b.ReadInt32();
+                                                                                                                                                                a.fightVlaue = num47;
+                                                                                                                                                            }
+                                                                                                                                                        }
+                                                                                                                                                        else
+                                                                                                                                                        {
+                                                                                                                                                            if ((object)(a) == null)
+                                                                                                                                                            {
+                                                                                                                                                                Proto_JavaNet.FightObj obj39 = new Proto_JavaNet.FightObj();
+                                                                                                                                                                ProtoBuf.ProtoReader.NoteObject(obj39, b);
+                                                                                                                                                                a = obj39;
+                                                                                                                                                            }
+                                                                                                                                                            int num46 = b.ReadInt32();
+                                                                                                                                                            a.grade = num46;
+                                                                                                                                                        }
+                                                                                                                                                    }
+                                                                                                                                                    else
+                                                                                                                                                    {
+                                                                                                                                                        if ((object)(a) == null)
+                                                                                                                                                        {
+                                                                                                                                                            Proto_JavaNet.FightObj obj38 = new Proto_JavaNet.FightObj();
+                                                                                                                                                            ProtoBuf.ProtoReader.NoteObject(obj38, b);
+                                                                                                                                                            a = obj38;
+                                                                                                                                                        }
+                                                                                                                                                        bool isEmploy = b.ReadBoolean();
+                                                                                                                                                        a.isEmploy = isEmploy;
+                                                                                                                                                    }
+                                                                                                                                                }
+                                                                                                                                                else
+                                                                                                                                                {
+                                                                                                                                                    if ((object)(a) == null)
+                                                                                                                                                    {
+                                                                                                                                                        Proto_JavaNet.FightObj obj37 = new Proto_JavaNet.FightObj();
+                                                                                                                                                        ProtoBuf.ProtoReader.NoteObject(obj37, b);
+                                                                                                                                                        a = obj37;
+                                                                                                                                                    }
+                                                                                                                                                    int num45 = b.ReadInt32();
+                                                                                                                                                    a.magicRecovery = num45;
+                                                                                                                                                }
+                                                                                                                                            }
+                                                                                                                                            else
+                                                                                                                                            {
+                                                                                                                                                if ((object)(a) == null)
+                                                                                                                                                {
+                                                                                                                                                    Proto_JavaNet.FightObj obj36 = new Proto_JavaNet.FightObj();
+                                                                                                                                                    ProtoBuf.ProtoReader.NoteObject(obj36, b);
+                                                                                                                                                    a = obj36;
+                                                                                                                                                }
+                                                                                                                                                int num44 = b.ReadInt32();
+                                                                                                                                                a.reviveTime = num44;
+                                                                                                                                            }
+                                                                                                                                        }
+                                                                                                                                        else
+                                                                                                                                        {
+                                                                                                                                            if ((object)(a) == null)
+                                                                                                                                            {
+                                                                                                                                                Proto_JavaNet.FightObj obj35 = new Proto_JavaNet.FightObj();
+                                                                                                                                                ProtoBuf.ProtoReader.NoteObject(obj35, b);
+                                                                                                                                                a = obj35;
+                                                                                                                                            }
+                                                                                                                                            int num43 = b.ReadInt32();
+                                                                                                                                            a.skin = num43;
+                                                                                                                                        }
+                                                                                                                                    }
+                                                                                                                                    else
+                                                                                                                                    {
+                                                                                                                                        if ((object)(a) == null)
+                                                                                                                                        {
+                                                                                                                                            Proto_JavaNet.FightObj obj34 = new Proto_JavaNet.FightObj();
+                                                                                                                                            ProtoBuf.ProtoReader.NoteObject(obj34, b);
+                                                                                                                                            a = obj34;
+                                                                                                                                        }
+                                                                                                                                        int num42 = b.ReadInt32();
+                                                                                                                                        a.assist = num42;
+                                                                                                                                    }
+                                                                                                                                }
+                                                                                                                                else
+                                                                                                                                {
+                                                                                                                                    if ((object)(a) == null)
+                                                                                                                                    {
+                                                                                                                                        Proto_JavaNet.FightObj obj33 = new Proto_JavaNet.FightObj();
+                                                                                                                                        ProtoBuf.ProtoReader.NoteObject(obj33, b);
+                                                                                                                                        a = obj33;
+                                                                                                                                    }
+                                                                                                                                    int num41 = b.ReadInt32();
+                                                                                                                                    a.callLiftTime = num41;
+                                                                                                                                }
+                                                                                                                            }
+                                                                                                                            else
+                                                                                                                            {
+                                                                                                                                if ((object)(a) == null)
+                                                                                                                                {
+                                                                                                                                    Proto_JavaNet.FightObj obj32 = new Proto_JavaNet.FightObj();
+                                                                                                                                    ProtoBuf.ProtoReader.NoteObject(obj32, b);
+                                                                                                                                    a = obj32;
+                                                                                                                                }
+                                                                                                                                int num40 = b.ReadInt32();
+                                                                                                                                a.deaths = num40;
+                                                                                                                            }
+                                                                                                                        }
+                                                                                                                        else
+                                                                                                                        {
+                                                                                                                            if ((object)(a) == null)
+                                                                                                                            {
+                                                                                                                                Proto_JavaNet.FightObj obj31 = new Proto_JavaNet.FightObj();
+                                                                                                                                ProtoBuf.ProtoReader.NoteObject(obj31, b);
+                                                                                                                                a = obj31;
+                                                                                                                            }
+                                                                                                                            int num39 = b.ReadInt32();
+                                                                                                                            a.kills = num39;
+                                                                                                                        }
+                                                                                                                    }
+                                                                                                                    else
+                                                                                                                    {
+                                                                                                                        if ((object)(a) == null)
+                                                                                                                        {
+                                                                                                                            Proto_JavaNet.FightObj obj30 = new Proto_JavaNet.FightObj();
+                                                                                                                            ProtoBuf.ProtoReader.NoteObject(obj30, b);
+                                                                                                                            a = obj30;
+                                                                                                                        }
+                                                                                                                        int num38 = b.ReadInt32();
+                                                                                                                        a.cost = num38;
+                                                                                                                    }
+                                                                                                                }
+                                                                                                                else
+                                                                                                                {
+                                                                                                                    if ((object)(a) == null)
+                                                                                                                    {
+                                                                                                                        Proto_JavaNet.FightObj obj29 = new Proto_JavaNet.FightObj();
+                                                                                                                        ProtoBuf.ProtoReader.NoteObject(obj29, b);
+                                                                                                                        a = obj29;
+                                                                                                                    }
+                                                                                                                    int num37 = b.ReadInt32();
+                                                                                                                    a.score = num37;
+                                                                                                                }
+                                                                                                            }
+                                                                                                            else
+                                                                                                            {
+                                                                                                                if ((object)(a) == null)
+                                                                                                                {
+                                                                                                                    Proto_JavaNet.FightObj obj28 = new Proto_JavaNet.FightObj();
+                                                                                                                    ProtoBuf.ProtoReader.NoteObject(obj28, b);
+                                                                                                                    a = obj28;
+                                                                                                                }
+                                                                                                                // An existing equipInfo is passed in, so a second
+                                                                                                                // field 26 merges into the same object instead of
+                                                                                                                // replacing it, in line with protobuf message
+                                                                                                                // merging.
+                                                                                                                Proto_JavaNet.ItemShowInfo equipInfo = a.equipInfo;
+                                                                                                                ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(b);
+                                                                                                                Proto_JavaNet.ItemShowInfo obj27 = Read(equipInfo, b);
+                                                                                                                ProtoBuf.ProtoReader.EndSubItem(token5, b);
+                                                                                                                Proto_JavaNet.ItemShowInfo obj26 = obj27;
+                                                                                                                // A null result leaves the current equipInfo as it
+                                                                                                                // is.
+                                                                                                                if (obj26 != null)
+                                                                                                                {
+                                                                                                                    a.equipInfo = obj26;
+                                                                                                                }
+                                                                                                            }
+                                                                                                        }
+                                                                                                        else
+                                                                                                        {
+                                                                                                            if ((object)(a) == null)
+                                                                                                            {
+                                                                                                                Proto_JavaNet.FightObj obj25 = new Proto_JavaNet.FightObj();
+                                                                                                                ProtoBuf.ProtoReader.NoteObject(obj25, b);
+                                                                                                                a = obj25;
+                                                                                                            }
+                                                                                                            bool isCall = b.ReadBoolean();
+                                                                                                            a.isCall = isCall;
+                                                                                                        }
+                                                                                                    }
+                                                                                                    else
+                                                                                                    {
+                                                                                                        if ((object)(a) == null)
+                                                                                                        {
+                                                                                                            Proto_JavaNet.FightObj obj24 = new Proto_JavaNet.FightObj();
+                                                                                                            ProtoBuf.ProtoReader.NoteObject(obj24, b);
+                                                                                                            a = obj24;
+                                                                                                        }
+                                                                                                        int num36 = b.ReadInt32();
+                                                                                                        a.equipId = num36;
+                                                                                                    }
+                                                                                                }
+                                                                                                else
+                                                                                                {
+                                                                                                    if ((object)(a) == null)
+                                                                                                    {
+                                                                                                        Proto_JavaNet.FightObj obj23 = new Proto_JavaNet.FightObj();
+                                                                                                        ProtoBuf.ProtoReader.NoteObject(obj23, b);
+                                                                                                        a = obj23;
+                                                                                                    }
+                                                                                                    bool controlRole = b.ReadBoolean();
+                                                                                                    a.controlRole = controlRole;
+                                                                                                }
+                                                                                            }
+                                                                                            else
+                                                                                            {
+                                                                                                if ((object)(a) == null)
+                                                                                                {
+                                                                                                    Proto_JavaNet.FightObj obj22 = new Proto_JavaNet.FightObj();
+                                                                                                    ProtoBuf.ProtoReader.NoteObject(obj22, b);
+                                                                                                    a = obj22;
+                                                                                                }
+                                                                                                int num35 = b.ReadInt32();
+                                                                                                a.groupId = num35;
+                                                                                            }
+                                                                                        }
+                                                                                        else
+                                                                                        {
+                                                                                            if ((object)(a) == null)
+                                                                                            {
+                                                                                                Proto_JavaNet.FightObj obj21 = new Proto_JavaNet.FightObj();
+                                                                                                ProtoBuf.ProtoReader.NoteObject(obj21, b);
+                                                                                                a = obj21;
+                                                                                            }
+                                                                                            long num34 = b.ReadInt64();
+                                                                                            a.guildId = num34;
+                                                                                        }
+                                                                                    }
+                                                                                    else
+                                                                                    {
+                                                                                        if ((object)(a) == null)
+                                                                                        {
+                                                                                            Proto_JavaNet.FightObj obj20 = new Proto_JavaNet.FightObj();
+                                                                                            ProtoBuf.ProtoReader.NoteObject(obj20, b);
+                                                                                            a = obj20;
+                                                                                        }
+                                                                                        int num33 = b.ReadInt32();
+                                                                                        a.id = num33;
+                                                                                    }
+                                                                                }
+                                                                                else
+                                                                                {
+                                                                                    if ((object)(a) == null)
+                                                                                    {
+                                                                                        Proto_JavaNet.FightObj obj19 = new Proto_JavaNet.FightObj();
+                                                                                        ProtoBuf.ProtoReader.NoteObject(obj19, b);
+                                                                                        a = obj19;
+                                                                                    }
+                                                                                    int num32 = b.ReadInt32();
+                                                                                    switch (num32)
+                                                                                    {
+                                                                                    case 0:
+                                                                                        targetType = Proto_JavaNet.TargetType.SELF;
+                                                                                        break;
+                                                                                    case 1:
+                                                                                        targetType = Proto_JavaNet.TargetType.NPC;
+                                                                                        break;
+                                                                                    case 2:
+                                                                                        targetType = Proto_JavaNet.TargetType.FENME;
+                                                                                        break;
+                                                                                    case 3:
+                                                                                        targetType = Proto_JavaNet.TargetType.MAINENEMY;
+                                                                                        break;
+                                                                                    default:
+                                                                                        // An unknown enum number throws. The assignment
+                                                                                        // after it only satisfies definite assignment and is
+                                                                                        // reached only if the throw call returns.
+                                                                                        b.ThrowEnumException(typeof(Proto_JavaNet.TargetType), num32);
+                                                                                        targetType = Proto_JavaNet.TargetType.SELF;
+                                                                                        break;
+                                                                                    }
+                                                                                    Proto_JavaNet.TargetType value8 = targetType;
+                                                                                    a.type = value8;
+                                                                                }
+                                                                            }
+                                                                            else
+                                                                            {
+                                                                                if ((object)(a) == null)
+                                                                                {
+                                                                                    Proto_JavaNet.FightObj obj18 = new Proto_JavaNet.FightObj();
+                                                                                    ProtoBuf.ProtoReader.NoteObject(obj18, b);
+                                                                                    a = obj18;
+                                                                                }
+                                                                                bool isPlayOpenAni = b.ReadBoolean();
+                                                                                a.isPlayOpenAni = isPlayOpenAni;
+                                                                            }
+                                                                        }
+                                                                        else
+                                                                        {
+                                                                            if ((object)(a) == null)
+                                                                            {
+                                                                                Proto_JavaNet.FightObj obj17 = new Proto_JavaNet.FightObj();
+                                                                                ProtoBuf.ProtoReader.NoteObject(obj17, b);
+                                                                                a = obj17;
+                                                                            }
+                                                                            System.Collections.Generic.List<Proto_JavaNet.BattleSkill> skills = a.skills;
+                                                                            if (skills == null)
+                                                                            {
+                                                                                System.Collections.Generic.List<Proto_JavaNet.BattleSkill> obj16 = new System.Collections.Generic.List<Proto_JavaNet.BattleSkill>();
+                                                                                skills = obj16;
+                                                                            }
+                                                                            // Repeated entries with the same field number are
+                                                                            // read in one pass. TryReadFieldHeader consumes the
+                                                                            // next header only if it matches this field, and
+                                                                            // leaves any other header for the outer loop.
+                                                                            int fieldNumber4 = b.FieldNumber;
+                                                                            do
+                                                                            {
+                                                                                System.Collections.Generic.List<Proto_JavaNet.BattleSkill> value23 = skills;
+                                                                                ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
+                                                                                // Each element starts from null, so every entry
+                                                                                // becomes a new BattleSkill rather than being merged
+                                                                                // into an existing one.
+                                                                                Proto_JavaNet.BattleSkill obj15 = Read((Proto_JavaNet.BattleSkill)null, b);
+                                                                                ProtoBuf.ProtoReader.EndSubItem(token4, b);
+                                                                                Proto_JavaNet.BattleSkill value24 = obj15;
+                                                                                value23.Add(value24);
+                                                                            }
+                                                                            while (b.TryReadFieldHeader(fieldNumber4));
+                                                                        }
+                                                                    }
+                                                                    else
+                                                                    {
+                                                                        if ((object)(a) == null)
+                                                                        {
+                                                                            Proto_JavaNet.FightObj obj14 = new Proto_JavaNet.FightObj();
+                                                                            ProtoBuf.ProtoReader.NoteObject(obj14, b);
+                                                                            a = obj14;
+                                                                        }
+                                                                        int num31 = b.ReadInt32();
+                                                                        a.npcId = num31;
+                                                                    }
+                                                                }
+                                                                else
+                                                                {
+                                                                    if ((object)(a) == null)
+                                                                    {
+                                                                        Proto_JavaNet.FightObj obj13 = new Proto_JavaNet.FightObj();
+                                                                        ProtoBuf.ProtoReader.NoteObject(obj13, b);
+                                                                        a = obj13;
+                                                                    }
+                                                                    System.Collections.Generic.List<Proto_JavaNet.PartObj> parts = a.parts;
+                                                                    if (parts == null)
+                                                                    {
+                                                                        System.Collections.Generic.List<Proto_JavaNet.PartObj> obj12 = new System.Collections.Generic.List<Proto_JavaNet.PartObj>();
+                                                                        parts = obj12;
+                                                                    }
+                                                                    int fieldNumber3 = b.FieldNumber;
+                                                                    do
+                                                                    {
+                                                                        System.Collections.Generic.List<Proto_JavaNet.PartObj> value25 = parts;
+                                                                        ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
+                                                                        // Each part starts from null, so every entry becomes
+                                                                        // a new PartObj.
+                                                                        Proto_JavaNet.PartObj obj11 = Read((Proto_JavaNet.PartObj)null, b);
+                                                                        ProtoBuf.ProtoReader.EndSubItem(token3, b);
+                                                                        Proto_JavaNet.PartObj value26 = obj11;
+                                                                        value25.Add(value26);
+                                                                    }
+                                                                    while (b.TryReadFieldHeader(fieldNumber3));
+                                                                }
+                                                            }
+                                                            else
+                                                            {
+                                                                if ((object)(a) == null)
+                                                                {
+                                                                    Proto_JavaNet.FightObj obj10 = new Proto_JavaNet.FightObj();
+                                                                    ProtoBuf.ProtoReader.NoteObject(obj10, b);
+                                                                    a = obj10;
+                                                                }
+                                                                int num30 = b.ReadInt32();
+                                                                a.moveSpeed = num30;
+                                                            }
+                                                        }
+                                                        else
+                                                        {
+                                                            if ((object)(a) == null)
+                                                            {
+                                                                Proto_JavaNet.FightObj obj9 = new Proto_JavaNet.FightObj();
+                                                                ProtoBuf.ProtoReader.NoteObject(obj9, b);
+                                                                a = obj9;
+                                                            }
+                                                            int num29 = b.ReadInt32();
+                                                            a.curMagic = num29;
+                                                        }
+                                                    }
+                                                    else
+                                                    {
+                                                        if ((object)(a) == null)
+                                                        {
+                                                            Proto_JavaNet.FightObj obj8 = new Proto_JavaNet.FightObj();
+                                                            ProtoBuf.ProtoReader.NoteObject(obj8, b);
+                                                            a = obj8;
+                                                        }
+                                                        int num28 = b.ReadInt32();
+                                                        a.maxMagic = num28;
+                                                    }
+                                                }
+                                                else
+                                                {
+                                                    if ((object)(a) == null)
+                                                    {
+                                                        Proto_JavaNet.FightObj obj7 = new Proto_JavaNet.FightObj();
+                                                        ProtoBuf.ProtoReader.NoteObject(obj7, b);
+                                                        a = obj7;
+                                                    }
+                                                    int num27 = b.ReadInt32();
+                                                    a.curHp = num27;
+                                                }
+                                            }
+                                            else
+                                            {
+                                                if ((object)(a) == null)
+                                                {
+                                                    Proto_JavaNet.FightObj obj6 = new Proto_JavaNet.FightObj();
+                                                    ProtoBuf.ProtoReader.NoteObject(obj6, b);
+                                                    a = obj6;
+                                                }
+                                                int num26 = b.ReadInt32();
+                                                a.maxHp = num26;
+                                            }
+                                        }
+                                        else
+                                        {
+                                            if ((object)(a) == null)
+                                            {
+                                                Proto_JavaNet.FightObj obj5 = new Proto_JavaNet.FightObj();
+                                                ProtoBuf.ProtoReader.NoteObject(obj5, b);
+                                                a = obj5;
+                                            }
+                                            int num25 = b.ReadInt32();
+                                            a.posFace = num25;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if ((object)(a) == null)
+                                        {
+                                            Proto_JavaNet.FightObj obj4 = new Proto_JavaNet.FightObj();
+                                            ProtoBuf.ProtoReader.NoteObject(obj4, b);
+                                            a = obj4;
+                                        }
+                                        int num24 = b.ReadInt32();
+                                        a.py = num24;
+                                    }
+                                }
+                                else
+                                {
+                                    if ((object)(a) == null)
+                                    {
+                                        Proto_JavaNet.FightObj obj3 = new Proto_JavaNet.FightObj();
+                                        ProtoBuf.ProtoReader.NoteObject(obj3, b);
+                                        a = obj3;
+                                    }
+                                    int num23 = b.ReadInt32();
+                                    a.px = num23;
+                                }
+                            }
+                            else
+                            {
+                                if ((object)(a) == null)
+                                {
+                                    Proto_JavaNet.FightObj obj2 = new Proto_JavaNet.FightObj();
+                                    ProtoBuf.ProtoReader.NoteObject(obj2, b);
+                                    a = obj2;
+                                }
+                                int num22 = b.ReadInt32();
+                                a.level = num22;
+                            }
+                        }
+                        else
+                        {
+                            if ((object)(a) == null)
+                            {
+                                Proto_JavaNet.FightObj obj1 = new Proto_JavaNet.FightObj();
+                                ProtoBuf.ProtoReader.NoteObject(obj1, b);
+                                a = obj1;
+                            }
+                            int num21 = b.ReadInt32();
+                            a.tableParam = num21;
+                        }
+                    }
+                    else
+                    {
+                        if ((object)(a) == null)
+                        {
+                            Proto_JavaNet.FightObj obj = new Proto_JavaNet.FightObj();
+                            ProtoBuf.ProtoReader.NoteObject(obj, b);
+                            a = obj;
+                        }
+                        int num20 = b.ReadInt32();
+                        // The numbers 0 to 3 map back to the same members that Write uses. Any
+                        // other value throws, so an enum member added by a newer peer cannot be
+                        // decoded here.
+                        switch (num20)
+                        {
+                        case 0:
+                            tableType = Proto_JavaNet.TableType.NORMAL;
+                            break;
+                        case 1:
+                            tableType = Proto_JavaNet.TableType.BOOS;
+                            break;
+                        case 2:
+                            tableType = Proto_JavaNet.TableType.HERO;
+                            break;
+                        case 3:
+                            tableType = Proto_JavaNet.TableType.EMPLOY;
+                            break;
+                        default:
+                            b.ThrowEnumException(typeof(Proto_JavaNet.TableType), num20);
+                            tableType = Proto_JavaNet.TableType.NORMAL;
+                            break;
+                        }
+                        Proto_JavaNet.TableType value4 = tableType;
+                        a.tableType = value4;
+                    }
+                }
+                else
+                {
+                    if ((object)(a) == null)
+                    {
+                        Proto_JavaNet.FightObj obj2 = new Proto_JavaNet.FightObj();
+                        ProtoBuf.ProtoReader.NoteObject(obj2, b);
+                        a = obj2;
+                    }
+                    int num19 = b.ReadInt32();
+                    a.tableId = num19;
+                }
+            }
+            else
+            {
+                if ((object)(a) == null)
+                {
+                    Proto_JavaNet.FightObj obj = new Proto_JavaNet.FightObj();
+                    ProtoBuf.ProtoReader.NoteObject(obj, b);
+                    a = obj;
+                }
+                int num17 = b.ReadInt32();
+                a.fightObjId = num17;
+            }
+        }
+        // An empty message still gives back an object, never null. The defaults come from the
+        // FightObj constructor.
+        if ((object)(a) == null)
+        {
+            Proto_JavaNet.FightObj obj42 = new Proto_JavaNet.FightObj();
+            ProtoBuf.ProtoReader.NoteObject(obj42, b);
+            a = obj42;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// All four fields are always written, zeros included, so a FightResultHero is never shorter
+    /// than four headers and their values.
+    /// </summary>
+    private static void Write(Proto_JavaNet.FightResultHero a, ProtoBuf.ProtoWriter b)
+    {
+        // Only the exact FightResultHero type is accepted. A subclass throws.
+        if (((object)(a)).GetType() != (object)typeof(Proto_JavaNet.FightResultHero))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightResultHero), ((object)(a)).GetType());
+        }
+
+        {
+            int num2 = a.heroMiniId;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            int num3 = a.nowHp;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            int num4 = a.highestDamage;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+            int num5 = a.totalDamage;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+            // Unknown fields kept from an earlier read go after fields 1 to 4.
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+    }
+
+    /// <summary>
+    /// Reads a FightResultHero in any field order. A repeated field keeps its last value. Field
+    /// numbers other than 1 to 4 are kept as extension data.
+    /// </summary>
+    private static Proto_JavaNet.FightResultHero Read(Proto_JavaNet.FightResultHero a, ProtoBuf.ProtoReader b)
+    {
+        int num2;
+        while ((num2 = b.ReadFieldHeader()) > 0)
+        {
+            if (num2 != 1)
+            {
+                if (num2 != 2)
+                {
+                    if (num2 != 3)
+                    {
+                        if (num2 != 4)
+                        {
+                            // The object is created lazily, so an unknown field is stored on the
+                            // same instance that the known fields fill.
+                            if ((object)(a) == null)
+                            {
+                                Proto_JavaNet.FightResultHero obj6 = new Proto_JavaNet.FightResultHero();
+                                ProtoBuf.ProtoReader.NoteObject(obj6, b);
+                                a = obj6;
+                            }
+                            b.AppendExtensionData(a);
+                        }
+                        else
+                        {
+                            if ((object)(a) == null)
+                            {
+                                Proto_JavaNet.FightResultHero obj5 = new Proto_JavaNet.FightResultHero();
+                                ProtoBuf.ProtoReader.NoteObject(obj5, b);
+                                a = obj5;
+                            }
+                            int num11 = b.ReadInt32();
+                            a.totalDamage = num11;
+                        }
+                    }
+                    else
+                    {
+                        if ((object)(a) == null)
+                        {
+                            Proto_JavaNet.FightResultHero obj4 = new Proto_JavaNet.FightResultHero();
+                            ProtoBuf.ProtoReader.NoteObject(obj4, b);
+                            a = obj4;
+                        }
+                        int num10 = b.ReadInt32();
+                        a.highestDamage = num10;
+                    }
+                }
+                else
+                {
+                    if ((object)(a) == null)
+                    {
+                        Proto_JavaNet.FightResultHero obj3 = new Proto_JavaNet.FightResultHero();
+                        ProtoBuf.ProtoReader.NoteObject(obj3, b);
+                        a = obj3;
+                    }
+                    int num9 = b.ReadInt32();
+                    a.nowHp = num9;
+                }
+            }
+            else
+            {
+                if ((object)(a) == null)
+                {
+                    Proto_JavaNet.FightResultHero obj2 = new Proto_JavaNet.FightResultHero();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, b);
+                    a = obj2;
+                }
+                int num8 = b.ReadInt32();
+                a.heroMiniId = num8;
+            }
+        }
+        // When the message is empty, a new object is still returned, with its values taken from
+        // the constructor.
+        if ((object)(a) == null)
+        {
+            Proto_JavaNet.FightResultHero obj1 = new Proto_JavaNet.FightResultHero();
+            ProtoBuf.ProtoReader.NoteObject(obj1, b);
+            a = obj1;
+        }
+        return a;
+    }
+}
