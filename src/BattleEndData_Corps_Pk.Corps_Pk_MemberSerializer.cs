@@ -151,21 +151,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// Int32 values go out as varints. For example, 300 takes two bytes, but a negative
 			// score such as -1 takes ten, because it is sign-extended to 64 bits.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(myTotalScore, dest);
 		}
 		
 		int otherTotalScore = instance.otherTotalScore;
 		if(otherTotalScore != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(otherTotalScore, dest);
 		}
 		
 		long gameTime = instance.gameTime;
 		if(gameTime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(gameTime, dest);
 		}
 		
@@ -200,42 +200,42 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		int money3 = instance.money3;
 		if(money3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(money3, dest);
 		}
 		
 		int exp = instance.exp;
 		if(exp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(exp, dest);
 		}
 		
 		int contrib = instance.contrib;
 		if(contrib != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(contrib, dest);
 		}
 		
 		int heroLevelbefore = instance.heroLevelbefore;
 		if(heroLevelbefore != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(heroLevelbefore, dest);
 		}
 		
 		int heroExpbefore = instance.heroExpbefore;
 		if(heroExpbefore != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(heroExpbefore, dest);
 		}
 		
 		int heroSpBefore = instance.heroSpBefore;
 		if(heroSpBefore != 0)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(heroSpBefore, dest);
 		}
 		
@@ -451,11 +451,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		
 		// table_id is written with no zero check, so the reader always receives it, including a
 		// value of 0.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(table_id, dest);
 		int grade = instance.grade;
 		
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(grade, dest);
 		string name = instance.name;
 		// A null name and an empty name are both left out.
@@ -467,35 +467,35 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		int score = instance.score;
 		if(score != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(score, dest);
 		}
 		
 		int cost = instance.cost;
 		if(cost != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(cost, dest);
 		}
 		
 		int kills = instance.kills;
 		if(kills != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(kills, dest);
 		}
 		
 		int deaths = instance.deaths;
 		if(deaths != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(deaths, dest);
 		}
 		
 		int assist = instance.assist;
 		if(assist != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(assist, dest);
 		}
 		
@@ -503,14 +503,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		long pid = instance.pid;
 		if(pid != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(pid, dest);
 		}
 		
 		int status = instance.status;
 		if(status != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(status, dest);
 		}
 		
@@ -519,14 +519,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		// default.
 		if(isFriend)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isFriend, dest);
 		}
 		
 		int level = instance.level;
 		if(level != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level, dest);
 		}
 		
@@ -535,7 +535,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		// value, including Undefine, is written explicitly.
 		if(tableType != Proto_JavaNet.TableType.TableType_Friend)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			// The enum is mapped to fixed wire numbers 0 to 3 by name, not by cast. A value
 			// outside these four throws instead of writing an unknown number.
 			switch (tableType) 
@@ -561,14 +561,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		int mobaTitleId = instance.mobaTitleId;
 		if(mobaTitleId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(mobaTitleId, dest);
 		}
 		
 		int iconFrame = instance.iconFrame;
 		if(iconFrame != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iconFrame, dest);
 		}
 		
@@ -849,7 +849,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		// max_damage is always written, even when it is zero.
 		int max_damage = instance.max_damage;
 		
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(max_damage, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}

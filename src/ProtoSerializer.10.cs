@@ -367,13 +367,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int _1 = instance.id;
         if (_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_1, dest);
         }
         int _2 = instance.redPoint;
         if (_2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_2, dest);
         }
         // Unknown fields captured on read are written after the known ones, which lets data from
@@ -443,32 +443,32 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int _1 = instance.type;
         if (_1 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_1, dest);
         }
         int _2 = instance.level;
         if (_2 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_2, dest);
         }
         int _3 = instance.state;
         if (_3 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_3, dest);
         }
         // A time of 0 is never written, so a reader cannot tell "zero" apart from "not sent".
         long _4 = instance.time;
         if (_4 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(_4, dest);
         }
         long _5 = instance.allTime;
         if (_5 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(_5, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -562,7 +562,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // The header goes out before the switch. An unmapped cmd therefore throws after the header
         // is already in the output, and the partial output cannot be used.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each CMD member maps to a fixed wire number from 8314 to 8320. These numbers must stay
         // identical to the mapping in Read, or commands would be decoded as the wrong member.
         switch (instance.cmd)
@@ -683,7 +683,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // below is reached only if None_Developmentd is not the enum's default value.
         if (_1 != default(global::Proto_JavaNet.DevelopmentStatus))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Wire values: None_Developmentd is 0, Building is 1, Completed is 2. Read must use
             // the same mapping.
             switch (_1)
@@ -706,13 +706,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // A false value is never written, so on read an absent field 2 means false.
         if (_2)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(_2, dest);
         }
         bool _3 = instance.isType;
         if (_3)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(_3, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -806,7 +806,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // pid is written unconditionally, even when it is 0, so the member id is always present in
         // the output.
         long _1 = instance.pid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(_1, dest);
         string _2 = instance.name;
         // An empty name is still written as field 2, because only null is skipped. This is unlike
@@ -819,13 +819,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int _3 = instance.level;
         if (_3 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_3, dest);
         }
         int _4 = instance.title;
         if (_4 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_4, dest);
         }
         string _5 = instance.declaration;
@@ -839,13 +839,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int _6 = instance.contribution;
         if (_6 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_6, dest);
         }
         int _7 = instance.vipLevel;
         if (_7 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_7, dest);
         }
         string _8 = instance.countryName;
@@ -857,37 +857,37 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int _9 = instance.countryFundMoney2;
         if (_9 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_9, dest);
         }
         int _10 = instance.countryFundMoney3;
         if (_10 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_10, dest);
         }
         int _11 = instance.personalMoney2;
         if (_11 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_11, dest);
         }
         int _12 = instance.personalMoney3;
         if (_12 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_12, dest);
         }
         int _13 = instance.ranking;
         if (_13 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_13, dest);
         }
         int _14 = instance.countryId;
         if (_14 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_14, dest);
         }
         long _15 = instance.expelTime;
@@ -895,26 +895,26 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         // written, for example as the two bytes 0x78 0x00 (tag 15, varint 0).
         if (_15 != -1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(_15, dest);
         }
         long _16 = instance.bannedState;
         // bannedState is a long compared against 0, so only nonzero states are sent.
         if (_16 != default(long))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(_16, dest);
         }
         int _17 = instance.typeId;
         if (_17 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_17, dest);
         }
         int _18 = instance.grade;
         if (_18 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_18, dest);
         }
         string _19 = instance.pct;
@@ -926,19 +926,19 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         int _20 = instance.iconFrame;
         if (_20 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_20, dest);
         }
         int _21 = instance.fightValue;
         if (_21 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_21, dest);
         }
         int _22 = instance.pollNum;
         if (_22 != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_22, dest);
         }
         // Unknown fields kept from an earlier read are appended last, after field 22.

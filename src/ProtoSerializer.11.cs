@@ -7,7 +7,7 @@ public sealed partial class ProtoSerializer
     /// </summary>
     private static void Write(global::Proto_JavaNet.DevelopmentType obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); // enum
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // enum
         switch (obj)
         {
             case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Common: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
@@ -133,7 +133,7 @@ public sealed partial class ProtoSerializer
             // Required, so it is always written, even when it holds the enum default. A value
             // outside the seven listed members throws instead of writing a bad number.
             global::Proto_JavaNet.CMD tmp = obj.cmd; // required, expected - enum
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); // enum
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // enum
             switch (tmp)
             {
                 // The wire number comes from this case, not from casting the enum, so renaming or
@@ -211,7 +211,7 @@ public sealed partial class ProtoSerializer
         // round-trips while that default stays 0. A value of 5 is written as 0x08 0x05.
         if (tmp != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -259,7 +259,7 @@ public sealed partial class ProtoSerializer
             // Required ints are written even when 0. A negative int32 is sign-extended to a
             // 10-byte varint, so -1 costs 11 bytes with its header.
             int tmp = obj.angle; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
@@ -276,12 +276,12 @@ public sealed partial class ProtoSerializer
         }
         {
             int tmp = obj.mouthId; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = obj.triggerTime; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         int tmp0;
@@ -290,7 +290,7 @@ public sealed partial class ProtoSerializer
         // above, target and createTarget cannot distinguish 0 from absent.
         if (tmp0 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
         }
         global::Proto_JavaNet.Point tmp1;
@@ -308,7 +308,7 @@ public sealed partial class ProtoSerializer
         tmp2 = obj.createTarget; // optional, default: 0; expected - int32
         if (tmp2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -423,12 +423,12 @@ public sealed partial class ProtoSerializer
             // Both fields are required and always written, so a zero count still appears on the
             // wire as 0x10 0x00.
             int tmp = obj.itemID; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = obj.count; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -484,37 +484,37 @@ public sealed partial class ProtoSerializer
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.ExchangeObj), obj.GetType());
         {
             int tmp = obj.needId; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = obj.needCount; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = obj.getId; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = obj.getCount; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = obj.nowCount; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = obj.id; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = obj.surplusCount; // required, expected - int32
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest); // int32
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest); // int32
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -13,7 +13,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // fightObjId is always written, even when it is 0 or -1, so field 1 is present in
             // every encoded FightObj.
             int num2 = a.fightObjId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num2, b);
             int num3 = a.tableId;
             // Each optional integer is skipped when it holds -1, so -1 is the value readers assume
@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // this sentinel on one side only makes round trips lose data.
             if (num3 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num3, b);
             }
             Proto_JavaNet.TableType tableType = a.tableType;
@@ -29,7 +29,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // can never be reached from here.
             if ((tableType != Proto_JavaNet.TableType.NORMAL))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 Proto_JavaNet.TableType num5 = tableType;
                 // The wire numbers 0 to 3 are tied to these enum members by this switch, not by
                 // their numeric values in C#. Reordering the enum is safe, but changing these
@@ -57,61 +57,61 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int num6 = a.tableParam;
             if (num6 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num6, b);
             }
             int num7 = a.level;
             if (num7 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num7, b);
             }
             int num8 = a.px;
             if (num8 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num8, b);
             }
             int num9 = a.py;
             if (num9 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num9, b);
             }
             int num10 = a.posFace;
             if (num10 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num10, b);
             }
             int num11 = a.maxHp;
             if (num11 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num11, b);
             }
             int num12 = a.curHp;
             if (num12 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num12, b);
             }
             int num13 = a.maxMagic;
             if (num13 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num13, b);
             }
             int num14 = a.curMagic;
             if (num14 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num14, b);
             }
             int num15 = a.moveSpeed;
             if (num15 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num15, b);
             }
             // A null list writes nothing, and so does an empty one. A reader cannot tell the two
@@ -145,7 +145,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int num16 = a.npcId;
             if (num16 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num16, b);
             }
             System.Collections.Generic.List<Proto_JavaNet.BattleSkill> skills = a.skills;
@@ -174,7 +174,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // would drop every false value from the wire.
             if (!isPlayOpenAni)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(isPlayOpenAni, b);
             }
             Proto_JavaNet.TargetType type = a.type;
@@ -182,7 +182,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // the FightObj constructor assigns.
             if ((type != Proto_JavaNet.TargetType.SELF))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, b);
                 Proto_JavaNet.TargetType num18 = type;
                 // The mapping is fixed to SELF=0, NPC=1, FENME=2, MAINENEMY=3, and any other value
                 // throws. The reader uses the same numbers and must be kept in step with this
@@ -209,7 +209,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int num19 = a.id;
             if (num19 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num19, b);
             }
             // guildId is a 64-bit value written as a varint. A -1 sentinel is compared as a long
@@ -217,13 +217,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             long num20 = a.guildId;
             if (num20 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt64(num20, b);
             }
             int num21 = a.groupId;
             if (num21 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num21, b);
             }
             bool controlRole = a.controlRole;
@@ -231,19 +231,19 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // assumed default.
             if (controlRole)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(controlRole, b);
             }
             int num23 = a.equipId;
             if (num23 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num23, b);
             }
             bool isCall = a.isCall;
             if (isCall)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(isCall, b);
             }
             // equipInfo is a single nested message. It is written only when it is not null, framed
@@ -259,25 +259,25 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             int num25 = a.score;
             if (num25 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num25, b);
             }
             int num26 = a.cost;
             if (num26 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num26, b);
             }
             int num27 = a.kills;
             if (num27 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num27, b);
             }
             int num28 = a.deaths;
             if (num28 != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(num28, b);
             }
             int callLiftTime = a.callLiftTime;
@@ -285,49 +285,49 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // assumed when field 31 is missing. A -1 here is written out.
             if (callLiftTime != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(callLiftTime, b);
             }
             int assist = a.assist;
             if (assist != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(assist, b);
             }
             int skin = a.skin;
             if (skin != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(skin, b);
             }
             int reviveTime = a.reviveTime;
             if (reviveTime != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(reviveTime, b);
             }
             int magicRecovery = a.magicRecovery;
             if (magicRecovery != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(magicRecovery, b);
             }
             bool isEmploy = a.isEmploy;
             if (isEmploy)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteBoolean(isEmploy, b);
             }
             int grade = a.grade;
             if (grade != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(grade, b);
             }
             int fightVlaue = a.fightVlaue;
             if (fightVlaue != -1)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteInt32(fightVlaue, b);
             }
             // Unknown fields that were kept when the object was read are written back after all
@@ -1002,16 +1002,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
         {
             int num2 = a.heroMiniId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num2, b);
             int num3 = a.nowHp;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num3, b);
             int num4 = a.highestDamage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num4, b);
             int num5 = a.totalDamage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(num5, b);
             // Unknown fields kept from an earlier read go after fields 1 to 4.
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

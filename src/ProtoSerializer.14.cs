@@ -21,31 +21,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = obj.pageIndex;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.pageSize;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.sort;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		int num4 = obj.sortord;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 		}
 		int num5 = obj.search;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
 		}
 		string text = obj.playerName;
@@ -59,31 +59,31 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num6 = obj.title;
 		if (num6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num6, writer);
 		}
 		int num7 = obj.bellipotent1;
 		if (num7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num7, writer);
 		}
 		int num8 = obj.bellipotent2;
 		if (num8 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num8, writer);
 		}
 		int num9 = obj.contribution1;
 		if (num9 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num9, writer);
 		}
 		int num10 = obj.contribution2;
 		if (num10 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num10, writer);
 		}
 		// Unknown fields kept from an earlier read are written back after the known ones, so
@@ -257,13 +257,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = obj.pageAmount;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.pageIndex;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -358,7 +358,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// cmd is always written, even for the default enum value, unlike the other fields that
 		// skip zero; a value outside the seven listed members throws instead of being sent.
 		Proto_JavaNet.CMD cmd = obj.cmd;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (cmd)
 		{
 		default:
@@ -485,19 +485,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = obj.countryMoney2;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.countryMoney3;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.contribution;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		// time is written as a plain varint of a long; a negative value takes ten bytes on the
@@ -505,19 +505,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num4 = obj.time;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num4, writer);
 		}
 		int num5 = obj.personalMoney1;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
 		}
 		int num6 = obj.personalMoney2;
 		if (num6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num6, writer);
 		}
 		// Fields 8 to 11 carry 64-bit versions of the treasury and personal amounts alongside the
@@ -526,25 +526,25 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num7 = obj.new_countryMoney2;
 		if (num7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num7, writer);
 		}
 		long num8 = obj.new_countryMoney3;
 		if (num8 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num8, writer);
 		}
 		long num9 = obj.new_personalMoney1;
 		if (num9 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num9, writer);
 		}
 		long num10 = obj.new_personalMoney2;
 		if (num10 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num10, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -723,19 +723,19 @@ public sealed partial class ProtoSerializer : TypeModel
 		int num = obj.title;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.money2;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = obj.money3;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		// new_money2 and new_money3 (fields 5 and 6) are the 64-bit counterparts of money2 and
@@ -743,13 +743,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num4 = obj.new_money2;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num4, writer);
 		}
 		long num5 = obj.new_money3;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num5, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

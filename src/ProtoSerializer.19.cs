@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       global::Proto_JavaNet.HellType __type = obj.type;
       // The header is written with no default check, so field 1 is on the wire even when type
       // holds its default. Only HellGame and MobaGame are accepted.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch(__type)
       {
         case global::Proto_JavaNet.HellType.HellGame:
@@ -48,7 +48,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // had, which is 0 on a new object.
       if (__pid != default(long))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(__pid, writer);
       }
       // Unknown fields kept from an earlier read are written after the known ones, so data from a
@@ -156,7 +156,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if(type == typeof(global::Proto_JavaNet.HellMatch.C2SMsg))
     {
       global::Proto_JavaNet.HellType __type = obj.type;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch(__type)
       {
         case global::Proto_JavaNet.HellType.HellGame:
@@ -226,31 +226,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       {
         // The header byte is (2 << 3) | 0 = 0x10. A negative fightValue is written as a ten-byte
         // varint, because int32 is sign-extended to 64 bits on the wire.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__fightValue, writer);
       }
       int __icon = obj.icon;
       if (__icon != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__icon, writer);
       }
       int __ranking = obj.ranking;
       if (__ranking != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__ranking, writer);
       }
       long __pid = obj.pid;
       if (__pid != default(long))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(__pid, writer);
       }
       int __level = obj.level;
       if (__level != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__level, writer);
       }
       global::Proto_JavaNet.HeroBase __heroBase = obj.heroBase;
@@ -269,7 +269,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // A title id of 0 is left out, the same as every other zero-valued number here.
       if (__mobaLastTitleId != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__mobaLastTitleId, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -432,7 +432,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if(type == typeof(global::Proto_JavaNet.HellRankChange.C2SMsg))
     {
       global::Proto_JavaNet.HellType __type = obj.type;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch(__type)
       {
         case global::Proto_JavaNet.HellType.HellGame:
@@ -487,7 +487,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if(type == typeof(global::Proto_JavaNet.HellRankChange.S2CMsg))
     {
       global::Proto_JavaNet.HellType __type = obj.type;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch(__type)
       {
         case global::Proto_JavaNet.HellType.HellGame:
@@ -504,7 +504,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // False is left out, so a reader that sees no field 2 gets isChange false on a new object.
       if (__isChange)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(__isChange, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -578,7 +578,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     if(type == typeof(global::Proto_JavaNet.HellRankingInfo.C2SMsg))
     {
       global::Proto_JavaNet.HellType __type = obj.type;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch(__type)
       {
         case global::Proto_JavaNet.HellType.HellGame:
@@ -637,7 +637,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // receiving side.
       if (__ranking != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__ranking, writer);
       }
       int __maxRanking = obj.maxRanking;
@@ -645,7 +645,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // present without the other.
       if (__maxRanking != default(int))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__maxRanking, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -70,10 +70,10 @@ using ProtoBuf.Meta;
 					TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HeroHp), obj.GetType());
 				}
 				int val = obj.heroId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				val = obj.heroHp;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				// Extension data goes last, after the known fields, so unknown fields read earlier
 				// are written back out.
@@ -118,13 +118,13 @@ using ProtoBuf.Meta;
 					TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HeroInfo), obj.GetType());
 				}
 				int val = obj.roleID;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				val = obj.level;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				val = obj.exp;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				ProtoWriter.AppendExtensionData(obj, dest);
 			}
@@ -169,7 +169,7 @@ using ProtoBuf.Meta;
 					TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HeroShowInfo), obj.GetType());
 				}
 				int val = obj.miniId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				// guildId is a long and goes through WriteInt64. Narrowing it to int would change
 				// the wire values that other peers read.
@@ -178,115 +178,115 @@ using ProtoBuf.Meta;
 				// bytes plus the header for each unset field.
 				if (val2 != -1)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteInt64(val2, dest);
 				}
 				val = obj.tableId;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.level;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.grade;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.fightValue;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.equipId;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.hpMax;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.mpMax;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.str;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.agi;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.ilt;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.attk;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.def;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.critical;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.toughness;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.frozenDef;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.burningDef;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.posionDef;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.ParalysisDef;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				var _skill1 = obj.skill1;
@@ -325,13 +325,13 @@ using ProtoBuf.Meta;
 				val = obj.attkM;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.defM;
 				if (val != -1)
 				{
-					ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				var _skill4 = obj.skill4;
@@ -533,35 +533,35 @@ using ProtoBuf.Meta;
 					TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HeroSkill), obj.GetType());
 				}
 				int val = obj.heroMiniId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				val = obj.modelId;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				val = obj.level;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				val = obj.level2;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 				val = obj.addDamage;
 				// A zero bonus is left out. The reader must therefore leave the field at 0 on a
 				// fresh object for the omitted value to come back the same.
 				if (val != 0)
 				{
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.addMp;
 				if (val != 0)
 				{
-					ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				val = obj.addCd;
 				if (val != 0)
 				{
-					ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(val, dest);
 				}
 				ProtoWriter.AppendExtensionData(obj, dest);

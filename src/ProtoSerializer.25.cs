@@ -6,7 +6,7 @@ using ProtoBuf;
 /// Hand-written layouts for each message type. Field numbers and wire types here are the contract
 /// with the peer, so changing one breaks compatibility with data already written.
 /// </summary>
-public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Known fields are written in field-number order, with unknown extension data appended last.
@@ -19,7 +19,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBillFinish))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillFinish), ((object)a).GetType());
         // isSuccess is written even when false, so the reader always sees field 1.
         bool fieldValue_isSuccess = a.isSuccess;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteBoolean(fieldValue_isSuccess, b);
         // Only null is skipped. An empty exData is still sent as a zero-length field 2 and read
         // back as an empty string.
@@ -43,13 +43,13 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int fieldValue_itemNumber = a.itemNumber;
         if(fieldValue_itemNumber == (int)0) {} else
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_itemNumber, b);
         }
         int fieldValue_itemPrice = a.itemPrice;
         if(fieldValue_itemPrice == (int)0) {} else
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_itemPrice, b);
         }
         string fieldValue_itemPriceCurrency = a.itemPriceCurrency;
@@ -131,7 +131,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // billSize is written on its own and always sent. Nothing here ties it to the list's
         // count.
         int fieldValue_billSize = a.billSize;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_billSize, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -239,7 +239,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // level is always sent, including 0 and negatives.
         int fieldValue_level = a.level;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_level, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -290,13 +290,13 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBossImgOpenFight))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBossImgOpenFight), ((object)a).GetType());
         // isOpen is written even when false.
         bool fieldValue_isOpen = a.isOpen;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteBoolean(fieldValue_isOpen, b);
         long fieldValue_playerId = a.playerId;
         // A zero playerId is left out, so the reader cannot tell 0 from absent.
         if(fieldValue_playerId == 0L) {} else
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt64(fieldValue_playerId, b);
         }
         // Both null and empty monsterName are skipped.
@@ -342,20 +342,20 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // target, buffType and duration are always written, even at 0. A negative Int32 varint is
         // sign-extended to 10 bytes, so -1 costs 11 bytes with its header.
         int fieldValue_target = a.target;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_target, b);
         int fieldValue_buffType = a.buffType;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_buffType, b);
         int fieldValue_duration = a.duration;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_duration, b);
         // -1 means "not sent". On read, a missing field 4 does not reset speed, so the -1 only
         // returns if the object starts at -1.
         int fieldValue_speed = a.speed;
         if(fieldValue_speed == (int)-1) {} else
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_speed, b);
         }
         // stiffType none is never written. A reader that finds no field 5 leaves stiffType as the
@@ -364,7 +364,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         Proto_JavaNet.StiffType fieldValue_stiffType = a.stiffType;
         if(fieldValue_stiffType == Proto_JavaNet.StiffType.none) {} else
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             // The wire numbers 1, 2 and 3 are fixed here by name, not taken from the enum's
             // numeric values. Renumbering the enum does not change the bytes, but renaming a
             // member breaks this switch.
@@ -390,7 +390,7 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int fieldValue_attacker = a.attacker;
         if(fieldValue_attacker == (int)0) {} else
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_attacker, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -453,16 +453,16 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBuffCreate))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBuffCreate), ((object)a).GetType());
         int fieldValue_target = a.target;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_target, b);
         int fieldValue_buffId = a.buffId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_buffId, b);
         // attacker -1 is left out; 0 is sent as 2 bytes (header 0x20, value 0x00).
         int fieldValue_attacker = a.attacker;
         if(fieldValue_attacker == (int)-1) {} else
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_attacker, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -497,10 +497,10 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBuffEffectNotify))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBuffEffectNotify), ((object)a).GetType());
         int fieldValue_target = a.target;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_target, b);
         int fieldValue_buffId = a.buffId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_buffId, b);
         // Written unpacked, one header per element. For example, [5, 7] becomes 18 05 18 07. A
         // null or empty list writes nothing, so the reader cannot tell the two apart.
@@ -508,24 +508,24 @@ public sealed class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if(fieldValue_buffType == null) {} else
         foreach(int item in fieldValue_buffType)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(item, b);
         }
         // isValid is always written, so false still costs 2 bytes.
         bool fieldValue_isValid = a.isValid;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteBoolean(fieldValue_isValid, b);
         int fieldValue_speed = a.speed;
         if(fieldValue_speed == (int)-1) {} else
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_speed, b);
         }
         // Same -1 skip rule as speed. Any other value, including 0, is sent.
         int fieldValue_magicRecovery = a.magicRecovery;
         if(fieldValue_magicRecovery == (int)-1) {} else
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_magicRecovery, b);
         }
         ProtoWriter.AppendExtensionData(a, b);

@@ -72,7 +72,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // corpsId is written even when it is zero, unlike the zero-skipping fields in
         // S2CCreateTeam. With value 300 the bytes are 0x08 (field 1, varint) and then 0xAC 0x02.
         long corpsId1 = value.corpsId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(corpsId1, dest);
         // Unknown fields captured by Read go out after the known ones. A message read and written
         // again keeps fields this code does not name.
@@ -122,13 +122,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // fresh object still comes back with zero.
         if (teamid1 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(teamid1, dest);
         }
         int taskid1 = value.taskid;
         if (taskid1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(taskid1, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
@@ -179,7 +179,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CDataSender), ((object)value).GetType());
         }
         long playerId1 = value.playerId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(playerId1, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
     }
@@ -305,31 +305,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int itemId1 = value.itemId;
         if (itemId1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(itemId1, dest);
         }
         int moneyType1 = value.moneyType;
         if (moneyType1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(moneyType1, dest);
         }
         int contribution1 = value.contribution;
         if (contribution1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(contribution1, dest);
         }
         int count11 = value.count1;
         if (count11 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(count11, dest);
         }
         int count21 = value.count2;
         if (count21 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(count21, dest);
         }
         string info1 = value.info;
@@ -345,13 +345,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         int status1 = value.status;
         if (status1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(status1, dest);
         }
         int resourceId1 = value.resourceId;
         if (resourceId1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(resourceId1, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
@@ -667,38 +667,38 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Fields 1 to 8 are always written, even at zero, so the receiver always sees them
         // present. Only status and showTime are skipped when zero.
         int highRank1 = value.highRank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A negative int32 such as rank -1 is sign-extended to 64 bits on the wire and takes 10
         // bytes as a varint.
         ProtoBuf.ProtoWriter.WriteInt32(highRank1, dest);
         int coliseumScores1 = value.coliseumScores;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(coliseumScores1, dest);
         int rank1 = value.rank;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(rank1, dest);
         bool isOpen1 = value.isOpen;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         // The boolean goes out as a one-byte varint, either 0 or 1.
         ProtoBuf.ProtoWriter.WriteBoolean(isOpen1, dest);
         long time1 = value.time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         // time is written as a plain int64 varint. Larger values take more bytes, for example 2^35
         // needs 6 bytes.
         ProtoBuf.ProtoWriter.WriteInt64(time1, dest);
         int pkCount1 = value.pkCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(pkCount1, dest);
         int heroId1 = value.heroId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(heroId1, dest);
         int pkBossFreeCount1 = value.pkBossFreeCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(pkBossFreeCount1, dest);
         int status1 = value.status;
         if (status1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(status1, dest);
         }
         long showTime1 = value.showTime;
@@ -706,7 +706,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         {
             // The field 10 varint header is (10 << 3) | 0 = 80, which is 0x50. Field numbers up to
             // 15 keep a one-byte header.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(showTime1, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);

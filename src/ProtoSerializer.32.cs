@@ -88,7 +88,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// state is always written, even when 0, while startTime and endTime are left off at 0.
 		// Every message therefore carries field 1.
 		int num = value.state;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// WriteInt32 sign-extends, so a negative value takes a 10-byte varint: -1 costs ten bytes
 		// where 1 costs one.
 		ProtoWriter.WriteInt32(num, writer);
@@ -96,13 +96,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num2 = value.startTime;
 		if (num2 != default(long))
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		long num3 = value.endTime;
 		if (num3 != default(long))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num3, writer);
 		}
 		// Extension data is written after the known fields, so unknown fields read earlier come
@@ -180,15 +180,15 @@ public sealed partial class ProtoSerializer : TypeModel
 		// isPVP and countryIdA are always written, even as false or 0. countryIdB is left off at
 		// 0.
 		bool num = value.isPVP;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(num, writer);
 		int num2 = value.countryIdA;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = value.countryIdB;
 		if (num3 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		// corpsNameA is written whenever it is non-null, so an empty string still goes out as
@@ -389,7 +389,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		// getType is always written, even at 0.
 		int num = value.getType;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		System.Collections.Generic.List<Proto_JavaNet.BillDefineInfo> billDefine = value.billDefine;
 		if (billDefine != null)
@@ -510,7 +510,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(expectedType, value.GetType());
 		}
 		int num = value.chapterId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		System.Collections.Generic.List<Proto_JavaNet.S2CGetChapterProgress.Section> sections = value.sections;
 		if (sections != null)
@@ -526,7 +526,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long num2 = value.resetTime;
 		if (num2 != default(long))
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		bool flag = value.isEnable;
@@ -534,7 +534,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// whatever the new object starts with.
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -639,35 +639,35 @@ public sealed partial class ProtoSerializer : TypeModel
 		// holds it.
 		if (num != -1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = value.id;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		int num3 = value.rating;
 		// rating is skipped only at -2. Every other value, including 0 and -1, is written, and -1
 		// costs ten bytes.
 		if (num3 != -2)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 		}
 		// id and status are written on every Section, even at 0. leftTimes and totalTimes are left
 		// off at 0.
 		int num4 = value.status;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num4, writer);
 		int num5 = value.leftTimes;
 		if (num5 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num5, writer);
 		}
 		int num6 = value.totalTimes;
 		if (num6 != default(int))
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num6, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);

@@ -198,7 +198,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         int id = value.id;
         // id is always written, even when it is 0. For example, an id of 300 becomes 0x08 0xAC
         // 0x02: the header, then two varint bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(id, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -226,7 +226,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     {
         if (value.GetType() != typeof(global::Proto_JavaNet.S2CGroupPurchase)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CGroupPurchase), value.GetType());
         int result = value.Result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative Result is sign-extended to 64 bits and takes a full 10-byte varint. For
         // example, -1 is written as the header 0x08 followed by ten bytes.
         ProtoWriter.WriteInt32(result, dest);
@@ -314,13 +314,13 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (value.GetType() != typeof(global::Proto_JavaNet.S2CGuildBossImgInfo.BossImgs)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CGuildBossImgInfo.BossImgs), value.GetType());
         int bossType = value.bossType;
         // All three boss fields are written in ascending field order, even when they are 0.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(bossType, dest);
         int bossLv = value.bossLv;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(bossLv, dest);
         int bossStatus = value.bossStatus;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(bossStatus, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -362,7 +362,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         long guildId = value.guildId;
         // guildId goes out as a 64-bit varint. Large positive ids need up to 9 bytes, and a
         // negative id needs 10.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(guildId, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -392,11 +392,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     {
         if (value.GetType() != typeof(global::Proto_JavaNet.S2CGuildGetSpInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CGuildGetSpInfo), value.GetType());
         int talent = value.talent;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(talent, dest);
         int talentResetTime = value.talentResetTime;
         // talentResetTime is an int32 on the wire, so it can only carry values up to 2147483647.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(talentResetTime, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         int position = value.position;
         // position is always written, even when it is 0, so a reader can tell 0 apart from a
         // missing field only by relying on this writer.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(position, dest);
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -512,7 +512,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // message.
         if (serverId != -1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(serverId, dest);
         }
         long subscribeTime = value.subscribeTime;
@@ -520,7 +520,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // value. Any other value, 0 included, is written as a varint.
         if (subscribeTime != -1L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(subscribeTime, dest);
         }
         List<global::Proto_JavaNet.S2CGuildSubscibe.Subscribes> list = value.subscribes;
@@ -551,7 +551,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (type != 0)
         {
             // Field 4 with the varint wire type gives the header byte 0x20.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(type, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);

@@ -114,17 +114,17 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         bool isOver = obj.isOver;
         // Field 2 as a varint: true encodes as the tag byte 0x10 followed by 0x01.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isOver, writer);
         int allSellCount = obj.allSellCount;
         // Zero is skipped, so the reader never sees field 3 and leaves allSellCount as it was.
         if (allSellCount != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(allSellCount, writer);
         }
         int allMoney = obj.allMoney1;
         if (allMoney != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(allMoney, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -208,7 +208,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(S2CStiffSyncNotify), type);
         }
         int target = obj.target;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(target, writer);
         Point point = obj.point;
         if (point != null) {
@@ -218,15 +218,15 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoWriter.EndSubItem(token, writer);
         }
         int angle = obj.angle;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         // A negative int32 is sign-extended to 64 bits before varint encoding. So angle = -1 takes
         // 10 bytes, while 300 takes two (0xAC 0x02).
         ProtoWriter.WriteInt32(angle, writer);
         int stiffTime = obj.stiffTime;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(stiffTime, writer);
         int statusStiff = obj.statusStiff;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(statusStiff, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -361,7 +361,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // An rs of 0 is not sent. On merge the reader then keeps whatever rs already held, and a
         // new instance keeps its default.
         if (rs != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rs, writer);
         }
         string errorText = obj.errorText;
@@ -446,7 +446,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         }
         // captainPlayerId is always written as an int64 varint, even when 0.
         long captainPlayerId = obj.captainPlayerId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(captainPlayerId, writer);
         // Players are written one header per element in list order. The reader appends them in the
         // same order.
@@ -465,7 +465,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         // The enum is mapped to wire values by hand: FOURTH is 0 and FITH is 1. Any other member
         // throws, so a new member needs a case here and a matching case in Read.
         SummitMatchTeam.MatchType matchType = obj.matchType;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch (matchType) {
             case SummitMatchTeam.MatchType.FOURTH:
                 ProtoWriter.WriteInt32(0, writer);
@@ -567,7 +567,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(S2CSummitPlayerReady), type);
         }
         int result = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(result, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -613,7 +613,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(S2CSummitTimeOutReady), type);
         }
         int result = obj.result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(result, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -672,7 +672,7 @@ public sealed partial class ProtoSerializer : TypeModel {
             }
         }
         int superGodId = obj.superGodId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(superGodId, writer);
         string godName = obj.godName;
         if (godName != null) {
@@ -680,10 +680,10 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoWriter.WriteString(godName, writer);
         }
         int totleLevel = obj.totleLevel;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(totleLevel, writer);
         int icon = obj.icon;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(icon, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -9,7 +9,7 @@ public sealed partial class ProtoSerializer : TypeModel
     {
         // The wire value comes from the explicit cases (Robot__ = 0, Human__ = 1), not from the
         // enum's underlying number. Any other value is rejected through ThrowEnumException.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             case SummitMatchTeam.MatchType.Robot__:
@@ -221,7 +221,7 @@ public sealed partial class ProtoSerializer : TypeModel
         // reader then leaves the member at whatever the new object already holds.
         if (!value)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(value, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -279,7 +279,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.SummitPushTeamInfo.S2CMsg), instance.GetType());
         var value = instance.captainPlayerId;
         // captainPlayerId is always written, even when it is 0, so a reader always sees field 1.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value, dest);
 
         // Repeated players are written unpacked, with one field 2 header per element. A null list
@@ -301,7 +301,7 @@ public sealed partial class ProtoSerializer : TypeModel
         var value1 = instance.matchType;
         // matchType is always written as field 3, including Robot__ (0), rather than being skipped
         // as a default.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch (value1)
         {
             case SummitMatchTeam.MatchType.Robot__:
@@ -477,7 +477,7 @@ public sealed partial class ProtoSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.SummitPushTeamLeave.S2CMsg), instance.GetType());
         var value = instance.playerId;
         // playerId is always written, even when it is 0.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -12,7 +12,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 id = obj.miniId;
 // miniId is written even when it is 0, so every message carries field 1. A negative value takes
 // ten bytes, because an int32 varint is sign-extended to 64 bits.
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);
         // Unknown fields captured by Read are written back after the known fields. A message from
         // a newer schema therefore passes through without losing data.
@@ -168,7 +168,7 @@ break;
 id = obj.friendId;
 // friendId is always written as a 64-bit varint, even when it is 0. Reading it with ReadInt32
 // would fail or truncate, so both sides must stay Int64.
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt64(id, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -287,21 +287,21 @@ break;
 id = obj.skillId;
 // None of these eight fields is checked against a default, so a zero still costs two bytes: one
 // header byte and one value byte.
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);id = obj.level;
-ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);id = obj.state;
-ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);id = obj.position;
-ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);id = obj.type;
-ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);id = obj.maxLevel;
-ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);id = obj.costItem;
-ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);id = obj.value;
-ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -375,7 +375,7 @@ break;
     {
         // A bare TableType is wrapped as field 1. The header is written before the value is
         // checked.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers 0 to 3 come from this switch, not from the enum's underlying values.
         // Renumbering the enum members leaves the wire format as it is, but reordering these cases
         // changes it.
@@ -431,7 +431,7 @@ break;
 int id;
 tmp = obj.type;
 // type is always written, including SummitTargetBoss, whose wire value is 0.
-ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (tmp)
         {
             case Proto_JavaNet.TargetType.SummitTargetBoss:
@@ -455,23 +455,23 @@ switch (tmp)
                 break;
         }
 id = obj.id;
-ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 // id is always written. guildId, partid and groupId below are skipped when they are 0.
 ProtoWriter.WriteInt32(id, dest);long id2 = obj.guildId;
 // If guildId is 0, field 3 is left out. A reader then keeps whatever value the new Target was
 // constructed with, so a round trip preserves 0 only if that is the constructed value.
 if(id2!=(default(long))) {
-ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt64(id2, dest);
 } else {}
 int id3 = obj.partid;
 if(id3!=(default(int))) {
-ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id3, dest);
 } else {}
 int id4 = obj.groupId;
 if(id4!=(default(int))) {
-ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id4, dest);
 } else {}
 int id5 = obj.partIndex;
@@ -480,7 +480,7 @@ int id5 = obj.partIndex;
 if(id5!=-1) {
 // Because -1 is never sent, a message without field 6 reads back as -1 only if the constructor
 // sets partIndex to -1.
-ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteInt32(id5, dest);
 } else {}
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -555,7 +555,7 @@ break;
     private static void Write(Proto_JavaNet.TargetType obj, ProtoBuf.ProtoWriter dest)
     {
         // Standalone TargetType uses field 1 and the same mapping as the Target.type switch above.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case Proto_JavaNet.TargetType.SummitTargetBoss:

@@ -4,7 +4,7 @@ using ProtoBuf;
 public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 {
     
-    protected internal override void Serialize(int key, object value, ProtoWriter writer)
+    protected override void Serialize(int key, object value, ProtoWriter writer)
     {
         switch (key)
         {

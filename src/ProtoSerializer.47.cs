@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 public sealed partial class ProtoSerializer : TypeModel
 {
-	
+	private static readonly Dictionary<Type, int> knownTypes;
 	static ProtoSerializer()
 	{
 		ProtoSerializer.knownTypes = new Dictionary<Type, int>(879);

@@ -66,7 +66,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		long goodsId = instance.GoodsId;
 		// GoodsId is always written as field 1, even when zero, since the writer has no default
 		// check here.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(goodsId, dest);
 		// Unknown fields captured on read are appended last, after the known fields, so a message
 		// passed through keeps them.
@@ -117,7 +117,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SFirstSuperPurchase), type);
 		}
 		long goodsId = instance.GoodsId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(goodsId, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -166,7 +166,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SForbidMembe), type);
 		}
 		long playerId = instance.playerId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(playerId, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -377,7 +377,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SGetBillDefine), type);
 		}
 		int getType = instance.getType;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(getType, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -431,7 +431,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// with, so the two sides must agree on -1 as the default for the round trip to hold.
 		if (chapterId != -1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(chapterId, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -481,7 +481,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(C2SGetCorpsById), type);
 		}
 		long corpsId = instance.corpsId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(corpsId, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -658,7 +658,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	{
 		// The field header is written before the enum value is checked, so an unknown value throws
 		// after the header is already in the stream and leaves the output half-written.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		if (instance != C2SGetCountryMission.MissionType.NONE)
 		{
 			if (instance != C2SGetCountryMission.MissionType.SKIP)
@@ -781,7 +781,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int value = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(value, dest);
 				}
 			}
@@ -789,7 +789,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		int attType = instance.attType;
 		// attType is always written, even when zero, unlike chapterId above, which is skipped at
 		// its default.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(attType, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}

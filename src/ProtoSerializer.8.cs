@@ -12,7 +12,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<long> list = obj.itemIds;
             for (int i = 0;i < list.Count;i++) {
                 long value = list[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
@@ -50,7 +50,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // EndSubItem then restores the outer message boundary, so it must follow the
                     // loop before any further header is read.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) itemIds.Add(reader.ReadInt64());
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) itemIds.Add(reader.ReadInt64());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 break;
@@ -78,7 +78,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<long> list = obj.deleteIds;
             for (int i = 0;i < list.Count;i++) {
                 long value = list[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
@@ -89,7 +89,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<int> list = obj.deleteCounts;
             for (int i = 0;i < list.Count;i++) {
                 int value = list[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -109,7 +109,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     do deleteIds.Add(reader.ReadInt64()); while (reader.TryReadFieldHeader(fieldNumber));
                 } else {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) deleteIds.Add(reader.ReadInt64());
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) deleteIds.Add(reader.ReadInt64());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 break;
@@ -127,7 +127,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     do deleteCounts.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
                 } else {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) deleteCounts.Add(reader.ReadInt32());
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) deleteCounts.Add(reader.ReadInt32());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 break;
@@ -151,14 +151,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             System.Collections.Generic.List<long> list = obj.itemId;
             for (int i = 0;i < list.Count;i++) {
                 long value = list[i];
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt64(value, writer);
             }
         }
         // Unlike the optional fields elsewhere in this file, the flag is always written, so false
         // goes on the wire as 10 00.
         bool isToMaxLevel = obj.isToMaxLevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(isToMaxLevel, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -176,7 +176,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     do itemIds.Add(reader.ReadInt64()); while (reader.TryReadFieldHeader(fieldNumber));
                 } else {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) itemIds.Add(reader.ReadInt64());
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) itemIds.Add(reader.ReadInt64());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 break;
@@ -207,10 +207,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Both fields are always written, including zero, so the receiver always sees field 1 and
         // field 2 present.
         long itemId = obj.itemId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(itemId, writer);
         int heroMiniId = obj.heroMiniId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(heroMiniId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -249,13 +249,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Proto_JavaNet.C2SItemUse obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(Proto_JavaNet.C2SItemUse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.C2SItemUse), obj.GetType());
         long itemId = obj.itemId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(itemId, writer);
         int heroMiniId = obj.heroMiniId;
         // -1 is the value that leaves field 2 off the wire. Any other value, including 0, is
         // written. A negative value other than -1 costs 10 bytes as a sign-extended varint.
         if (heroMiniId != -1) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(heroMiniId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -298,15 +298,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Proto_JavaNet.C2SItemUseBatch obj, ProtoBuf.ProtoWriter writer) {
         if (obj.GetType() != typeof(Proto_JavaNet.C2SItemUseBatch)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.C2SItemUseBatch), obj.GetType());
         int itemModelId = obj.itemModelId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(itemModelId, writer);
         int useCount = obj.useCount;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(useCount, writer);
         int heroMiniId = obj.heroMiniId;
         // As in C2SItemUse, -1 means the hero field is omitted, here under field number 3.
         if (heroMiniId != -1) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(heroMiniId, writer);
         }
         if (obj.itemUseInfo != null) {
@@ -429,14 +429,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // heroId is always written. A negative id costs 10 bytes as a varint, while small positive
         // ids take one or two.
         long heroId = obj.heroId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(heroId, writer);
         Proto_JavaNet.C2SJoinFinalBattle.Sequence sequence = obj.sequence;
         // Head is the value that is never written, since it maps to wire value 0. On read, a
         // missing field 2 leaves sequence at whatever the instance starts with, so Head
         // round-trips as absence.
         if (sequence != Proto_JavaNet.C2SJoinFinalBattle.Sequence.Head) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Enum members map to consecutive wire values from Head = 0 to Eleventh = 10, e.g.
             // Fourth is written as 12 03. This mapping must stay identical to the one in Read and
             // in the standalone enum Write.
@@ -560,7 +560,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// write above, Head is not skipped here and goes out as 08 00.
     /// </summary>
     private static void Write(Proto_JavaNet.C2SJoinFinalBattle.Sequence value, ProtoBuf.ProtoWriter writer) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value) {
             case Proto_JavaNet.C2SJoinFinalBattle.Sequence.Head:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);

@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 
-namespace Proto_JavaNet
-{
   public sealed partial class ProtoSerializer : TypeModel
   {
     /// <summary>
@@ -40,7 +38,7 @@ namespace Proto_JavaNet
           // token carries the length prefix for the castle. A throw between them leaves the writer
           // unusable.
           SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
-          Proto_JavaNet.ProtoSerializer.Write(current, writer);
+          ProtoSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
@@ -372,7 +370,7 @@ namespace Proto_JavaNet
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object) contryMember, writer);
-        Proto_JavaNet.ProtoSerializer.Write(contryMember, writer);
+        ProtoSerializer.Write(contryMember, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
@@ -400,7 +398,7 @@ namespace Proto_JavaNet
             // with the first one's object instead of from null.
             CountryMember contryMember = message.contryMember;
             SubItemToken token = ProtoReader.StartSubItem(reader);
-            CountryMember countryMember = Proto_JavaNet.ProtoSerializer.Read(contryMember, reader);
+            CountryMember countryMember = ProtoSerializer.Read(contryMember, reader);
             ProtoReader.EndSubItem(token, reader);
             // A null result from the nested read leaves the previous member in place.
             if (countryMember != null)
@@ -701,7 +699,7 @@ namespace Proto_JavaNet
           CountryMission current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
           SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
-          Proto_JavaNet.ProtoSerializer.Write(current, writer);
+          ProtoSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
@@ -852,11 +850,10 @@ namespace Proto_JavaNet
           // The token fixes the length prefix for this king's bytes. It must be ended before the
           // next header is written.
           SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
-          Proto_JavaNet.ProtoSerializer.Write(current, writer);
+          ProtoSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
     }
   }
-}

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace Proto_JavaNet
-{
 
     public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
@@ -534,6 +532,5 @@ namespace Proto_JavaNet
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

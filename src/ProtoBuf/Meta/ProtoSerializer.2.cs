@@ -1,7 +1,5 @@
 using Proto_JavaNet;
 
-namespace ProtoBuf.Meta {
-	using global::ProtoBuf.Internal;
 	using global::ProtoBuf.Serializers;
 	using System;
 	using System.Collections.Generic;
@@ -65,7 +63,7 @@ namespace ProtoBuf.Meta {
 			else TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.HellTopTen.C2SMsg), obj.GetType());
 			// Field 1 is always written, even for HELL_TOP_TEN (wire 0). This differs from the
 			// zero-skipping used elsewhere, so the request always carries an explicit type.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (obj.type) {
 				case global::Proto_JavaNet.HellType.HELL_TOP_TEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -130,17 +128,17 @@ namespace ProtoBuf.Meta {
 			}
 			int val2 = obj.level;
 			if (val2 != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 			}
 			int val3 = obj.fightValue;
 			if (val3 != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 			}
 			int val4 = obj.ranking;
 			if (val4 != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 			}
 			global::Proto_JavaNet.HeroBase val5 = obj.heroBase;
@@ -155,7 +153,7 @@ namespace ProtoBuf.Meta {
 			}
 			int val6 = obj.mobaLastTitleId;
 			if (val6 != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
@@ -267,7 +265,7 @@ namespace ProtoBuf.Meta {
 		/// Values outside the two known members throw.
 		/// </summary>
 		private static void Write(global::Proto_JavaNet.HellType obj, global::ProtoBuf.ProtoWriter dest) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (obj) {
 				case global::Proto_JavaNet.HellType.HELL_TOP_TEN:
 					global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
@@ -385,7 +383,7 @@ namespace ProtoBuf.Meta {
 			// while -1 leaves the receiving field at its initial value. Every int field below
 			// follows the same rule.
 			if (val2 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 			}
 			// Skills are repeated field 3, and each entry is its own length-delimited HeroSkill. A
@@ -401,42 +399,42 @@ namespace ProtoBuf.Meta {
 			}
 			int val4 = obj.skillid1;
 			if (val4 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 			}
 			int val5 = obj.skillid2;
 			if (val5 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
 			}
 			int val6 = obj.skillid3;
 			if (val6 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 			}
 			int val7 = obj.remainTalent;
 			if (val7 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
 			}
 			int val8 = obj.godId;
 			if (val8 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
 			}
 			int val9 = obj.godLevel;
 			if (val9 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
 			}
 			int val10 = obj.godElite;
 			if (val10 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
 			}
 			int val11 = obj.trainingCount;
 			if (val11 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val11, dest);
 			}
 			// trainingPowers are repeated field 12, one length-delimited HeroTraining per entry,
@@ -452,139 +450,139 @@ namespace ProtoBuf.Meta {
 			}
 			int val13 = obj.addHp;
 			if (val13 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
 			}
 			int val14 = obj.addMagic;
 			if (val14 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val14, dest);
 			}
 			int val15 = obj.addStr;
 			if (val15 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val15, dest);
 			}
 			int val16 = obj.addAgi;
 			if (val16 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val16, dest);
 			}
 			int val17 = obj.addIlt;
 			if (val17 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val17, dest);
 			}
 			int val18 = obj.addMove;
 			if (val18 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val18, dest);
 			}
 			int val19 = obj.addAttk;
 			if (val19 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val19, dest);
 			}
 			int val20 = obj.addDef;
 			if (val20 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val20, dest);
 			}
 			int val21 = obj.addCritical;
 			if (val21 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val21, dest);
 			}
 			int val22 = obj.addToughness;
 			if (val22 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val22, dest);
 			}
 			int val23 = obj.addFrozenDef;
 			if (val23 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val23, dest);
 			}
 			int val24 = obj.addBurningDef;
 			if (val24 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val24, dest);
 			}
 			int val25 = obj.addPosionDef;
 			if (val25 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val25, dest);
 			}
 			int val26 = obj.addParalysisDef;
 			if (val26 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val26, dest);
 			}
 			int val27 = obj.addStiffDef;
 			if (val27 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val27, dest);
 			}
 			int val28 = obj.curHp;
 			if (val28 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val28, dest);
 			}
 			int val29 = obj.curMp;
 			if (val29 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val29, dest);
 			}
 			int val30 = obj.addFrozen;
 			if (val30 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val30, dest);
 			}
 			int val31 = obj.addBurning;
 			if (val31 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val31, dest);
 			}
 			int val32 = obj.addPosion;
 			if (val32 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val32, dest);
 			}
 			int val33 = obj.addParalysis;
 			if (val33 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val33, dest);
 			}
 			int val34 = obj.addDodgeDis;
 			if (val34 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val34, dest);
 			}
 			int val35 = obj.addDodgeTime;
 			if (val35 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val35, dest);
 			}
 			int val36 = obj.addMAttk;
 			if (val36 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val36, dest);
 			}
 			int val37 = obj.addMDef;
 			if (val37 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val37, dest);
 			}
 			// skillid4 uses field 38, not the number after skillid3. Wire numbers are fixed by
 			// field, not by name order, and must not be renumbered.
 			int val38 = obj.skillid4;
 			if (val38 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val38, dest);
 			}
 			int val39 = obj.tempFighting;
 			if (val39 != -1) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val39, dest);
 			}
 			// Extension data goes last, after all known fields, so stored unknown fields are
@@ -592,4 +590,3 @@ namespace ProtoBuf.Meta {
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 		}
 	}
-}

@@ -3,8 +3,6 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtoBuf.Serializers;
 
-namespace ProtoBuf.Meta
-{
     /// <summary>
     /// Provides protobuf serialization support for a number of types that can be defined at runtime
     /// </summary>
@@ -125,7 +123,7 @@ namespace ProtoBuf.Meta
             }
             var tmp0 = obj.id;
             // id is written even when it is 0, so the reader always receives it explicitly.
-            ProtoWriter.WriteFieldHeader(FIELD_id, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_id, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp0, dest);
             var tmp1 = obj.name;
             // Only null suppresses name; an empty string is still sent as a zero-length field.
@@ -135,19 +133,19 @@ namespace ProtoBuf.Meta
                 ProtoWriter.WriteString(tmp1, dest);
             }
             var tmp2 = obj.level;
-            ProtoWriter.WriteFieldHeader(FIELD_level, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_level, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp2, dest);
             var tmp3 = obj.memberNum;
-            ProtoWriter.WriteFieldHeader(FIELD_memberNum, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_memberNum, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp3, dest);
             var tmp4 = obj.limitMemberNum;
-            ProtoWriter.WriteFieldHeader(FIELD_limitMemberNum, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_limitMemberNum, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp4, dest);
             var tmp5 = obj.dayActive;
-            ProtoWriter.WriteFieldHeader(FIELD_dayActive, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_dayActive, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp5, dest);
             var tmp6 = obj.sumActive;
-            ProtoWriter.WriteFieldHeader(FIELD_sumActive, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_sumActive, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp6, dest);
             var tmp7 = obj.corpsBossName;
             if (tmp7 != null)
@@ -156,7 +154,7 @@ namespace ProtoBuf.Meta
                 ProtoWriter.WriteString(tmp7, dest);
             }
             var tmp8 = obj.upgradeActive;
-            ProtoWriter.WriteFieldHeader(FIELD_upgradeActive, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_upgradeActive, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp8, dest);
             var tmp9 = obj.pkWin;
             // pkWin and pkSumCount are written only when non-zero, while level, memberNum and the
@@ -164,13 +162,13 @@ namespace ProtoBuf.Meta
             // 0 will not get 0 back after a round trip.
             if (tmp9 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_pkWin, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_pkWin, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp9, dest);
             }
             var tmp10 = obj.pkSumCount;
             if (tmp10 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_pkSumCount, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_pkSumCount, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp10, dest);
             }
             var tmp11 = obj.corpsInfo;
@@ -347,7 +345,7 @@ namespace ProtoBuf.Meta
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.CorpsMembeApplyInfo), type);
             }
             var tmp0 = obj.playerId;
-            ProtoWriter.WriteFieldHeader(FIELD_playerId, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_playerId, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp0, dest);
             var tmp1 = obj.name;
             if (tmp1 != null)
@@ -356,13 +354,13 @@ namespace ProtoBuf.Meta
                 ProtoWriter.WriteString(tmp1, dest);
             }
             var tmp2 = obj.level;
-            ProtoWriter.WriteFieldHeader(FIELD_level, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_level, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp2, dest);
             var tmp3 = obj.typeId;
-            ProtoWriter.WriteFieldHeader(FIELD_typeId, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_typeId, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp3, dest);
             var tmp4 = obj.grade;
-            ProtoWriter.WriteFieldHeader(FIELD_grade, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_grade, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp4, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -463,7 +461,7 @@ namespace ProtoBuf.Meta
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.CorpsMembeInfo), type);
             }
             var tmp0 = obj.playerId;
-            ProtoWriter.WriteFieldHeader(FIELD_playerId, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_playerId, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp0, dest);
             var tmp1 = obj.name;
             if (tmp1 != null)
@@ -472,28 +470,28 @@ namespace ProtoBuf.Meta
                 ProtoWriter.WriteString(tmp1, dest);
             }
             var tmp2 = obj.level;
-            ProtoWriter.WriteFieldHeader(FIELD_level, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_level, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp2, dest);
             var tmp3 = obj.sumActive;
-            ProtoWriter.WriteFieldHeader(FIELD_sumActive, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_sumActive, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp3, dest);
             var tmp4 = obj.officer;
-            ProtoWriter.WriteFieldHeader(FIELD_officer, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_officer, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp4, dest);
             var tmp5 = obj.vipLevel;
-            ProtoWriter.WriteFieldHeader(FIELD_vipLevel, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_vipLevel, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp5, dest);
             var tmp6 = obj.fightValue;
-            ProtoWriter.WriteFieldHeader(FIELD_fightValue, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_fightValue, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp6, dest);
             var tmp7 = obj.typeId;
-            ProtoWriter.WriteFieldHeader(FIELD_typeId, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_typeId, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp7, dest);
             var tmp8 = obj.grade;
-            ProtoWriter.WriteFieldHeader(FIELD_grade, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_grade, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp8, dest);
             var tmp9 = obj.state;
-            ProtoWriter.WriteFieldHeader(FIELD_state, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_state, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp9, dest);
             var tmp10 = obj.dayActive;
             // dayActive is skipped when zero here, but CorpsInfo writes its own dayActive
@@ -501,7 +499,7 @@ namespace ProtoBuf.Meta
             // absent fields depends on it.
             if (tmp10 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_dayActive, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_dayActive, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp10, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -683,7 +681,7 @@ namespace ProtoBuf.Meta
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.Country), type);
             }
             var tmp0 = obj.countryId;
-            ProtoWriter.WriteFieldHeader(FIELD_countryId, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(FIELD_countryId, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp0, dest);
             var tmp1 = obj.countryName;
             if (tmp1 != null)
@@ -705,7 +703,7 @@ namespace ProtoBuf.Meta
             // little more than countryId and countryName.
             if (tmp3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_population, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_population, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp3, dest);
             }
             var tmp4 = obj.populationMax;
@@ -714,79 +712,79 @@ namespace ProtoBuf.Meta
             // instead of -1. A populationMax of 0 is still written.
             if (tmp4 != -1)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_populationMax, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_populationMax, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp4, dest);
             }
             var tmp5 = obj.heroCnt;
             if (tmp5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_heroCnt, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_heroCnt, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp5, dest);
             }
             var tmp6 = obj.money2;
             if (tmp6 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_money2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_money2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp6, dest);
             }
             var tmp7 = obj.money1;
             if (tmp7 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_money1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_money1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp7, dest);
             }
             var tmp8 = obj.god;
             if (tmp8 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_god, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_god, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp8, dest);
             }
             var tmp9 = obj.countryLv;
             if (tmp9 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_countryLv, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_countryLv, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp9, dest);
             }
             var tmp10 = obj.businessLv;
             if (tmp10 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_businessLv, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_businessLv, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp10, dest);
             }
             var tmp11 = obj.militaryLv;
             if (tmp11 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_militaryLv, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_militaryLv, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp11, dest);
             }
             var tmp12 = obj.teachnologyLv;
             if (tmp12 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_teachnologyLv, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_teachnologyLv, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp12, dest);
             }
             var tmp13 = obj.faithLv;
             if (tmp13 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_faithLv, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_faithLv, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp13, dest);
             }
             var tmp14 = obj.developmentType;
             if (tmp14 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_developmentType, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_developmentType, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp14, dest);
             }
             var tmp15 = obj.winningCnt;
             if (tmp15 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_winningCnt, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_winningCnt, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp15, dest);
             }
             var tmp16 = obj.failCnt;
             if (tmp16 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_failCnt, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_failCnt, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp16, dest);
             }
             var tmp17 = obj.citizenBulletin;
@@ -804,43 +802,43 @@ namespace ProtoBuf.Meta
             var tmp19 = obj.money3;
             if (tmp19 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_money3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_money3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp19, dest);
             }
             var tmp20 = obj.money4;
             if (tmp20 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_money4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_money4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp20, dest);
             }
             var tmp21 = obj.forgeLv;
             if (tmp21 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_forgeLv, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_forgeLv, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp21, dest);
             }
             var tmp22 = obj.kingIcon;
             if (tmp22 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_kingIcon, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_kingIcon, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp22, dest);
             }
             var tmp23 = obj.iconFrame;
             if (tmp23 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_iconFrame, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_iconFrame, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp23, dest);
             }
             var tmp24 = obj.kingLv;
             if (tmp24 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_kingLv, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_kingLv, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp24, dest);
             }
             var tmp25 = obj.kingGrade;
             if (tmp25 != 0)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_kingGrade, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_kingGrade, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp25, dest);
             }
             var tmp26 = obj.new_money1;
@@ -849,29 +847,28 @@ namespace ProtoBuf.Meta
             // together.
             if (tmp26 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_new_money1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_new_money1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp26, dest);
             }
             var tmp27 = obj.new_money2;
             if (tmp27 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_new_money2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_new_money2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp27, dest);
             }
             var tmp28 = obj.new_money3;
             if (tmp28 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_new_money3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_new_money3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp28, dest);
             }
             var tmp29 = obj.new_money4;
             if (tmp29 != 0L)
             {
-                ProtoWriter.WriteFieldHeader(FIELD_new_money4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(FIELD_new_money4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp29, dest);
             }
             // Unknown fields captured on read are appended after field 30.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}
