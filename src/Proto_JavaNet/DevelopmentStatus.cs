@@ -8,7 +8,10 @@ namespace Proto_JavaNet
             
       DevelopmentStatus0 = 0,
       DevelopmentStatus1 = 1,
-      DevelopmentStatus2 = 2
+      DevelopmentStatus2 = 2,
+      None_Developmentd = 0,
+      Building = 1,
+      Completed = 2
     }
     
 }

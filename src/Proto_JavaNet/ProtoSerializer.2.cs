@@ -2,6 +2,7 @@ using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
+using Proto_JavaNet;
 
   public sealed partial class ProtoSerializer : TypeModel
   {

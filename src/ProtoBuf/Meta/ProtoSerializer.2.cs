@@ -1,4 +1,6 @@
 using Proto_JavaNet;
+using ProtoBuf;
+using ProtoBuf.Meta;
 
 	using global::ProtoBuf.Serializers;
 	using System;

@@ -1,0 +1,13 @@
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class C2SGuildBossImgCall : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"bossType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int bossType {get;set;}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class C2SGuildChangeName : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public string name {get;set;}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class C2SGuildLogin : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"guildId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public long guildId {get;set;}
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"miniGamePoint", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int miniGamePoint {get;set;}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class C2SItemUnload : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public long itemId {get;set;}
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"heroMiniId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int heroMiniId {get;set;}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

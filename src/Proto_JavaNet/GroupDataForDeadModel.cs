@@ -1,0 +1,19 @@
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class GroupDataForDeadModel : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"groupId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int groupId {get;set;}
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"totalScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int totalScore {get;set;}
+
+      [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"nowScore", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int nowScore {get;set;}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

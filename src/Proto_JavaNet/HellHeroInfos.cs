@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class HellHeroInfos : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoContract()]
+      public class C2SMsg : global::ProtoBuf.IExtensible
+      {
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public HellType type {get;set;}
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long pid {get;set;}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+      }
+
+      [global::ProtoBuf.ProtoContract()]
+      public class HellHero : global::ProtoBuf.IExtensible
+      {
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"typeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int typeId {get;set;}
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"fightValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int fightValue {get;set;}
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int grade {get;set;}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+      }
+
+      [global::ProtoBuf.ProtoContract()]
+      public class S2CMsg : global::ProtoBuf.IExtensible
+      {
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string name {get;set;} = "";
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int level {get;set;}
+
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"heros", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<HeroBase> heros {get;} = new List<HeroBase>();
+
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long pid {get;set;}
+
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"isRobot", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool isRobot {get;set;}
+
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"fightValue", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int fightValue {get;set;}
+
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"mobaLastTitleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int mobaLastTitleId {get;set;}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+      }
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

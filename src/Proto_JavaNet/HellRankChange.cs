@@ -1,0 +1,35 @@
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class HellRankChange : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoContract()]
+      public class C2SMsg : global::ProtoBuf.IExtensible
+      {
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public HellType type {get;set;}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+      }
+
+      [global::ProtoBuf.ProtoContract()]
+      public class S2CMsg : global::ProtoBuf.IExtensible
+      {
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"type", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public HellType type {get;set;}
+
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"isChange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool isChange {get;set;}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+      }
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

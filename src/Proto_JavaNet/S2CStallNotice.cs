@@ -1,0 +1,22 @@
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class S2CStallNotice : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"log", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public StallSellLog log {get;set;}
+
+      [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"isOver", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public bool isOver {get;set;}
+
+      [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"allSellCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int allSellCount {get;set;}
+
+      [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"allMoney1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int allMoney1 {get;set;}
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Proto_JavaNet
+{
+    public enum StateType
+    {
+      STATE_ACHIEVEMENT = 1
+    }
+}

@@ -1,0 +1,29 @@
+namespace Proto_JavaNet
+{
+    [global::ProtoBuf.ProtoContract()]
+    public class SummitSetHero : global::ProtoBuf.IExtensible
+    {
+      [global::ProtoBuf.ProtoContract()]
+      public class C2SMsg : global::ProtoBuf.IExtensible
+      {
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"miniId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int miniId {get;set;}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+      }
+
+      [global::ProtoBuf.ProtoContract()]
+      public class S2CMsg : global::ProtoBuf.IExtensible
+      {
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+      }
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
