@@ -30,7 +30,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 19: return Read((Proto_JavaNet.BattleEndData_FreedomPK)value, source);
 			case 20: return Read((Proto_JavaNet.BattleEndData_hellLadder)value, source);
 			case 21: return Read((Proto_JavaNet.BattleEndData_Points)value, source);
-			case 22: return _22(value, source);
+			case 22: return ReadBattleOperationFail(value, source);
 			case 23: return Read((Proto_JavaNet.BattleSkill)value, source);
 			case 24: return Read((Proto_JavaNet.BillDefine)value, source);
 			case 25: return Read((Proto_JavaNet.BillDefineInfo)value, source);
@@ -172,7 +172,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 161: return Read((Proto_JavaNet.C2SGetCorpsMember)value, source);
 			case 162: return Read((Proto_JavaNet.C2SGetCorpsOfficer)value, source);
 			case 163: return Read((Proto_JavaNet.C2SGetCountryMission)value, source);
-			case 164: return _164(value, source);
+			case 164: return ReadC2SGetCountryMissionMissionType(value, source);
 			case 165: return Read((Proto_JavaNet.C2SGetFriendInviteList)value, source);
 			case 166: return Read((Proto_JavaNet.C2SGetFriendList)value, source);
 			case 167: return Read((Proto_JavaNet.C2SGetHeroAttribute)value, source);
@@ -244,7 +244,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 233: return Read((Proto_JavaNet.C2SItemUseBatch)value, source);
 			case 234: return Read((Proto_JavaNet.C2SJapanUpdateBrithday)value, source);
 			case 235: return Read((Proto_JavaNet.C2SJoinFinalBattle)value, source);
-			case 236: return _236(value, source);
+			case 236: return ReadC2SJoinFinalBattleSequence(value, source);
 			case 237: return Read((Proto_JavaNet.C2SJoinOutpostBattle)value, source);
 			case 238: return Read((Proto_JavaNet.C2SKingSetFinalBattleTeam)value, source);
 			case 239: return Read((Proto_JavaNet.C2SKissNpc)value, source);
@@ -362,7 +362,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 351: return Read((Proto_JavaNet.ChatMsgInfo)value, source);
 			case 352: return Read((Proto_JavaNet.ChristmasInfo)value, source);
 			case 353: return Read((Proto_JavaNet.ClientInfo)value, source);
-			case 354: return _354(value, source);
+			case 354: return ReadCMD(value, source);
 			case 355: return Read((Proto_JavaNet.ColiseumPlayer)value, source);
 			case 356: return Read((Proto_JavaNet.ContribRank)value, source);
 			case 357: return Read((Proto_JavaNet.CorpsFightInfo)value, source);
@@ -377,14 +377,14 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 366: return Read((Proto_JavaNet.CountryDevelpment.S2CMsg)value, source);
 			case 367: return Read((Proto_JavaNet.CountryMember)value, source);
 			case 368: return Read((Proto_JavaNet.CountryMission)value, source);
-			case 369: return _369(value, source);
-			case 370: return _370(value, source);
+			case 369: return ReadCountryMissionProperty(value, source);
+			case 370: return ReadCountryMissionType(value, source);
 			case 371: return Read((Proto_JavaNet.CountryMissionHero)value, source);
 			case 372: return Read((Proto_JavaNet.CountryOldKing)value, source);
 			case 373: return Read((Proto_JavaNet.DamageTopData)value, source);
 			case 374: return Read((Proto_JavaNet.DefineMeg)value, source);
-			case 375: return _375(value, source);
-			case 376: return _376(value, source);
+			case 375: return ReadDevelopmentStatus(value, source);
+			case 376: return ReadDevelopmentType(value, source);
 			case 377: return Read((Proto_JavaNet.Dictionary)value, source);
 			case 378: return Read((Proto_JavaNet.DonateMoney)value, source);
 			case 379: return Read((Proto_JavaNet.DonateMoney.C2SMsg)value, source);
@@ -446,7 +446,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 435: return Read((Proto_JavaNet.HellTopTen.C2SMsg)value, source);
 			case 436: return Read((Proto_JavaNet.HellTopTen.HellChallengerInfo)value, source);
 			case 437: return Read((Proto_JavaNet.HellTopTen.S2CMsg)value, source);
-			case 438: return _438(value, source);
+			case 438: return ReadHellType(value, source);
 			case 439: return Read((Proto_JavaNet.HelpBase)value, source);
 			case 440: return Read((Proto_JavaNet.Hero)value, source);
 			case 441: return Read((Proto_JavaNet.HeroAttribute)value, source);
@@ -456,7 +456,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 445: return Read((Proto_JavaNet.HeroInfo)value, source);
 			case 446: return Read((Proto_JavaNet.HeroShowInfo)value, source);
 			case 447: return Read((Proto_JavaNet.HeroSkill)value, source);
-			case 448: return _448(value, source);
+			case 448: return ReadHeroTableType(value, source);
 			case 449: return Read((Proto_JavaNet.HeroTraining)value, source);
 			case 450: return Read((Proto_JavaNet.HuntingPointInfo)value, source);
 			case 451: return Read((Proto_JavaNet.Item)value, source);
@@ -474,7 +474,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 463: return Read((Proto_JavaNet.MailItem)value, source);
 			case 464: return Read((Proto_JavaNet.MailNum)value, source);
 			case 465: return Read((Proto_JavaNet.MapPoint)value, source);
-			case 466: return _466(value, source);
+			case 466: return ReadMapPointType(value, source);
 			case 467: return Read((Proto_JavaNet.MaterialObj)value, source);
 			case 468: return Read((Proto_JavaNet.MessageBoxSenderPlayer)value, source);
 			case 469: return Read((Proto_JavaNet.NoticeInfo)value, source);
@@ -496,7 +496,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 485: return Read((Proto_JavaNet.ReceiveSignRewards)value, source);
 			case 486: return Read((Proto_JavaNet.ReceiveSignRewards.C2SMsg)value, source);
 			case 487: return Read((Proto_JavaNet.ReceiveSignRewards.S2CMsg)value, source);
-			case 488: return _488(value, source);
+			case 488: return ReadRoleMoveStopType(value, source);
 			case 489: return Read((Proto_JavaNet.RouletteInfo)value, source);
 			case 490: return Read((Proto_JavaNet.RouletteItemInfo)value, source);
 			case 491: return Read((Proto_JavaNet.S2CAchievementList)value, source);
@@ -695,7 +695,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 684: return Read((Proto_JavaNet.S2CLoginNotify)value, source);
 			case 685: return Read((Proto_JavaNet.S2CLoginSdk)value, source);
 			case 686: return Read((Proto_JavaNet.S2CLoginServerCheck)value, source);
-			case 687: return _687(value, source);
+			case 687: return ReadS2CLoginServerCheckUpdateType(value, source);
 			case 688: return Read((Proto_JavaNet.S2CMailGetNum)value, source);
 			case 689: return Read((Proto_JavaNet.S2CMailList)value, source);
 			case 690: return Read((Proto_JavaNet.S2CMapNoticePlayerChange)value, source);
@@ -743,7 +743,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 732: return Read((Proto_JavaNet.S2CReplaceEquip)value, source);
 			case 733: return Read((Proto_JavaNet.S2CResLog)value, source);
 			case 734: return Read((Proto_JavaNet.S2CResUpdate)value, source);
-			case 735: return _735(value, source);
+			case 735: return ReadS2CResUpdateStatus(value, source);
 			case 736: return Read((Proto_JavaNet.S2CRoleKillNotify)value, source);
 			case 737: return Read((Proto_JavaNet.S2CRoleReviveAsk)value, source);
 			case 738: return Read((Proto_JavaNet.S2CRoleReviveNotify)value, source);
@@ -828,8 +828,8 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 817: return Read((Proto_JavaNet.StallGoods)value, source);
 			case 818: return Read((Proto_JavaNet.StallSellLog)value, source);
 			case 819: return Read((Proto_JavaNet.StallSubmit)value, source);
-			case 820: return _820(value, source);
-			case 821: return _821(value, source);
+			case 820: return ReadStateType(value, source);
+			case 821: return ReadStiffType(value, source);
 			case 822: return Read((Proto_JavaNet.SummitAcceptInvitation)value, source);
 			case 823: return Read((Proto_JavaNet.SummitAcceptInvitation.C2SMsg)value, source);
 			case 824: return Read((Proto_JavaNet.SummitAcceptInvitation.S2CMsg)value, source);
@@ -848,7 +848,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 837: return Read((Proto_JavaNet.SummitMatchingBreak.S2CMsg)value, source);
 			case 838: return Read((Proto_JavaNet.SummitMatchTeam)value, source);
 			case 839: return Read((Proto_JavaNet.SummitMatchTeam.C2SMsg)value, source);
-			case 840: return _840(value, source);
+			case 840: return ReadSummitMatchTeamMatchType(value, source);
 			case 841: return Read((Proto_JavaNet.SummitMatchTeam.S2CMsg)value, source);
 			case 842: return Read((Proto_JavaNet.SummitPKMatch)value, source);
 			case 843: return Read((Proto_JavaNet.SummitPKMatch.C2SMsg)value, source);
@@ -878,9 +878,9 @@ public sealed partial class ProtoSerializer : TypeModel
 			case 867: return Read((Proto_JavaNet.SummitTeamQuit.C2SMsg)value, source);
 			case 868: return Read((Proto_JavaNet.SummitTeamQuit.S2CMsg)value, source);
 			case 869: return Read((Proto_JavaNet.SuperSkillList)value, source);
-			case 870: return _870(value, source);
+			case 870: return ReadTableType(value, source);
 			case 871: return Read((Proto_JavaNet.Target)value, source);
-			case 872: return _872(value, source);
+			case 872: return ReadTargetType(value, source);
 			case 873: return Read((Proto_JavaNet.TaskObj)value, source);
 			case 874: return Read((Proto_JavaNet.TaskPlayer)value, source);
 			case 875: return Read((Proto_JavaNet.Team)value, source);
