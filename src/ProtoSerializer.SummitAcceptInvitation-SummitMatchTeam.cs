@@ -146,7 +146,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     // The header is (1 << 3) | 0 = 0x08, so Select_Hero goes out as 0x08 0x01 and Normal as 0x08
     // 0x00.
     global::Proto_JavaNet.SummitMatchTeam.MatchType val = obj.matchType;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (val) {
       // The wire numbers are fixed here and do not come from the enum's underlying values: Normal
       // is 0 and Select_Hero is 1. Every Read switch in this file uses the same mapping, so a
@@ -205,7 +205,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   private static void Write(global::Proto_JavaNet.SummitCreateTeam.S2CMsg obj, global::ProtoBuf.ProtoWriter writer) {
     if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitCreateTeam.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitCreateTeam.S2CMsg), ((object)obj).GetType());
     global::Proto_JavaNet.SummitMatchTeam.MatchType val = obj.matchType;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (val) {
       case global::Proto_JavaNet.SummitMatchTeam.MatchType.Normal: ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer); break;
       case global::Proto_JavaNet.SummitMatchTeam.MatchType.Select_Hero: ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer); break;
@@ -288,7 +288,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     if (val != null) {
       // Wire type 2 is length-delimited, which a nested message needs. The header for field 1 is
       // (1 << 3) | 2 = 0x0A.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)2, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
       // StartSubItem reserves the length prefix and EndSubItem fills it in once the nested Write
       // has finished. The token has to be ended on this writer after that call, or the length will
       // not match the bytes.
@@ -428,7 +428,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     // pid is written unconditionally, including 0. As a varint, 300 goes out as 0xAC 0x02. A
     // negative pid is sign-extended to 64 bits and takes 10 bytes.
     long val = obj.pid;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -473,7 +473,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   private static void Write(global::Proto_JavaNet.SummitKickOutTeam.S2CMsg obj, global::ProtoBuf.ProtoWriter writer) {
     if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitKickOutTeam.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickOutTeam.S2CMsg), ((object)obj).GetType());
     long val = obj.pid;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -625,7 +625,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   private static void Write(global::Proto_JavaNet.SummitMatchTeam.C2SMsg obj, global::ProtoBuf.ProtoWriter writer) {
     if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitMatchTeam.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchTeam.C2SMsg), ((object)obj).GetType());
     global::Proto_JavaNet.SummitMatchTeam.MatchType val = obj.matchType;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, (global::ProtoBuf.WireType)0, writer);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (val) {
       case global::Proto_JavaNet.SummitMatchTeam.MatchType.Normal: ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer); break;
       case global::Proto_JavaNet.SummitMatchTeam.MatchType.Select_Hero: ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer); break;
