@@ -31,7 +31,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         num = value.subchannel;
         // Zero is treated as "not set" and is left out. A reader then sees the field as absent and
         // keeps its default, which must also be zero for the value to round-trip.
-        if(num != (int)0) {
+        if(num != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
@@ -47,12 +47,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteString(str, dest);
         }
         num = value.opersys;
-        if(num != (int)0) {
+        if(num != 0) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         num = value.phoneType;
-        if(num != (int)0) {
+        if(num != 0) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
@@ -440,7 +440,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = value.mobaLastTitleId;
-        if(num != (int)0) {
+        if(num != 0) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
@@ -619,7 +619,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = value.iconFrame;
-        if(num != (int)0) {
+        if(num != 0) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
@@ -764,7 +764,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         num = value.corpsId;
         // The 64-bit id uses an int64 varint. Zero counts as absent, so an id of 0 cannot be told
         // apart from a missing one.
-        if(num != (long)0) {
+        if(num != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
         }
@@ -777,7 +777,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         int num0;
         num0 = value.countryId;
-        if(num0 != (int)0) {
+        if(num0 != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num0, dest);
         }

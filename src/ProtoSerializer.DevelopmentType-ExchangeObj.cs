@@ -10,11 +10,11 @@ public sealed partial class ProtoSerializer
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // enum
         switch (obj)
         {
-            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Common: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Itemmaster: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Decomposition: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Exchange: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Reward: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Common: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Itemmaster: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Decomposition: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Exchange: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::Proto_JavaNet.DevelopmentType.DevelopmentType_Reward: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
@@ -139,13 +139,13 @@ public sealed partial class ProtoSerializer
                 // The wire number comes from this case, not from casting the enum, so renaming or
                 // renumbering CMD members leaves the wire format unchanged. Donatemony_open goes
                 // out as 0x08 then 8318 as the varint 0xFE 0x40, three bytes in all.
-                case global::Proto_JavaNet.CMD.Exchange_Timesout: global::ProtoBuf.ProtoWriter.WriteInt32((int)8314, dest); break;
-                case global::Proto_JavaNet.CMD.Exchange_Change: global::ProtoBuf.ProtoWriter.WriteInt32((int)8315, dest); break;
-                case global::Proto_JavaNet.CMD.Donatemony_velocity: global::ProtoBuf.ProtoWriter.WriteInt32((int)8316, dest); break;
-                case global::Proto_JavaNet.CMD.Donatemony_door: global::ProtoBuf.ProtoWriter.WriteInt32((int)8317, dest); break;
-                case global::Proto_JavaNet.CMD.Donatemony_open: global::ProtoBuf.ProtoWriter.WriteInt32((int)8318, dest); break;
-                case global::Proto_JavaNet.CMD.Donatemony_end: global::ProtoBuf.ProtoWriter.WriteInt32((int)8319, dest); break;
-                case global::Proto_JavaNet.CMD.Donatemony_animation: global::ProtoBuf.ProtoWriter.WriteInt32((int)8320, dest); break;
+                case global::Proto_JavaNet.CMD.Exchange_Timesout: global::ProtoBuf.ProtoWriter.WriteInt32(8314, dest); break;
+                case global::Proto_JavaNet.CMD.Exchange_Change: global::ProtoBuf.ProtoWriter.WriteInt32(8315, dest); break;
+                case global::Proto_JavaNet.CMD.Donatemony_velocity: global::ProtoBuf.ProtoWriter.WriteInt32(8316, dest); break;
+                case global::Proto_JavaNet.CMD.Donatemony_door: global::ProtoBuf.ProtoWriter.WriteInt32(8317, dest); break;
+                case global::Proto_JavaNet.CMD.Donatemony_open: global::ProtoBuf.ProtoWriter.WriteInt32(8318, dest); break;
+                case global::Proto_JavaNet.CMD.Donatemony_end: global::ProtoBuf.ProtoWriter.WriteInt32(8319, dest); break;
+                case global::Proto_JavaNet.CMD.Donatemony_animation: global::ProtoBuf.ProtoWriter.WriteInt32(8320, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
             }
         }

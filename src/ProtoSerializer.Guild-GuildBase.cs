@@ -21,147 +21,147 @@ public sealed partial class ProtoSerializer : TypeModel  {
         // trip if the target's default is also -1. Any other value, 0 included, is written. Other
         // negative values cost ten bytes each, because protobuf sign-extends a negative int32 to a
         // 64-bit varint.
-        if(obj.curtExp != (int)-1) {
+        if(obj.curtExp != -1) {
             // Field numbers are the wire contract: renumbering any of them makes existing data
             // read into the wrong member. The tag here is (4 << 3) | 0 = 0x20.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.curtExp, dest);
         }
-        if(obj.maxExp != (int)-1) {
+        if(obj.maxExp != -1) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.maxExp, dest);
         }
-        if(obj.curManual != (int)-1) {
+        if(obj.curManual != -1) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.curManual, dest);
         }
-        if(obj.maxManual != (int)-1) {
+        if(obj.maxManual != -1) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.maxManual, dest);
         }
-        if(obj.money1 != (int)-1) {
+        if(obj.money1 != -1) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.money1, dest);
         }
-        if(obj.money2 != (int)-1) {
+        if(obj.money2 != -1) {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.money2, dest);
         }
-        if(obj.money3 != (int)-1) {
+        if(obj.money3 != -1) {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.money3, dest);
         }
-        if(obj.talent != (int)-1) {
+        if(obj.talent != -1) {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.talent, dest);
         }
-        if(obj.elite != (int)-1) {
+        if(obj.elite != -1) {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.elite, dest);
         }
-        if(obj.fightHero1MiniId != (int)-1) {
+        if(obj.fightHero1MiniId != -1) {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.fightHero1MiniId, dest);
         }
-        if(obj.fightHero2MiniId != (int)-1) {
+        if(obj.fightHero2MiniId != -1) {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.fightHero2MiniId, dest);
         }
-        if(obj.fightHero3MiniId != (int)-1) {
+        if(obj.fightHero3MiniId != -1) {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.fightHero3MiniId, dest);
         }
         // From field 16 on, the tag takes two bytes: 16 << 3 = 128, which no longer fits in one
         // varint byte.
-        if(obj.prestige != (int)-1) {
+        if(obj.prestige != -1) {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.prestige, dest);
         }
-        if(obj.honorScores != (int)-1) {
+        if(obj.honorScores != -1) {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.honorScores, dest);
         }
-        if(obj.lucky != (int)-1) {
+        if(obj.lucky != -1) {
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.lucky, dest);
         }
-        if(obj.talentResetTime != (int)-1) {
+        if(obj.talentResetTime != -1) {
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.talentResetTime, dest);
         }
-        if(obj.manualResetTime != (int)-1) {
+        if(obj.manualResetTime != -1) {
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.manualResetTime, dest);
         }
-        if(obj.chargeGameMoney1 != (int)-1) {
+        if(obj.chargeGameMoney1 != -1) {
             ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.chargeGameMoney1, dest);
         }
-        if(obj.setting != (int)-1) {
+        if(obj.setting != -1) {
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.setting, dest);
         }
-        if(obj.hellMoney != (int)-1) {
+        if(obj.hellMoney != -1) {
             ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.hellMoney, dest);
         }
         // The skip value here is -2, not -1 as for the other fields, so a studyIndex of -1 is
         // written out and -2 is the only value that never reaches the stream.
-        if(obj.studyIndex != (int)-2) {
+        if(obj.studyIndex != -2) {
             ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.studyIndex, dest);
         }
-        if(obj.mobaMoney != (int)-1) {
+        if(obj.mobaMoney != -1) {
             ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.mobaMoney, dest);
         }
-        if(obj.mobaHero != (int)-1) {
+        if(obj.mobaHero != -1) {
             ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.mobaHero, dest);
         }
-        if(obj.mobaTitle != (int)-1) {
+        if(obj.mobaTitle != -1) {
             ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.mobaTitle, dest);
         }
-        if(obj.mobaPoint != (int)-1) {
+        if(obj.mobaPoint != -1) {
             ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.mobaPoint, dest);
         }
         // weakGuide is 64-bit with its own -1L marker and is written with WriteInt64. Field 29
         // must be read back with ReadInt64 to match.
-        if(obj.weakGuide != (long)-1L) {
+        if(obj.weakGuide != -1L) {
             ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
             ProtoWriter.WriteInt64(obj.weakGuide, dest);
         }
-        if(obj.iconFrame != (int)-1) {
+        if(obj.iconFrame != -1) {
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.iconFrame, dest);
         }
-        if(obj.storehouseNumNow != (int)-1) {
+        if(obj.storehouseNumNow != -1) {
             ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.storehouseNumNow, dest);
         }
-        if(obj.storehouseNumMax != (int)-1) {
+        if(obj.storehouseNumMax != -1) {
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.storehouseNumMax, dest);
         }
-        if(obj.signCnt != (int)-1) {
+        if(obj.signCnt != -1) {
             ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.signCnt, dest);
         }
-        if(obj.corpsPkHero != (int)-1) {
+        if(obj.corpsPkHero != -1) {
             ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.corpsPkHero, dest);
         }
-        if(obj.christmasStatus != (int)-1) {
+        if(obj.christmasStatus != -1) {
             ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.christmasStatus, dest);
         }
-        if(obj.surpassArenaIntegral != (int)-1) {
+        if(obj.surpassArenaIntegral != -1) {
             ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.surpassArenaIntegral, dest);
         }
-        if(obj.surpassMobaIntegral != (int)-1) {
+        if(obj.surpassMobaIntegral != -1) {
             ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.surpassMobaIntegral, dest);
         }
@@ -387,19 +387,19 @@ public sealed partial class ProtoSerializer : TypeModel  {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(tmp, dest);
         }}
-        if(obj.level != (int)-1) {
+        if(obj.level != -1) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.level, dest);
         }
-        if(obj.vipLevel != (int)-1) {
+        if(obj.vipLevel != -1) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.vipLevel, dest);
         }
-        if(obj.countryId != (int)-1) {
+        if(obj.countryId != -1) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.countryId, dest);
         }
-        if(obj.countryHonor != (int)-1) {
+        if(obj.countryHonor != -1) {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.countryHonor, dest);
         }
@@ -408,24 +408,24 @@ public sealed partial class ProtoSerializer : TypeModel  {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
             ProtoWriter.WriteString(tmp, dest);
         }}
-        if(obj.playerStatus != (int)-1) {
+        if(obj.playerStatus != -1) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.playerStatus, dest);
         }
-        if(obj.vipLeaveTime != (int)-1) {
+        if(obj.vipLeaveTime != -1) {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.vipLeaveTime, dest);
         }
-        if(obj.contrib != (int)-1) {
+        if(obj.contrib != -1) {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.contrib, dest);
         }
-        if(obj.oldContrib != (int)-1) {
+        if(obj.oldContrib != -1) {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.oldContrib, dest);
         }
         // corps and subscribeTime are 64-bit and use -1L as their skip value.
-        if(obj.corps != (long)-1L) {
+        if(obj.corps != -1L) {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt64(obj.corps, dest);
         }
@@ -434,23 +434,23 @@ public sealed partial class ProtoSerializer : TypeModel  {
             ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
             ProtoWriter.WriteString(tmp, dest);
         }}
-        if(obj.corpsLevel != (int)-1) {
+        if(obj.corpsLevel != -1) {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.corpsLevel, dest);
         }
-        if(obj.countryGodId != (int)-1) {
+        if(obj.countryGodId != -1) {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.countryGodId, dest);
         }
-        if(obj.subscribeStatus != (int)-1) {
+        if(obj.subscribeStatus != -1) {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.subscribeStatus, dest);
         }
-        if(obj.subscribeTime != (long)-1L) {
+        if(obj.subscribeTime != -1L) {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt64(obj.subscribeTime, dest);
         }
-        if(obj.serverId != (int)-1) {
+        if(obj.serverId != -1) {
             ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(obj.serverId, dest);
         }

@@ -68,10 +68,10 @@ using ProtoBuf.Meta;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (obj.type) {
 				case global::Proto_JavaNet.HellType.HELL_TOP_TEN:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case global::Proto_JavaNet.HellType.HELL_RANKING:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.type);
@@ -270,10 +270,10 @@ using ProtoBuf.Meta;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (obj) {
 				case global::Proto_JavaNet.HellType.HELL_TOP_TEN:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case global::Proto_JavaNet.HellType.HELL_RANKING:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);

@@ -41,13 +41,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // Zero is not sent. A missing field 4 leaves itemNumber as it was, which is 0 only on a
         // fresh object.
         int fieldValue_itemNumber = a.itemNumber;
-        if(fieldValue_itemNumber == (int)0) {} else
+        if(fieldValue_itemNumber == 0) {} else
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_itemNumber, b);
         }
         int fieldValue_itemPrice = a.itemPrice;
-        if(fieldValue_itemPrice == (int)0) {} else
+        if(fieldValue_itemPrice == 0) {} else
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_itemPrice, b);
@@ -353,7 +353,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // -1 means "not sent". On read, a missing field 4 does not reset speed, so the -1 only
         // returns if the object starts at -1.
         int fieldValue_speed = a.speed;
-        if(fieldValue_speed == (int)-1) {} else
+        if(fieldValue_speed == -1) {} else
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_speed, b);
@@ -371,13 +371,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             switch (fieldValue_stiffType)
             {
                 case Proto_JavaNet.StiffType.none:
-                    ProtoWriter.WriteInt32((int)1, b);
+                    ProtoWriter.WriteInt32(1, b);
                     break;
                 case Proto_JavaNet.StiffType.light:
-                    ProtoWriter.WriteInt32((int)2, b);
+                    ProtoWriter.WriteInt32(2, b);
                     break;
                 case Proto_JavaNet.StiffType.strong:
-                    ProtoWriter.WriteInt32((int)3, b);
+                    ProtoWriter.WriteInt32(3, b);
                     break;
                 default:
                     // Any enum value not listed above throws instead of writing a number that the
@@ -388,7 +388,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // Here 0 is the skipped value, unlike S2CBuffCreate where -1 is skipped and 0 is written.
         int fieldValue_attacker = a.attacker;
-        if(fieldValue_attacker == (int)0) {} else
+        if(fieldValue_attacker == 0) {} else
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_attacker, b);
@@ -423,9 +423,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     {int wireValue = b.ReadInt32(); switch (wireValue) {
                     // Reverse of the write mapping. Both switches must change together, or a value
                     // written as 2 comes back as a different member.
-                    case (int)1: bufferedStiffType = Proto_JavaNet.StiffType.none; break;
-                    case (int)2: bufferedStiffType = Proto_JavaNet.StiffType.light; break;
-                    case (int)3: bufferedStiffType = Proto_JavaNet.StiffType.strong; break;
+                    case 1: bufferedStiffType = Proto_JavaNet.StiffType.none; break;
+                    case 2: bufferedStiffType = Proto_JavaNet.StiffType.light; break;
+                    case 3: bufferedStiffType = Proto_JavaNet.StiffType.strong; break;
                     // An unknown wire number throws rather than storing a guessed member, so a
                     // peer with extra stiff kinds cannot be read here.
                     default: b.ThrowEnumException(typeof(Proto_JavaNet.StiffType), wireValue); break;
@@ -460,7 +460,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteInt32(fieldValue_buffId, b);
         // attacker -1 is left out; 0 is sent as 2 bytes (header 0x20, value 0x00).
         int fieldValue_attacker = a.attacker;
-        if(fieldValue_attacker == (int)-1) {} else
+        if(fieldValue_attacker == -1) {} else
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_attacker, b);
@@ -516,14 +516,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteBoolean(fieldValue_isValid, b);
         int fieldValue_speed = a.speed;
-        if(fieldValue_speed == (int)-1) {} else
+        if(fieldValue_speed == -1) {} else
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_speed, b);
         }
         // Same -1 skip rule as speed. Any other value, including 0, is sent.
         int fieldValue_magicRecovery = a.magicRecovery;
-        if(fieldValue_magicRecovery == (int)-1) {} else
+        if(fieldValue_magicRecovery == -1) {} else
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(fieldValue_magicRecovery, b);

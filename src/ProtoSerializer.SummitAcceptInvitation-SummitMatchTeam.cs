@@ -151,8 +151,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
       // The wire numbers are fixed here and do not come from the enum's underlying values: Normal
       // is 0 and Select_Hero is 1. Every Read switch in this file uses the same mapping, so a
       // change must be made in all of them together.
-      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Normal: ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer); break;
-      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Select_Hero: ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer); break;
+      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Normal: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Select_Hero: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
       // An unmapped value throws after the field header has already been written. The writer's
       // output is then incomplete and must not be sent.
       default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -207,8 +207,8 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     global::Proto_JavaNet.SummitMatchTeam.MatchType val = obj.matchType;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (val) {
-      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Normal: ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer); break;
-      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Select_Hero: ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer); break;
+      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Normal: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Select_Hero: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
       default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
     }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -627,8 +627,8 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     global::Proto_JavaNet.SummitMatchTeam.MatchType val = obj.matchType;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (val) {
-      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Normal: ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer); break;
-      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Select_Hero: ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer); break;
+      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Normal: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+      case global::Proto_JavaNet.SummitMatchTeam.MatchType.Select_Hero: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
       default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
     }
 ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
