@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// </summary>
 public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Proto_JavaNet.CountryMission obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.CountryMission)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.CountryMission), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.CountryMission)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.CountryMission), obj.GetType());
         int valId = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valId, dest);
         int valTarget = obj.target;
@@ -14,7 +14,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (valValue != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valValue, dest); }
         long valUid = obj.uid;
         if (valUid != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(valUid, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.CountryMission Read(Proto_JavaNet.CountryMission obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -34,7 +34,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.uid = source.ReadInt64();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -42,12 +42,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.CountryMissionHero obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.CountryMissionHero)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.CountryMissionHero), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.CountryMissionHero)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.CountryMissionHero), obj.GetType());
         long valHeroId = obj.heroId;
         if (valHeroId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(valHeroId, dest); }
         int valExp = obj.exp;
         if (valExp != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valExp, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.CountryMissionHero Read(Proto_JavaNet.CountryMissionHero obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -61,7 +61,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.exp = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -69,7 +69,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.CountryOldKing obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.CountryOldKing)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.CountryOldKing), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.CountryOldKing)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.CountryOldKing), obj.GetType());
         string valPalyerName = obj.palyerName;
         if (valPalyerName != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(valPalyerName, dest); }
         int valPalyerlevel = obj.palyerlevel;
@@ -86,7 +86,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (valGrade != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valGrade, dest); }
         int valIconFrame = obj.iconFrame;
         if (valIconFrame != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valIconFrame, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.CountryOldKing Read(Proto_JavaNet.CountryOldKing obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -118,7 +118,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.iconFrame = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -126,7 +126,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.DamageTopData obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.DamageTopData)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.DamageTopData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.DamageTopData)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.DamageTopData), obj.GetType());
         long valGuildId = obj.guildId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(valGuildId, dest);
         string valGuildName = obj.guildName;
@@ -139,7 +139,7 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (valFighting != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valFighting, dest); }
         int valDamage = obj.damage;
         if (valDamage != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valDamage, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.DamageTopData Read(Proto_JavaNet.DamageTopData obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -165,7 +165,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.damage = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -173,12 +173,12 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.DefineMeg obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.DefineMeg)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.DefineMeg), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.DefineMeg)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.DefineMeg), obj.GetType());
         string valFileName = obj.fileName;
         if (valFileName != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(valFileName, dest); }
         byte[] valData = obj.data;
         if (valData != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteBytes(valData, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.DefineMeg Read(Proto_JavaNet.DefineMeg obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -192,7 +192,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.data = ProtoBuf.ProtoReader.AppendBytes(null, source);
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }

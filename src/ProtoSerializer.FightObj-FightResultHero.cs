@@ -4,9 +4,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact FightObj type can be written. A subclass throws here rather than losing
         // its extra members in silence.
-        if (((object)(a)).GetType() != (object)typeof(Proto_JavaNet.FightObj))
+        if (a.GetType() != typeof(Proto_JavaNet.FightObj))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightObj), ((object)(a)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightObj), a.GetType());
         }
 
         {
@@ -427,7 +427,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                                                 // Any field number not handled above, including 14,
                                                                                                                                                                 // is stored as extension data rather than thrown
                                                                                                                                                                 // away, so Write can emit it again.
-                                                                                                                                                                if ((object)(a) == null)
+                                                                                                                                                                if (a == null)
                                                                                                                                                                 {
                                                                                                                                                                     Proto_JavaNet.FightObj obj41 = new Proto_JavaNet.FightObj();
                                                                                                                                                                     ProtoBuf.ProtoReader.NoteObject(obj41, b);
@@ -437,7 +437,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                                             }
                                                                                                                                                             else
                                                                                                                                                             {
-                                                                                                                                                                if ((object)(a) == null)
+                                                                                                                                                                if (a == null)
                                                                                                                                                                 {
                                                                                                                                                                     Proto_JavaNet.FightObj obj40 = new Proto_JavaNet.FightObj();
                                                                                                                                                                     ProtoBuf.ProtoReader.NoteObject(obj40, b);
@@ -449,7 +449,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                                         }
                                                                                                                                                         else
                                                                                                                                                         {
-                                                                                                                                                            if ((object)(a) == null)
+                                                                                                                                                            if (a == null)
                                                                                                                                                             {
                                                                                                                                                                 Proto_JavaNet.FightObj obj39 = new Proto_JavaNet.FightObj();
                                                                                                                                                                 ProtoBuf.ProtoReader.NoteObject(obj39, b);
@@ -461,7 +461,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                                     }
                                                                                                                                                     else
                                                                                                                                                     {
-                                                                                                                                                        if ((object)(a) == null)
+                                                                                                                                                        if (a == null)
                                                                                                                                                         {
                                                                                                                                                             Proto_JavaNet.FightObj obj38 = new Proto_JavaNet.FightObj();
                                                                                                                                                             ProtoBuf.ProtoReader.NoteObject(obj38, b);
@@ -473,7 +473,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                                 }
                                                                                                                                                 else
                                                                                                                                                 {
-                                                                                                                                                    if ((object)(a) == null)
+                                                                                                                                                    if (a == null)
                                                                                                                                                     {
                                                                                                                                                         Proto_JavaNet.FightObj obj37 = new Proto_JavaNet.FightObj();
                                                                                                                                                         ProtoBuf.ProtoReader.NoteObject(obj37, b);
@@ -485,7 +485,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                             }
                                                                                                                                             else
                                                                                                                                             {
-                                                                                                                                                if ((object)(a) == null)
+                                                                                                                                                if (a == null)
                                                                                                                                                 {
                                                                                                                                                     Proto_JavaNet.FightObj obj36 = new Proto_JavaNet.FightObj();
                                                                                                                                                     ProtoBuf.ProtoReader.NoteObject(obj36, b);
@@ -497,7 +497,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                         }
                                                                                                                                         else
                                                                                                                                         {
-                                                                                                                                            if ((object)(a) == null)
+                                                                                                                                            if (a == null)
                                                                                                                                             {
                                                                                                                                                 Proto_JavaNet.FightObj obj35 = new Proto_JavaNet.FightObj();
                                                                                                                                                 ProtoBuf.ProtoReader.NoteObject(obj35, b);
@@ -509,7 +509,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                     }
                                                                                                                                     else
                                                                                                                                     {
-                                                                                                                                        if ((object)(a) == null)
+                                                                                                                                        if (a == null)
                                                                                                                                         {
                                                                                                                                             Proto_JavaNet.FightObj obj34 = new Proto_JavaNet.FightObj();
                                                                                                                                             ProtoBuf.ProtoReader.NoteObject(obj34, b);
@@ -521,7 +521,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                                 }
                                                                                                                                 else
                                                                                                                                 {
-                                                                                                                                    if ((object)(a) == null)
+                                                                                                                                    if (a == null)
                                                                                                                                     {
                                                                                                                                         Proto_JavaNet.FightObj obj33 = new Proto_JavaNet.FightObj();
                                                                                                                                         ProtoBuf.ProtoReader.NoteObject(obj33, b);
@@ -533,7 +533,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                             }
                                                                                                                             else
                                                                                                                             {
-                                                                                                                                if ((object)(a) == null)
+                                                                                                                                if (a == null)
                                                                                                                                 {
                                                                                                                                     Proto_JavaNet.FightObj obj32 = new Proto_JavaNet.FightObj();
                                                                                                                                     ProtoBuf.ProtoReader.NoteObject(obj32, b);
@@ -545,7 +545,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
-                                                                                                                            if ((object)(a) == null)
+                                                                                                                            if (a == null)
                                                                                                                             {
                                                                                                                                 Proto_JavaNet.FightObj obj31 = new Proto_JavaNet.FightObj();
                                                                                                                                 ProtoBuf.ProtoReader.NoteObject(obj31, b);
@@ -557,7 +557,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
-                                                                                                                        if ((object)(a) == null)
+                                                                                                                        if (a == null)
                                                                                                                         {
                                                                                                                             Proto_JavaNet.FightObj obj30 = new Proto_JavaNet.FightObj();
                                                                                                                             ProtoBuf.ProtoReader.NoteObject(obj30, b);
@@ -569,7 +569,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
-                                                                                                                    if ((object)(a) == null)
+                                                                                                                    if (a == null)
                                                                                                                     {
                                                                                                                         Proto_JavaNet.FightObj obj29 = new Proto_JavaNet.FightObj();
                                                                                                                         ProtoBuf.ProtoReader.NoteObject(obj29, b);
@@ -581,7 +581,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                             }
                                                                                                             else
                                                                                                             {
-                                                                                                                if ((object)(a) == null)
+                                                                                                                if (a == null)
                                                                                                                 {
                                                                                                                     Proto_JavaNet.FightObj obj28 = new Proto_JavaNet.FightObj();
                                                                                                                     ProtoBuf.ProtoReader.NoteObject(obj28, b);
@@ -606,7 +606,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                         }
                                                                                                         else
                                                                                                         {
-                                                                                                            if ((object)(a) == null)
+                                                                                                            if (a == null)
                                                                                                             {
                                                                                                                 Proto_JavaNet.FightObj obj25 = new Proto_JavaNet.FightObj();
                                                                                                                 ProtoBuf.ProtoReader.NoteObject(obj25, b);
@@ -618,7 +618,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                     }
                                                                                                     else
                                                                                                     {
-                                                                                                        if ((object)(a) == null)
+                                                                                                        if (a == null)
                                                                                                         {
                                                                                                             Proto_JavaNet.FightObj obj24 = new Proto_JavaNet.FightObj();
                                                                                                             ProtoBuf.ProtoReader.NoteObject(obj24, b);
@@ -630,7 +630,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    if ((object)(a) == null)
+                                                                                                    if (a == null)
                                                                                                     {
                                                                                                         Proto_JavaNet.FightObj obj23 = new Proto_JavaNet.FightObj();
                                                                                                         ProtoBuf.ProtoReader.NoteObject(obj23, b);
@@ -642,7 +642,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                if ((object)(a) == null)
+                                                                                                if (a == null)
                                                                                                 {
                                                                                                     Proto_JavaNet.FightObj obj22 = new Proto_JavaNet.FightObj();
                                                                                                     ProtoBuf.ProtoReader.NoteObject(obj22, b);
@@ -654,7 +654,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if ((object)(a) == null)
+                                                                                            if (a == null)
                                                                                             {
                                                                                                 Proto_JavaNet.FightObj obj21 = new Proto_JavaNet.FightObj();
                                                                                                 ProtoBuf.ProtoReader.NoteObject(obj21, b);
@@ -666,7 +666,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if ((object)(a) == null)
+                                                                                        if (a == null)
                                                                                         {
                                                                                             Proto_JavaNet.FightObj obj20 = new Proto_JavaNet.FightObj();
                                                                                             ProtoBuf.ProtoReader.NoteObject(obj20, b);
@@ -678,7 +678,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if ((object)(a) == null)
+                                                                                    if (a == null)
                                                                                     {
                                                                                         Proto_JavaNet.FightObj obj19 = new Proto_JavaNet.FightObj();
                                                                                         ProtoBuf.ProtoReader.NoteObject(obj19, b);
@@ -713,7 +713,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                             }
                                                                             else
                                                                             {
-                                                                                if ((object)(a) == null)
+                                                                                if (a == null)
                                                                                 {
                                                                                     Proto_JavaNet.FightObj obj18 = new Proto_JavaNet.FightObj();
                                                                                     ProtoBuf.ProtoReader.NoteObject(obj18, b);
@@ -725,7 +725,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                         }
                                                                         else
                                                                         {
-                                                                            if ((object)(a) == null)
+                                                                            if (a == null)
                                                                             {
                                                                                 Proto_JavaNet.FightObj obj17 = new Proto_JavaNet.FightObj();
                                                                                 ProtoBuf.ProtoReader.NoteObject(obj17, b);
@@ -759,7 +759,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                     }
                                                                     else
                                                                     {
-                                                                        if ((object)(a) == null)
+                                                                        if (a == null)
                                                                         {
                                                                             Proto_JavaNet.FightObj obj14 = new Proto_JavaNet.FightObj();
                                                                             ProtoBuf.ProtoReader.NoteObject(obj14, b);
@@ -771,7 +771,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                 }
                                                                 else
                                                                 {
-                                                                    if ((object)(a) == null)
+                                                                    if (a == null)
                                                                     {
                                                                         Proto_JavaNet.FightObj obj13 = new Proto_JavaNet.FightObj();
                                                                         ProtoBuf.ProtoReader.NoteObject(obj13, b);
@@ -800,7 +800,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                             }
                                                             else
                                                             {
-                                                                if ((object)(a) == null)
+                                                                if (a == null)
                                                                 {
                                                                     Proto_JavaNet.FightObj obj10 = new Proto_JavaNet.FightObj();
                                                                     ProtoBuf.ProtoReader.NoteObject(obj10, b);
@@ -812,7 +812,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                         }
                                                         else
                                                         {
-                                                            if ((object)(a) == null)
+                                                            if (a == null)
                                                             {
                                                                 Proto_JavaNet.FightObj obj9 = new Proto_JavaNet.FightObj();
                                                                 ProtoBuf.ProtoReader.NoteObject(obj9, b);
@@ -824,7 +824,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                     }
                                                     else
                                                     {
-                                                        if ((object)(a) == null)
+                                                        if (a == null)
                                                         {
                                                             Proto_JavaNet.FightObj obj8 = new Proto_JavaNet.FightObj();
                                                             ProtoBuf.ProtoReader.NoteObject(obj8, b);
@@ -836,7 +836,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                 }
                                                 else
                                                 {
-                                                    if ((object)(a) == null)
+                                                    if (a == null)
                                                     {
                                                         Proto_JavaNet.FightObj obj7 = new Proto_JavaNet.FightObj();
                                                         ProtoBuf.ProtoReader.NoteObject(obj7, b);
@@ -848,7 +848,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                             }
                                             else
                                             {
-                                                if ((object)(a) == null)
+                                                if (a == null)
                                                 {
                                                     Proto_JavaNet.FightObj obj6 = new Proto_JavaNet.FightObj();
                                                     ProtoBuf.ProtoReader.NoteObject(obj6, b);
@@ -860,7 +860,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                         }
                                         else
                                         {
-                                            if ((object)(a) == null)
+                                            if (a == null)
                                             {
                                                 Proto_JavaNet.FightObj obj5 = new Proto_JavaNet.FightObj();
                                                 ProtoBuf.ProtoReader.NoteObject(obj5, b);
@@ -872,7 +872,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                     }
                                     else
                                     {
-                                        if ((object)(a) == null)
+                                        if (a == null)
                                         {
                                             Proto_JavaNet.FightObj obj4 = new Proto_JavaNet.FightObj();
                                             ProtoBuf.ProtoReader.NoteObject(obj4, b);
@@ -884,7 +884,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                 }
                                 else
                                 {
-                                    if ((object)(a) == null)
+                                    if (a == null)
                                     {
                                         Proto_JavaNet.FightObj obj3 = new Proto_JavaNet.FightObj();
                                         ProtoBuf.ProtoReader.NoteObject(obj3, b);
@@ -896,7 +896,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                             }
                             else
                             {
-                                if ((object)(a) == null)
+                                if (a == null)
                                 {
                                     Proto_JavaNet.FightObj obj2 = new Proto_JavaNet.FightObj();
                                     ProtoBuf.ProtoReader.NoteObject(obj2, b);
@@ -908,7 +908,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            if ((object)(a) == null)
+                            if (a == null)
                             {
                                 Proto_JavaNet.FightObj obj1 = new Proto_JavaNet.FightObj();
                                 ProtoBuf.ProtoReader.NoteObject(obj1, b);
@@ -920,7 +920,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        if ((object)(a) == null)
+                        if (a == null)
                         {
                             Proto_JavaNet.FightObj obj = new Proto_JavaNet.FightObj();
                             ProtoBuf.ProtoReader.NoteObject(obj, b);
@@ -955,7 +955,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    if ((object)(a) == null)
+                    if (a == null)
                     {
                         Proto_JavaNet.FightObj obj2 = new Proto_JavaNet.FightObj();
                         ProtoBuf.ProtoReader.NoteObject(obj2, b);
@@ -967,7 +967,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)(a) == null)
+                if (a == null)
                 {
                     Proto_JavaNet.FightObj obj = new Proto_JavaNet.FightObj();
                     ProtoBuf.ProtoReader.NoteObject(obj, b);
@@ -979,7 +979,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // An empty message still gives back an object, never null. The defaults come from the
         // FightObj constructor.
-        if ((object)(a) == null)
+        if (a == null)
         {
             Proto_JavaNet.FightObj obj42 = new Proto_JavaNet.FightObj();
             ProtoBuf.ProtoReader.NoteObject(obj42, b);
@@ -995,9 +995,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Proto_JavaNet.FightResultHero a, ProtoBuf.ProtoWriter b)
     {
         // Only the exact FightResultHero type is accepted. A subclass throws.
-        if (((object)(a)).GetType() != (object)typeof(Proto_JavaNet.FightResultHero))
+        if (a.GetType() != typeof(Proto_JavaNet.FightResultHero))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightResultHero), ((object)(a)).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightResultHero), a.GetType());
         }
 
         {
@@ -1037,7 +1037,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         {
                             // The object is created lazily, so an unknown field is stored on the
                             // same instance that the known fields fill.
-                            if ((object)(a) == null)
+                            if (a == null)
                             {
                                 Proto_JavaNet.FightResultHero obj6 = new Proto_JavaNet.FightResultHero();
                                 ProtoBuf.ProtoReader.NoteObject(obj6, b);
@@ -1047,7 +1047,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            if ((object)(a) == null)
+                            if (a == null)
                             {
                                 Proto_JavaNet.FightResultHero obj5 = new Proto_JavaNet.FightResultHero();
                                 ProtoBuf.ProtoReader.NoteObject(obj5, b);
@@ -1059,7 +1059,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        if ((object)(a) == null)
+                        if (a == null)
                         {
                             Proto_JavaNet.FightResultHero obj4 = new Proto_JavaNet.FightResultHero();
                             ProtoBuf.ProtoReader.NoteObject(obj4, b);
@@ -1071,7 +1071,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 }
                 else
                 {
-                    if ((object)(a) == null)
+                    if (a == null)
                     {
                         Proto_JavaNet.FightResultHero obj3 = new Proto_JavaNet.FightResultHero();
                         ProtoBuf.ProtoReader.NoteObject(obj3, b);
@@ -1083,7 +1083,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if ((object)(a) == null)
+                if (a == null)
                 {
                     Proto_JavaNet.FightResultHero obj2 = new Proto_JavaNet.FightResultHero();
                     ProtoBuf.ProtoReader.NoteObject(obj2, b);
@@ -1095,7 +1095,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         // When the message is empty, a new object is still returned, with its values taken from
         // the constructor.
-        if ((object)(a) == null)
+        if (a == null)
         {
             Proto_JavaNet.FightResultHero obj1 = new Proto_JavaNet.FightResultHero();
             ProtoBuf.ProtoReader.NoteObject(obj1, b);

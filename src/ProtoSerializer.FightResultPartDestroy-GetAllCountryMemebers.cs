@@ -9,8 +9,8 @@ public sealed partial class ProtoSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws here, because this writer
         // knows nothing of any fields a subclass adds.
-        if (((object)a).GetType() != typeof(Proto_JavaNet.FightResultPartDestroy))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightResultPartDestroy), ((object)a).GetType());
+        if (a.GetType() != typeof(Proto_JavaNet.FightResultPartDestroy))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightResultPartDestroy), a.GetType());
         // Fields 1 and 2 are always written, even when zero, so the receiver always sees both a
         // monster id and a part id.
         int num1 = a.monsterId;
@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer : TypeModel
         ProtoWriter.WriteInt32(num2, b);
         // Unknown fields kept from an earlier read are written after the known ones, so a message
         // passed through this code keeps data it cannot interpret.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -44,7 +44,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         // NoteObject registers the new instance with the reader as soon as it
                         // exists. This lets reference tracking resolve it before any field is
                         // assigned, so registration must stay ahead of the field assignments.
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     // If a field repeats on the wire, the last value read wins.
@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightResultPartDestroy instance = new Proto_JavaNet.FightResultPartDestroy();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.partId = b.ReadInt32();
@@ -63,19 +63,19 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightResultPartDestroy instance = new Proto_JavaNet.FightResultPartDestroy();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     // Unrecognised field numbers are stored on the instance rather than skipped,
                     // so they survive a later Write.
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             Proto_JavaNet.FightResultPartDestroy instance = new Proto_JavaNet.FightResultPartDestroy();
-            ProtoReader.NoteObject((object)instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -83,8 +83,8 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static void Write(Proto_JavaNet.FightViewObj a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Proto_JavaNet.FightViewObj))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightViewObj), ((object)a).GetType());
+        if (a.GetType() != typeof(Proto_JavaNet.FightViewObj))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FightViewObj), a.GetType());
         // The target is always written, even when zero. The fields after it are written only when
         // they differ from their default.
         int num1 = a.target;
@@ -130,7 +130,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
             ProtoWriter.WriteInt32(num3, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static FightViewObj Read(Proto_JavaNet.FightViewObj a, ProtoReader b)
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightViewObj instance = new Proto_JavaNet.FightViewObj();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.target = b.ReadInt32();
@@ -153,7 +153,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightViewObj instance = new Proto_JavaNet.FightViewObj();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.hpChange = b.ReadInt32();
@@ -162,7 +162,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightViewObj instance = new Proto_JavaNet.FightViewObj();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.critical = b.ReadBoolean();
@@ -171,7 +171,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightViewObj instance = new Proto_JavaNet.FightViewObj();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.attacker = b.ReadInt32();
@@ -180,7 +180,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightViewObj instance = new Proto_JavaNet.FightViewObj();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.isDead = b.ReadBoolean();
@@ -189,7 +189,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightViewObj instance = new Proto_JavaNet.FightViewObj();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     // When field 11 is absent, this assignment never runs. The reader relies on
@@ -200,17 +200,17 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FightViewObj instance = new Proto_JavaNet.FightViewObj();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             Proto_JavaNet.FightViewObj instance = new Proto_JavaNet.FightViewObj();
-            ProtoReader.NoteObject((object)instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -218,8 +218,8 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static void Write(Proto_JavaNet.FreedomPKPlayer a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Proto_JavaNet.FreedomPKPlayer))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FreedomPKPlayer), ((object)a).GetType());
+        if (a.GetType() != typeof(Proto_JavaNet.FreedomPKPlayer))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FreedomPKPlayer), a.GetType());
         // The guild name is skipped only when null. An empty string is still written as a
         // zero-length field 11 bytes long in total: one byte of header and one byte of length.
         string guildName = a.guild_name;
@@ -263,7 +263,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
             ProtoWriter.WriteInt32(mobaLastTitleId, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static FreedomPKPlayer Read(Proto_JavaNet.FreedomPKPlayer a, ProtoReader b)
@@ -277,7 +277,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     string str1 = b.ReadString();
@@ -292,7 +292,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.is_control = b.ReadBoolean();
@@ -301,7 +301,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.table_id = b.ReadInt32();
@@ -310,7 +310,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.grade = b.ReadInt32();
@@ -319,7 +319,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.fighting = b.ReadInt32();
@@ -328,7 +328,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.damage = b.ReadInt32();
@@ -337,7 +337,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.isRobot = b.ReadBoolean();
@@ -346,7 +346,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.monsterId = b.ReadInt32();
@@ -355,7 +355,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.mobaLastTitleId = b.ReadInt32();
@@ -364,17 +364,17 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             Proto_JavaNet.FreedomPKPlayer instance = new Proto_JavaNet.FreedomPKPlayer();
-            ProtoReader.NoteObject((object)instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -382,8 +382,8 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static void Write(Proto_JavaNet.FriendInfo a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Proto_JavaNet.FriendInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FriendInfo), ((object)a).GetType());
+        if (a.GetType() != typeof(Proto_JavaNet.FriendInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.FriendInfo), a.GetType());
         // The id is written as an int64 varint. A negative id therefore costs ten bytes, while an
         // id below 128 costs one.
         long num1 = a.id;
@@ -458,7 +458,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
             ProtoWriter.WriteInt32(mobaLastTitleId, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static FriendInfo Read(Proto_JavaNet.FriendInfo a, ProtoReader b)
@@ -472,7 +472,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.id = b.ReadInt64();
@@ -481,7 +481,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     string str1 = b.ReadString();
@@ -494,7 +494,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.level = b.ReadInt32();
@@ -503,7 +503,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.vipLevel = b.ReadInt32();
@@ -512,7 +512,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.state = b.ReadInt32();
@@ -521,7 +521,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     // The flag is read into a local first and then assigned. The effect is the
@@ -533,7 +533,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.offlineSecond = b.ReadInt64();
@@ -542,7 +542,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.iconId = b.ReadInt32();
@@ -551,7 +551,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.heroTableId = b.ReadInt32();
@@ -560,7 +560,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.sceneType = b.ReadInt32();
@@ -569,7 +569,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.fightValue = b.ReadInt32();
@@ -578,7 +578,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.mobaTitleId = b.ReadInt32();
@@ -587,7 +587,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.version = b.ReadInt32();
@@ -596,7 +596,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.grade = b.ReadInt32();
@@ -605,7 +605,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.mobaLastTitleId = b.ReadInt32();
@@ -614,17 +614,17 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             Proto_JavaNet.FriendInfo instance = new Proto_JavaNet.FriendInfo();
-            ProtoReader.NoteObject((object)instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -632,8 +632,8 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static void Write(Proto_JavaNet.GameNotice a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Proto_JavaNet.GameNotice))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.GameNotice), ((object)a).GetType());
+        if (a.GetType() != typeof(Proto_JavaNet.GameNotice))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.GameNotice), a.GetType());
         int type = a.type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(type, b);
@@ -666,7 +666,7 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(subType, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static GameNotice Read(Proto_JavaNet.GameNotice a, ProtoReader b)
@@ -680,7 +680,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.GameNotice instance = new Proto_JavaNet.GameNotice();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.type = b.ReadInt32();
@@ -689,7 +689,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.GameNotice instance = new Proto_JavaNet.GameNotice();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     // An incoming string never replaces a field with null. A field missing from
@@ -704,7 +704,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.GameNotice instance = new Proto_JavaNet.GameNotice();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     string str2 = b.ReadString();
@@ -717,7 +717,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.GameNotice instance = new Proto_JavaNet.GameNotice();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     string str3 = b.ReadString();
@@ -730,7 +730,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.GameNotice instance = new Proto_JavaNet.GameNotice();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
                     a.subType = b.ReadInt32();
@@ -739,17 +739,17 @@ public sealed partial class ProtoSerializer : TypeModel
                     if (a == null)
                     {
                         Proto_JavaNet.GameNotice instance = new Proto_JavaNet.GameNotice();
-                        ProtoReader.NoteObject((object)instance, b);
+                        ProtoReader.NoteObject(instance, b);
                         a = instance;
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
         if (a == null)
         {
             Proto_JavaNet.GameNotice instance = new Proto_JavaNet.GameNotice();
-            ProtoReader.NoteObject((object)instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;
@@ -757,8 +757,8 @@ public sealed partial class ProtoSerializer : TypeModel
 
     private static void Write(Proto_JavaNet.GetAllCountryMemebers a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Proto_JavaNet.GetAllCountryMemebers))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.GetAllCountryMemebers), ((object)a).GetType());
+        if (a.GetType() != typeof(Proto_JavaNet.GetAllCountryMemebers))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.GetAllCountryMemebers), a.GetType());
         // The command is always written, so a receiver always gets field 1. The wire value is an
         // explicit code, not the enum's underlying number.
         Proto_JavaNet.CMD cmd = a.cmd;
@@ -796,10 +796,10 @@ public sealed partial class ProtoSerializer : TypeModel
             default:
                 // An enum value not listed above, including any cast integer, is rejected rather
                 // than sent as a raw number.
-                ProtoWriter.ThrowEnumException(b, (object)cmd);
+                ProtoWriter.ThrowEnumException(b, cmd);
                 break;
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static GetAllCountryMemebers Read(Proto_JavaNet.GetAllCountryMemebers a, ProtoReader b)
@@ -817,7 +817,7 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (a == null)
                 {
                     Proto_JavaNet.GetAllCountryMemebers instance = new Proto_JavaNet.GetAllCountryMemebers();
-                    ProtoReader.NoteObject((object)instance, b);
+                    ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
                 // The code is read as a plain int32 and translated back by the table below. It
@@ -862,10 +862,10 @@ public sealed partial class ProtoSerializer : TypeModel
                 if (a == null)
                 {
                     Proto_JavaNet.GetAllCountryMemebers instance = new Proto_JavaNet.GetAllCountryMemebers();
-                    ProtoReader.NoteObject((object)instance, b);
+                    ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
-                b.AppendExtensionData((IExtensible)a);
+                b.AppendExtensionData(a);
             }
         }
         // With no field 1 on the wire, cmd is never assigned here. The returned instance keeps its
@@ -873,7 +873,7 @@ public sealed partial class ProtoSerializer : TypeModel
         if (a == null)
         {
             Proto_JavaNet.GetAllCountryMemebers instance = new Proto_JavaNet.GetAllCountryMemebers();
-            ProtoReader.NoteObject((object)instance, b);
+            ProtoReader.NoteObject(instance, b);
             a = instance;
         }
         return a;

@@ -118,9 +118,9 @@ public sealed partial class ProtoSerializer : TypeModel
     {
         // Only the exact type is accepted. A derived type would have fields this writer knows
         // nothing about, so it is rejected instead of being silently cut down.
-        if (((object)instance).GetType() != typeof(global::Proto_JavaNet.GetMinisters))
+        if (instance.GetType() != typeof(global::Proto_JavaNet.GetMinisters))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GetMinisters), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GetMinisters), instance.GetType());
         }
         global::Proto_JavaNet.CMD cMD = instance.cmd;
         // The header is written before the switch, so if ThrowEnumException fires, a half-written
@@ -239,9 +239,9 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(global::Proto_JavaNet.GetMinisters.S2CMsg instance, ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(global::Proto_JavaNet.GetMinisters.S2CMsg))
+        if (instance.GetType() != typeof(global::Proto_JavaNet.GetMinisters.S2CMsg))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GetMinisters.S2CMsg), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GetMinisters.S2CMsg), instance.GetType());
         }
         List<global::Proto_JavaNet.CountryMember> members = instance.members;
         if (members != null)
@@ -337,9 +337,9 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(Goods instance, ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(global::Proto_JavaNet.Goods))
+        if (instance.GetType() != typeof(global::Proto_JavaNet.Goods))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.Goods), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.Goods), instance.GetType());
         }
         long goodsId = instance.goodsId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -543,9 +543,9 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(GoodsInfo instance, ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(global::Proto_JavaNet.GoodsInfo))
+        if (instance.GetType() != typeof(global::Proto_JavaNet.GoodsInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GoodsInfo), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GoodsInfo), instance.GetType());
         }
         int money = instance.money1;
         if (money != -1)
@@ -706,9 +706,9 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(GoodsSubmit instance, ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(global::Proto_JavaNet.GoodsSubmit))
+        if (instance.GetType() != typeof(global::Proto_JavaNet.GoodsSubmit))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GoodsSubmit), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GoodsSubmit), instance.GetType());
         }
         // In GoodsSubmit, itemId is Int64, while GoodsInfo.itemId is Int32. The two share a name
         // but not a wire width.
@@ -792,9 +792,9 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(GroupDataForDeadModel instance, ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(global::Proto_JavaNet.GroupDataForDeadModel))
+        if (instance.GetType() != typeof(global::Proto_JavaNet.GroupDataForDeadModel))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GroupDataForDeadModel), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GroupDataForDeadModel), instance.GetType());
         }
         int groupId = instance.groupId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -876,9 +876,9 @@ public sealed partial class ProtoSerializer : TypeModel
     /// </summary>
     private static void Write(GroupHeroInfo instance, ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(global::Proto_JavaNet.GroupHeroInfo))
+        if (instance.GetType() != typeof(global::Proto_JavaNet.GroupHeroInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GroupHeroInfo), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.GroupHeroInfo), instance.GetType());
         }
         int groupId = instance.groupId;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -23,7 +23,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     {
                         // The cast to object makes this a plain reference check, which bypasses
                         // any overloaded == operator.
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             // The new instance is registered with the reader before any field is
@@ -38,7 +38,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -66,7 +66,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 4:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -78,7 +78,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 5:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -90,7 +90,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 6:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -102,7 +102,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 7:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -117,7 +117,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 8:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -129,7 +129,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 9:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -141,7 +141,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 10:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -153,7 +153,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 11:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -165,7 +165,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 12:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -177,7 +177,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 13:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -192,7 +192,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 14:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -204,7 +204,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 15:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -216,7 +216,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 16:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -228,7 +228,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 17:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -240,7 +240,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 18:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildBase();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -273,7 +273,7 @@ public sealed partial class ProtoSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass instance throws, because this layout
         // declares no subtypes.
-        if ((object)obj.GetType() != (object)typeof(Proto_JavaNet.GuildInfo))
+        if (obj.GetType() != typeof(Proto_JavaNet.GuildInfo))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.GuildInfo), obj.GetType());
         }
@@ -332,7 +332,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildInfo();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -344,7 +344,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildInfo();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -359,7 +359,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildInfo();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -371,7 +371,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 4:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildInfo();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -383,7 +383,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 5:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildInfo();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -413,7 +413,7 @@ public sealed partial class ProtoSerializer : TypeModel
     private static void Write(Proto_JavaNet.GuildSkill obj, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact GuildSkill type is accepted.
-        if ((object)obj.GetType() != (object)typeof(Proto_JavaNet.GuildSkill))
+        if (obj.GetType() != typeof(Proto_JavaNet.GuildSkill))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.GuildSkill), obj.GetType());
         }
@@ -440,7 +440,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildSkill();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -452,7 +452,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildSkill();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -464,7 +464,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.GuildSkill();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -493,7 +493,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
     private static void Write(Proto_JavaNet.HellBattleRecord obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Proto_JavaNet.HellBattleRecord))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellBattleRecord))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellBattleRecord), obj.GetType());
         }
@@ -527,7 +527,7 @@ public sealed partial class ProtoSerializer : TypeModel
     private static void Write(Proto_JavaNet.HellBattleRecord.BattleRecord obj, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact BattleRecord type is accepted.
-        if ((object)obj.GetType() != (object)typeof(Proto_JavaNet.HellBattleRecord.BattleRecord))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellBattleRecord.BattleRecord))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellBattleRecord.BattleRecord), obj.GetType());
         }
@@ -583,7 +583,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // A null heroBase omits field 8 entirely.
         var __typed_value = obj.heroBase;
-        if ((object)__typed_value == null)
+        if (__typed_value == null)
         {
         }
         else
@@ -619,7 +619,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -631,7 +631,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -646,7 +646,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -658,7 +658,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 4:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -670,7 +670,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 5:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -682,7 +682,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 6:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -694,7 +694,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 7:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -706,7 +706,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 8:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -722,7 +722,7 @@ public sealed partial class ProtoSerializer : TypeModel
                         var __recycle__typed_value = __result__typed_value;
                         // heroBase is replaced only by a non-null result; otherwise the previous
                         // reference stays.
-                        if ((object)__recycle__typed_value != null)
+                        if (__recycle__typed_value != null)
                         {
                             obj.heroBase = __recycle__typed_value;
                         }
@@ -730,7 +730,7 @@ public sealed partial class ProtoSerializer : TypeModel
                     }
                 case 9:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.BattleRecord();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -759,7 +759,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
     private static void Write(Proto_JavaNet.HellBattleRecord.C2SMsg obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Proto_JavaNet.HellBattleRecord.C2SMsg))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellBattleRecord.C2SMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellBattleRecord.C2SMsg), obj.GetType());
         }
@@ -796,7 +796,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.C2SMsg();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -839,7 +839,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
     private static void Write(Proto_JavaNet.HellBattleRecord.S2CMsg obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Proto_JavaNet.HellBattleRecord.S2CMsg))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellBattleRecord.S2CMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellBattleRecord.S2CMsg), obj.GetType());
         }
@@ -871,7 +871,7 @@ public sealed partial class ProtoSerializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)obj == null)
+                        if (obj == null)
                         {
                             var __typed_obj = new Proto_JavaNet.HellBattleRecord.S2CMsg();
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
@@ -919,7 +919,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
     private static void Write(Proto_JavaNet.HellHeroInfos obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Proto_JavaNet.HellHeroInfos))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellHeroInfos))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellHeroInfos), obj.GetType());
         }
@@ -951,7 +951,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
     private static void Write(Proto_JavaNet.HellHeroInfos.C2SMsg obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Proto_JavaNet.HellHeroInfos.C2SMsg))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellHeroInfos.C2SMsg))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellHeroInfos.C2SMsg), obj.GetType());
         }

@@ -38,7 +38,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellHeroInfos.C2SMsg(), source);
                 // Unknown field numbers are copied into the object's extension data rather than
                 // skipped, so a later Write emits them again.
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -51,7 +51,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(Proto_JavaNet.HellHeroInfos.HellHero obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A subclass may carry members this writer doesn't know,
         // so it throws instead of writing part of the object.
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellHeroInfos.HellHero))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellHeroInfos.HellHero))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellHeroInfos.HellHero), obj.GetType());
         int typeId = obj.typeId;
         // Zero is skipped, and an absent field leaves the member untouched on read. For example,
@@ -73,7 +73,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Preserved unknown fields always go after the known ones, whatever their place in the
         // message they were read from.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.HellHeroInfos.HellHero Read(Proto_JavaNet.HellHeroInfos.HellHero obj, ProtoBuf.ProtoReader source) {
         int fieldNumber;
@@ -101,7 +101,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 if (obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellHeroInfos.HellHero(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -110,7 +110,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.HellHeroInfos.S2CMsg obj, ProtoBuf.ProtoWriter dest) {
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellHeroInfos.S2CMsg))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellHeroInfos.S2CMsg))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellHeroInfos.S2CMsg), obj.GetType());
         string name = obj.name;
         // Null and the empty string are both skipped, so neither puts field 1 on the wire.
@@ -130,7 +130,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 // ((3 << 3) | 2). StartSubItem and EndSubItem must pair up, so the length prefix
                 // covers exactly the bytes Write produces for that hero.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) hero, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
                 Write(hero, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -158,7 +158,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(mobaLastTitleId, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.HellHeroInfos.S2CMsg Read(Proto_JavaNet.HellHeroInfos.S2CMsg obj, ProtoBuf.ProtoReader source) {
         int fieldNumber;
@@ -225,7 +225,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 if (obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellHeroInfos.S2CMsg(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -237,9 +237,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// HellInfo has no fields of its own. Only the unknown fields it kept on read are written back.
     /// </summary>
     private static void Write(Proto_JavaNet.HellInfo obj, ProtoBuf.ProtoWriter dest) {
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellInfo))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellInfo))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellInfo), obj.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Every field met here is unknown to this type and goes into extension data.
@@ -251,7 +251,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 if (obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellInfo(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -260,7 +260,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.HellInfo.C2SMsg obj, ProtoBuf.ProtoWriter dest) {
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellInfo.C2SMsg))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellInfo.C2SMsg))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellInfo.C2SMsg), obj.GetType());
         Proto_JavaNet.HellType hellType = obj.type;
         // Field 1 always goes out here, including for type 0, and only the values 0 and 1 are
@@ -274,10 +274,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
         default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) hellType);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, hellType);
             break;
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.HellInfo.C2SMsg Read(Proto_JavaNet.HellInfo.C2SMsg obj, ProtoBuf.ProtoReader source) {
         Proto_JavaNet.HellType hellType = default(Proto_JavaNet.HellType);
@@ -304,7 +304,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 if (obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellInfo.C2SMsg(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -313,7 +313,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.HellInfo.S2CMsg obj, ProtoBuf.ProtoWriter dest) {
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellInfo.S2CMsg))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellInfo.S2CMsg))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellInfo.S2CMsg), obj.GetType());
         // Known fields are written in number order, 1 through 7, each skipped when it holds its
         // default: 0, false, or an empty or null list.
@@ -331,7 +331,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (heros != null) {
             foreach (Proto_JavaNet.HellHeroInfos.HellHero hero in heros) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) hero, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
                 Write(hero, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -342,7 +342,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (guilds != null) {
             foreach (Proto_JavaNet.HellMatch.Guild guild in guilds) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) guild, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(guild, dest);
                 Write(guild, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -365,7 +365,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             default:
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) hellType);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, hellType);
                 break;
             }
         }
@@ -374,7 +374,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(maxRanking, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.HellInfo.S2CMsg Read(Proto_JavaNet.HellInfo.S2CMsg obj, ProtoBuf.ProtoReader source) {
         Proto_JavaNet.HellType hellType = default(Proto_JavaNet.HellType);
@@ -460,7 +460,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 if (obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellInfo.S2CMsg(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -472,9 +472,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// HellJoin has no fields of its own, so only preserved unknown fields are written.
     /// </summary>
     private static void Write(Proto_JavaNet.HellJoin obj, ProtoBuf.ProtoWriter dest) {
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellJoin))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellJoin))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellJoin), obj.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.HellJoin Read(Proto_JavaNet.HellJoin obj, ProtoBuf.ProtoReader source) {
         int fieldNumber;
@@ -483,7 +483,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 if (obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellJoin(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -492,7 +492,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.HellJoin.C2SMsg obj, ProtoBuf.ProtoWriter dest) {
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellJoin.C2SMsg))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellJoin.C2SMsg))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellJoin.C2SMsg), obj.GetType());
         Proto_JavaNet.HellType hellType = obj.type;
         // The type header is written with no default check, so field 1 is present even when type
@@ -507,7 +507,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
         default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) hellType);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, hellType);
             break;
         }
         System.Collections.Generic.List<int> heroids = obj.heroids;
@@ -519,7 +519,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32(heroId, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.HellJoin.C2SMsg Read(Proto_JavaNet.HellJoin.C2SMsg obj, ProtoBuf.ProtoReader source) {
         Proto_JavaNet.HellType hellType = default(Proto_JavaNet.HellType);
@@ -570,7 +570,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 if (obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellJoin.C2SMsg(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -582,9 +582,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// This type carries no known fields. Write emits only the unknown fields kept on read.
     /// </summary>
     private static void Write(Proto_JavaNet.HellJoin.S2CMsg obj, ProtoBuf.ProtoWriter dest) {
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellJoin.S2CMsg))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellJoin.S2CMsg))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellJoin.S2CMsg), obj.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.HellJoin.S2CMsg Read(Proto_JavaNet.HellJoin.S2CMsg obj, ProtoBuf.ProtoReader source) {
         int fieldNumber;
@@ -593,7 +593,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             default:
                 if (obj == null)
                     ProtoBuf.ProtoReader.NoteObject(obj = new Proto_JavaNet.HellJoin.S2CMsg(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
                 break;
             }
         }
@@ -605,8 +605,8 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     /// HellLadderChallenge writes only the unknown fields kept on read, with no fields of its own.
     /// </summary>
     private static void Write(Proto_JavaNet.HellLadderChallenge obj, ProtoBuf.ProtoWriter dest) {
-        if ((object) obj.GetType() != (object) typeof(Proto_JavaNet.HellLadderChallenge))
+        if (obj.GetType() != typeof(Proto_JavaNet.HellLadderChallenge))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HellLadderChallenge), obj.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

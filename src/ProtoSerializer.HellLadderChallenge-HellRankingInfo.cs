@@ -11,7 +11,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
       // This type has no fields of its own. Every field number goes to extension data so it
       // survives a round trip.
       obj = obj ?? new global::Proto_JavaNet.HellLadderChallenge(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-      reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     // Input with no fields still returns a new instance, never null.
     obj = obj ?? new global::Proto_JavaNet.HellLadderChallenge(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
@@ -92,7 +92,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           break;
         default:
           obj = obj ?? new global::Proto_JavaNet.HellLadderChallenge.C2SMsg(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -120,7 +120,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     while ((field = reader.ReadFieldHeader()) > 0)
     {
       obj = obj ?? new global::Proto_JavaNet.HellLadderChallenge.S2CMsg(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-      reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     obj = obj ?? new global::Proto_JavaNet.HellLadderChallenge.S2CMsg(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
     return obj;
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     while ((field = reader.ReadFieldHeader()) > 0)
     {
       obj = obj ?? new global::Proto_JavaNet.HellMatch(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-      reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     obj = obj ?? new global::Proto_JavaNet.HellMatch(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
     return obj;
@@ -200,7 +200,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           break;
         default:
           obj = obj ?? new global::Proto_JavaNet.HellMatch.C2SMsg(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -323,7 +323,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           break;
         default:
           obj = obj ?? new global::Proto_JavaNet.HellMatch.Guild(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -394,7 +394,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           break;
         default:
           obj = obj ?? new global::Proto_JavaNet.HellMatch.S2CMsg(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -420,7 +420,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     while ((field = reader.ReadFieldHeader()) > 0)
     {
       obj = obj ?? new global::Proto_JavaNet.HellRankChange(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-      reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     obj = obj ?? new global::Proto_JavaNet.HellRankChange(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
     return obj;
@@ -473,7 +473,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           break;
         default:
           obj = obj ?? new global::Proto_JavaNet.HellRankChange.C2SMsg(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -540,7 +540,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           break;
         default:
           obj = obj ?? new global::Proto_JavaNet.HellRankChange.S2CMsg(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }
@@ -566,7 +566,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     while ((field = reader.ReadFieldHeader()) > 0)
     {
       obj = obj ?? new global::Proto_JavaNet.HellRankingInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-      reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+      reader.AppendExtensionData(obj);
     }
     obj = obj ?? new global::Proto_JavaNet.HellRankingInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
     return obj;
@@ -619,7 +619,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
           break;
         default:
           obj = obj ?? new global::Proto_JavaNet.HellRankingInfo.C2SMsg(); ProtoBuf.ProtoReader.NoteObject(obj, reader);
-          reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }

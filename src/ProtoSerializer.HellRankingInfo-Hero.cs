@@ -31,7 +31,7 @@ using ProtoBuf.Meta;
 						// Unknown field numbers are stored rather than dropped.
 						// AppendExtensionData in the matching Write puts them back, so fields
 						// added by the other side survive a round trip.
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 						continue;
 				}
 			}
@@ -46,7 +46,7 @@ using ProtoBuf.Meta;
 			if (object.ReferenceEquals(obj.GetType(), typeof(global::Proto_JavaNet.HellTopTen))) {
 			}
 			else TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.HellTopTen), obj.GetType());
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Proto_JavaNet.HellTopTen Read(global::Proto_JavaNet.HellTopTen obj, global::ProtoBuf.ProtoReader source) {
 			int num;
@@ -54,7 +54,7 @@ using ProtoBuf.Meta;
 				// HellTopTen declares no fields of its own. Every field read is kept as extension
 				// data and written back unchanged by Write.
 				if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto_JavaNet.HellTopTen(), source);
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 			}
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto_JavaNet.HellTopTen(), source);
 			return obj;
@@ -77,7 +77,7 @@ using ProtoBuf.Meta;
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.type);
 					break;
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Proto_JavaNet.HellTopTen.C2SMsg Read(global::Proto_JavaNet.HellTopTen.C2SMsg obj, global::ProtoBuf.ProtoReader source) {
 			// The local starts at the enum default. obj.type is only touched when field 1 is
@@ -107,7 +107,7 @@ using ProtoBuf.Meta;
 						continue;
 					default:
 						if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto_JavaNet.HellTopTen.C2SMsg(), source);
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 						continue;
 				}
 			}
@@ -158,7 +158,7 @@ using ProtoBuf.Meta;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Proto_JavaNet.HellTopTen.HellChallengerInfo Read(global::Proto_JavaNet.HellTopTen.HellChallengerInfo obj, global::ProtoBuf.ProtoReader source) {
 			int num;
@@ -200,7 +200,7 @@ using ProtoBuf.Meta;
 						continue;
 					default:
 						if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto_JavaNet.HellTopTen.HellChallengerInfo(), source);
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 						continue;
 				}
 			}
@@ -222,7 +222,7 @@ using ProtoBuf.Meta;
 					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Proto_JavaNet.HellTopTen.S2CMsg Read(global::Proto_JavaNet.HellTopTen.S2CMsg obj, global::ProtoBuf.ProtoReader source) {
 			int num;
@@ -255,7 +255,7 @@ using ProtoBuf.Meta;
 						continue;
 					default:
 						if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto_JavaNet.HellTopTen.S2CMsg(), source);
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 						continue;
 				}
 			}
@@ -334,7 +334,7 @@ using ProtoBuf.Meta;
 					global::ProtoBuf.ProtoWriter.WriteString(val4, dest);
 				}
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 		private static global::Proto_JavaNet.HelpBase Read(global::Proto_JavaNet.HelpBase obj, global::ProtoBuf.ProtoReader source) {
 			int num;
@@ -362,7 +362,7 @@ using ProtoBuf.Meta;
 						continue;
 					default:
 						if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Proto_JavaNet.HelpBase(), source);
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 						continue;
 				}
 			}
@@ -589,6 +589,6 @@ using ProtoBuf.Meta;
 			}
 			// Extension data goes last, after all known fields, so stored unknown fields are
 			// resent unchanged.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}

@@ -183,9 +183,9 @@ public sealed partial class ProtoSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass instance throws instead of being written
 		// with the base layout.
-		if (((object)value).GetType() != typeof(Proto_JavaNet.HeroTraining))
+		if (value.GetType() != typeof(Proto_JavaNet.HeroTraining))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HeroTraining), ((object)value).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HeroTraining), value.GetType());
 		}
 		int num = value.power;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -258,9 +258,9 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(Proto_JavaNet.HuntingPointInfo value, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(Proto_JavaNet.HuntingPointInfo))
+		if (value.GetType() != typeof(Proto_JavaNet.HuntingPointInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HuntingPointInfo), ((object)value).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.HuntingPointInfo), value.GetType());
 		}
 		int num = value.money;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -404,9 +404,9 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(Proto_JavaNet.Item value, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(Proto_JavaNet.Item))
+		if (value.GetType() != typeof(Proto_JavaNet.Item))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.Item), ((object)value).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.Item), value.GetType());
 		}
 		// The header for field 1 is one byte (1 << 3 | 0 = 8). An item with id 5 and every other
 		// field at its sentinel encodes as the two bytes 08 05, plus any extension data.
@@ -687,9 +687,9 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(Proto_JavaNet.ItemCount value, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(Proto_JavaNet.ItemCount))
+		if (value.GetType() != typeof(Proto_JavaNet.ItemCount))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ItemCount), ((object)value).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ItemCount), value.GetType());
 		}
 		int num = value.itemID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -782,9 +782,9 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(Proto_JavaNet.ItemInfo value, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(Proto_JavaNet.ItemInfo))
+		if (value.GetType() != typeof(Proto_JavaNet.ItemInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ItemInfo), ((object)value).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ItemInfo), value.GetType());
 		}
 		int num = value.itemID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -858,9 +858,9 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(Proto_JavaNet.ItemReward value, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(Proto_JavaNet.ItemReward))
+		if (value.GetType() != typeof(Proto_JavaNet.ItemReward))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ItemReward), ((object)value).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ItemReward), value.GetType());
 		}
 		int num = value.id;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -933,9 +933,9 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(Proto_JavaNet.ItemShowInfo value, ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)value).GetType() != typeof(Proto_JavaNet.ItemShowInfo))
+		if (value.GetType() != typeof(Proto_JavaNet.ItemShowInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ItemShowInfo), ((object)value).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ItemShowInfo), value.GetType());
 		}
 		int num = value.modelId;
 		if (num != -1)

@@ -21,7 +21,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 					// The new instance is registered with the reader before any field is assigned,
 					// so reference tracking in the reader can resolve it while it is still being
 					// filled.
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -32,7 +32,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.OutpostHero obj = new Proto_JavaNet.OutpostHero();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				long num3 = source.ReadInt64();
@@ -43,7 +43,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.OutpostHero obj = new Proto_JavaNet.OutpostHero();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -54,7 +54,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.OutpostHero obj = new Proto_JavaNet.OutpostHero();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -66,10 +66,10 @@ public sealed partial class ProtoSerializer: TypeModel {
 			default:
 				if (value == null) {
 					Proto_JavaNet.OutpostHero obj = new Proto_JavaNet.OutpostHero();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
-				source.AppendExtensionData((IExtensible) value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
@@ -77,7 +77,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 		// come back as null.
 		if (value == null) {
 			Proto_JavaNet.OutpostHero obj = new Proto_JavaNet.OutpostHero();
-			ProtoReader.NoteObject((object) obj, source);;
+			ProtoReader.NoteObject(obj, source);;
 			value = obj;
 		}
 		return value;
@@ -89,8 +89,8 @@ public sealed partial class ProtoSerializer: TypeModel {
 	private static void Write(Proto_JavaNet.PartObj value, ProtoWriter racemenet) {
 		// Only the exact PartObj type is accepted. A derived instance throws here instead of being
 		// written with its extra members silently dropped.
-		if (((object) ((object) value).GetType()) != (((object)typeof(Proto_JavaNet.PartObj)))) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PartObj), ((object) value).GetType());
+		if ((value.GetType()) != ((typeof(Proto_JavaNet.PartObj)))) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PartObj), value.GetType());
 		}
 		int num = (int) value.partId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, racemenet);
@@ -100,7 +100,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 		ProtoWriter.WriteInt32(num2, racemenet);
 		// Extension data is written last, so the unknown fields follow the known ones. Their field
 		// numbers are not checked against 1 and 2.
-		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, racemenet);
+		ProtoWriter.AppendExtensionData(value, racemenet);
 	}
 	/// <summary>
 	/// Reads a PartObj, with lazy creation and storage of unknown fields. Both fields are plain
@@ -114,7 +114,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PartObj obj = new Proto_JavaNet.PartObj();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -125,7 +125,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PartObj obj = new Proto_JavaNet.PartObj();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -135,16 +135,16 @@ public sealed partial class ProtoSerializer: TypeModel {
 			default:
 				if (value == null) {
 					Proto_JavaNet.PartObj obj = new Proto_JavaNet.PartObj();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
-				source.AppendExtensionData((IExtensible) value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
 		if (value == null) {
 			Proto_JavaNet.PartObj obj = new Proto_JavaNet.PartObj();
-			ProtoReader.NoteObject((object) obj, source);;
+			ProtoReader.NoteObject(obj, source);;
 			value = obj;
 		}
 		return value;
@@ -154,8 +154,8 @@ public sealed partial class ProtoSerializer: TypeModel {
 	/// An empty string is still written as a zero-length field 2.
 	/// </summary>
 	private static void Write(Proto_JavaNet.PkCountryInfo value, ProtoWriter feature) {
-		if (((object) ((object) value).GetType()) != (((object)typeof(Proto_JavaNet.PkCountryInfo)))) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkCountryInfo), ((object) value).GetType());
+		if ((value.GetType()) != ((typeof(Proto_JavaNet.PkCountryInfo)))) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkCountryInfo), value.GetType());
 		}
 		int num = (int) value.state;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, feature);
@@ -174,7 +174,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 		int num4 = (int) value.sumLoseTimes;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num4, feature);
-		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, feature);
+		ProtoWriter.AppendExtensionData(value, feature);
 	}
 	/// <summary>
 	/// Reads a PkCountryInfo. A name that is absent on the wire leaves any existing value.name
@@ -188,7 +188,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkCountryInfo obj = new Proto_JavaNet.PkCountryInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -199,7 +199,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkCountryInfo obj = new Proto_JavaNet.PkCountryInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				string text = source.ReadString();
@@ -214,7 +214,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkCountryInfo obj = new Proto_JavaNet.PkCountryInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -225,7 +225,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkCountryInfo obj = new Proto_JavaNet.PkCountryInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -236,7 +236,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkCountryInfo obj = new Proto_JavaNet.PkCountryInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -246,16 +246,16 @@ public sealed partial class ProtoSerializer: TypeModel {
 			default:
 				if (value == null) {
 					Proto_JavaNet.PkCountryInfo obj = new Proto_JavaNet.PkCountryInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
-				source.AppendExtensionData((IExtensible) value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
 		if (value == null) {
 			Proto_JavaNet.PkCountryInfo obj = new Proto_JavaNet.PkCountryInfo();
-			ProtoReader.NoteObject((object) obj, source);;
+			ProtoReader.NoteObject(obj, source);;
 			value = obj;
 		}
 		return value;
@@ -266,8 +266,8 @@ public sealed partial class ProtoSerializer: TypeModel {
 	/// null.
 	/// </summary>
 	private static void Write(Proto_JavaNet.PkInvitePlayerInfo value, ProtoWriter feature) {
-		if (((object) ((object) value).GetType()) != (((object)typeof(Proto_JavaNet.PkInvitePlayerInfo)))) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkInvitePlayerInfo), ((object) value).GetType());
+		if ((value.GetType()) != ((typeof(Proto_JavaNet.PkInvitePlayerInfo)))) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkInvitePlayerInfo), value.GetType());
 		}
 		long num = (long) value.playerId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, feature);
@@ -292,7 +292,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 		int num6 = (int) value.state;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num6, feature);
-		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, feature);
+		ProtoWriter.AppendExtensionData(value, feature);
 	}
 	/// <summary>
 	/// Reads a PkInvitePlayerInfo. Field 1 must stay ReadInt64 to match WriteInt64, since reading
@@ -306,7 +306,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				long num2 = source.ReadInt64();
@@ -317,7 +317,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -328,7 +328,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -339,7 +339,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				string text = source.ReadString();
@@ -352,7 +352,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -363,7 +363,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -374,7 +374,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -384,16 +384,16 @@ public sealed partial class ProtoSerializer: TypeModel {
 			default:
 				if (value == null) {
 					Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
-				source.AppendExtensionData((IExtensible) value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
 		if (value == null) {
 			Proto_JavaNet.PkInvitePlayerInfo obj = new Proto_JavaNet.PkInvitePlayerInfo();
-			ProtoReader.NoteObject((object) obj, source);;
+			ProtoReader.NoteObject(obj, source);;
 			value = obj;
 		}
 		return value;
@@ -404,8 +404,8 @@ public sealed partial class ProtoSerializer: TypeModel {
 	/// type sees the other's fields 7 and 8 under different meanings.
 	/// </summary>
 	private static void Write(Proto_JavaNet.PkInviteTeamInfo value, ProtoWriter feature) {
-		if (((object) ((object) value).GetType()) != (((object)typeof(Proto_JavaNet.PkInviteTeamInfo)))) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkInviteTeamInfo), ((object) value).GetType());
+		if ((value.GetType()) != ((typeof(Proto_JavaNet.PkInviteTeamInfo)))) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkInviteTeamInfo), value.GetType());
 		}
 		long num = (long) value.playerId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, feature);
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 		int num7 = (int) value.maxNum;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num7, feature);
-		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, feature);
+		ProtoWriter.AppendExtensionData(value, feature);
 	}
 	/// <summary>
 	/// Reads a PkInviteTeamInfo. Nothing here checks num against maxNum, so any pair that arrives
@@ -447,7 +447,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				long num2 = source.ReadInt64();
@@ -458,7 +458,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -469,7 +469,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -480,7 +480,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				string text = source.ReadString();
@@ -493,7 +493,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -504,7 +504,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -515,7 +515,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -526,7 +526,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num3 = source.ReadInt32();
@@ -536,16 +536,16 @@ public sealed partial class ProtoSerializer: TypeModel {
 			default:
 				if (value == null) {
 					Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
-				source.AppendExtensionData((IExtensible) value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
 		if (value == null) {
 			Proto_JavaNet.PkInviteTeamInfo obj = new Proto_JavaNet.PkInviteTeamInfo();
-			ProtoReader.NoteObject((object) obj, source);;
+			ProtoReader.NoteObject(obj, source);;
 			value = obj;
 		}
 		return value;
@@ -556,8 +556,8 @@ public sealed partial class ProtoSerializer: TypeModel {
 	/// bytes plus any extension data.
 	/// </summary>
 	private static void Write(Proto_JavaNet.PkMemberInfo value, ProtoWriter feature) {
-		if (((object) ((object) value).GetType()) != (((object)typeof(Proto_JavaNet.PkMemberInfo)))) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkMemberInfo), ((object) value).GetType());
+		if ((value.GetType()) != ((typeof(Proto_JavaNet.PkMemberInfo)))) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkMemberInfo), value.GetType());
 		}
 		// hasPlayer is always written, even when false, so readers can tell an explicit empty slot
 		// from a missing field only by this field.
@@ -625,7 +625,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num10, feature);
 		}
-		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, feature);
+		ProtoWriter.AppendExtensionData(value, feature);
 	}
 	/// <summary>
 	/// Reads a PkMemberInfo. Fields missing because they were zero are simply not assigned, so the
@@ -639,7 +639,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				// Field 1 is read as a boolean varint to match WriteBoolean.
@@ -651,7 +651,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -662,7 +662,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				long num3 = source.ReadInt64();
@@ -673,7 +673,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -684,7 +684,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -695,7 +695,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -706,7 +706,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				string text = source.ReadString();
@@ -719,7 +719,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -730,7 +730,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -741,7 +741,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -752,7 +752,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -763,7 +763,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 			{
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
 				int num2 = source.ReadInt32();
@@ -773,16 +773,16 @@ public sealed partial class ProtoSerializer: TypeModel {
 			default:
 				if (value == null) {
 					Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-					ProtoReader.NoteObject((object) obj, source);
+					ProtoReader.NoteObject(obj, source);
 					value = obj;
 				}
-				source.AppendExtensionData((IExtensible) value);
+				source.AppendExtensionData(value);
 				continue;
 			}
 		}
 		if (value == null) {
 			Proto_JavaNet.PkMemberInfo obj = new Proto_JavaNet.PkMemberInfo();
-			ProtoReader.NoteObject((object) obj, source);;
+			ProtoReader.NoteObject(obj, source);;
 			value = obj;
 		}
 		return value;
@@ -792,8 +792,8 @@ public sealed partial class ProtoSerializer: TypeModel {
 	/// fightValue, level, icon and mobaTitleID only when non-zero.
 	/// </summary>
 	private static void Write(Proto_JavaNet.PlayerInfo value, ProtoWriter script) {
-		if (((object) ((object) value).GetType()) != (((object)typeof(Proto_JavaNet.PlayerInfo)))) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PlayerInfo), ((object) value).GetType());
+		if ((value.GetType()) != ((typeof(Proto_JavaNet.PlayerInfo)))) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PlayerInfo), value.GetType());
 		}
 		long num = (long) value.playerId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, script);
@@ -835,6 +835,6 @@ public sealed partial class ProtoSerializer: TypeModel {
 		}
 		// Unknown fields kept from a read, possibly including field 8, are appended after field 9.
 		// The output therefore may not be in ascending field order, which protobuf readers accept.
-		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, script);
+		ProtoWriter.AppendExtensionData(value, script);
 	}
 }

@@ -13,7 +13,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.friendId = source.ReadInt64();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -34,7 +34,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.attType = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -113,7 +113,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.pollNum = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -150,7 +150,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.iconFrame = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -181,7 +181,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.mobaTitleId = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -214,7 +214,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.magicRecovery = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -261,7 +261,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.jpIsBindFreeAccount = source.ReadBoolean();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -281,7 +281,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     } while (source.TryReadFieldHeader(num));
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }

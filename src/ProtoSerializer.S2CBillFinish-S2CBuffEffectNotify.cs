@@ -16,7 +16,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass could carry members this layout would drop,
         // so it throws instead.
-        if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBillFinish))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillFinish), ((object)a).GetType());
+        if(a.GetType() != typeof(Proto_JavaNet.S2CBillFinish)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillFinish), a.GetType());
         // isSuccess is written even when false, so the reader always sees field 1.
         bool fieldValue_isSuccess = a.isSuccess;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -77,44 +77,44 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     // The new object is registered with the reader before any field is stored in
                     // it.
-                    if((object)a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {bool fieldValue = b.ReadBoolean();a.isSuccess = fieldValue;}
                     break;
                 case 2:
-                    if((object)a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.exData = fieldValue;}
                     break;
                 case 3:
-                    if((object)a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.itemName = fieldValue;}
                     break;
                 case 4:
-                    if((object)a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.itemNumber = fieldValue;}
                     break;
                 case 5:
-                    if((object)a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.itemPrice = fieldValue;}
                     break;
                 case 6:
-                    if((object)a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.itemPriceCurrency = fieldValue;}
                     break;
                 default:
                     // Unrecognised field numbers are stored on the object rather than skipped, so
                     // AppendExtensionData can write them back.
-                    if((object)a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     b.AppendExtensionData(a);
                     break;
             }
         // An empty message still returns a new object, never null.
-        if((object)a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
+        if(a == null) {Proto_JavaNet.S2CBillFinish newObj = new Proto_JavaNet.S2CBillFinish();ProtoReader.NoteObject(newObj, b);a = newObj;}
         return a;
     }
 
     private static void Write(Proto_JavaNet.S2CBillOrder a, ProtoWriter b)
     {
-        if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBillOrder))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillOrder), ((object)a).GetType());
+        if(a.GetType() != typeof(Proto_JavaNet.S2CBillOrder)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillOrder), a.GetType());
         System.Collections.Generic.List<Proto_JavaNet.S2CBillOrder.BillOrderInfo> fieldValue_billOrderInfo = a.billOrderInfo;
         // Each element gets its own field-1 header and a length-prefixed body. A null list writes
         // nothing.
@@ -143,7 +143,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     // When a.billOrderInfo already holds a list, decoded items are appended after
                     // its existing entries.
-                    if((object)a == null) {Proto_JavaNet.S2CBillOrder newObj = new Proto_JavaNet.S2CBillOrder();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillOrder newObj = new Proto_JavaNet.S2CBillOrder();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {System.Collections.Generic.List<Proto_JavaNet.S2CBillOrder.BillOrderInfo> fieldValue = a.billOrderInfo;if(fieldValue == null) fieldValue = new System.Collections.Generic.List<Proto_JavaNet.S2CBillOrder.BillOrderInfo>();{
                     // This consumes a run of consecutive field-1 entries in one pass. A field-1
                     // entry that comes after another field re-enters this case.
@@ -159,20 +159,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     } while (b.TryReadFieldHeader(FieldHeaderFieldNumber));}}
                     break;
                 case 2:
-                    if((object)a == null) {Proto_JavaNet.S2CBillOrder newObj = new Proto_JavaNet.S2CBillOrder();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillOrder newObj = new Proto_JavaNet.S2CBillOrder();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.billSize = fieldValue;}
                     break;
                 default:
-                    if((object)a == null) {Proto_JavaNet.S2CBillOrder newObj = new Proto_JavaNet.S2CBillOrder();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillOrder newObj = new Proto_JavaNet.S2CBillOrder();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     b.AppendExtensionData(a);
                     break;
             }
-        if((object)a == null) {Proto_JavaNet.S2CBillOrder newObj = new Proto_JavaNet.S2CBillOrder();ProtoReader.NoteObject(newObj, b);a = newObj;}
+        if(a == null) {Proto_JavaNet.S2CBillOrder newObj = new Proto_JavaNet.S2CBillOrder();ProtoReader.NoteObject(newObj, b);a = newObj;}
         return a;
     }
     private static void Write(Proto_JavaNet.S2CBillOrder.BillOrderInfo a, ProtoWriter b)
     {
-        if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBillOrder.BillOrderInfo))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillOrder.BillOrderInfo), ((object)a).GetType());
+        if(a.GetType() != typeof(Proto_JavaNet.S2CBillOrder.BillOrderInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillOrder.BillOrderInfo), a.GetType());
         string fieldValue_playername = a.playername;
         // Only null is skipped; an empty playername is sent.
         if(fieldValue_playername == null) {} else
@@ -188,15 +188,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if((object)a == null) {Proto_JavaNet.S2CBillOrder.BillOrderInfo newObj = new Proto_JavaNet.S2CBillOrder.BillOrderInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillOrder.BillOrderInfo newObj = new Proto_JavaNet.S2CBillOrder.BillOrderInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.playername = fieldValue;}
                     break;
                 default:
-                    if((object)a == null) {Proto_JavaNet.S2CBillOrder.BillOrderInfo newObj = new Proto_JavaNet.S2CBillOrder.BillOrderInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillOrder.BillOrderInfo newObj = new Proto_JavaNet.S2CBillOrder.BillOrderInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     b.AppendExtensionData(a);
                     break;
             }
-        if((object)a == null) {Proto_JavaNet.S2CBillOrder.BillOrderInfo newObj = new Proto_JavaNet.S2CBillOrder.BillOrderInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+        if(a == null) {Proto_JavaNet.S2CBillOrder.BillOrderInfo newObj = new Proto_JavaNet.S2CBillOrder.BillOrderInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
         return a;
     }
 
@@ -205,7 +205,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Proto_JavaNet.S2CBillThaiInfo a, ProtoWriter b)
     {
-        if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBillThaiInfo))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillThaiInfo), ((object)a).GetType());
+        if(a.GetType() != typeof(Proto_JavaNet.S2CBillThaiInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBillThaiInfo), a.GetType());
         string fieldValue_transactionId = a.transactionId;
         if(fieldValue_transactionId == null) {} else
         {
@@ -249,45 +249,45 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.transactionId = fieldValue;}
                     break;
                 case 2:
-                    if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.paymentType = fieldValue;}
                     break;
                 case 3:
-                    if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.currencyType = fieldValue;}
                     break;
                 case 4:
-                    if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {float fieldValue = b.ReadSingle();a.currencyAmount = fieldValue;}
                     break;
                 case 5:
-                    if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {float fieldValue = b.ReadSingle();a.virtualCoinAmount = fieldValue;}
                     break;
                 case 6:
-                    if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.iapName = fieldValue;}
                     break;
                 case 7:
-                    if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.level = fieldValue;}
                     break;
                 default:
-                    if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     b.AppendExtensionData(a);
                     break;
             }
-        if((object)a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
+        if(a == null) {Proto_JavaNet.S2CBillThaiInfo newObj = new Proto_JavaNet.S2CBillThaiInfo();ProtoReader.NoteObject(newObj, b);a = newObj;}
         return a;
     }
 
     private static void Write(Proto_JavaNet.S2CBossImgOpenFight a, ProtoWriter b)
     {
-        if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBossImgOpenFight))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBossImgOpenFight), ((object)a).GetType());
+        if(a.GetType() != typeof(Proto_JavaNet.S2CBossImgOpenFight)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBossImgOpenFight), a.GetType());
         // isOpen is written even when false.
         bool fieldValue_isOpen = a.isOpen;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -315,30 +315,30 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if((object)a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {bool fieldValue = b.ReadBoolean();a.isOpen = fieldValue;}
                     break;
                 case 2:
-                    if((object)a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {long fieldValue = b.ReadInt64();a.playerId = fieldValue;}
                     break;
                 case 3:
-                    if((object)a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {string fieldValue = b.ReadString();if(fieldValue != null)a.monsterName = fieldValue;}
                     break;
                 default:
-                    if((object)a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     b.AppendExtensionData(a);
                     break;
             }
-        if((object)a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
+        if(a == null) {Proto_JavaNet.S2CBossImgOpenFight newObj = new Proto_JavaNet.S2CBossImgOpenFight();ProtoReader.NoteObject(newObj, b);a = newObj;}
         return a;
     }
     
     
     private static void Write(Proto_JavaNet.S2CBuff a, ProtoWriter b)
     {
-        if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBuff))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBuff), ((object)a).GetType());
+        if(a.GetType() != typeof(Proto_JavaNet.S2CBuff)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBuff), a.GetType());
         // target, buffType and duration are always written, even at 0. A negative Int32 varint is
         // sign-extended to 10 bytes, so -1 costs 11 bytes with its header.
         int fieldValue_target = a.target;
@@ -403,23 +403,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if((object)a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.target = fieldValue;}
                     break;
                 case 2:
-                    if((object)a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.buffType = fieldValue;}
                     break;
                 case 3:
-                    if((object)a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.duration = fieldValue;}
                     break;
                 case 4:
-                    if((object)a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.speed = fieldValue;}
                     break;
                 case 5:
-                    if((object)a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int wireValue = b.ReadInt32(); switch (wireValue) {
                     // Reverse of the write mapping. Both switches must change together, or a value
                     // written as 2 comes back as a different member.
@@ -433,15 +433,15 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     a.stiffType = bufferedStiffType;}
                     break;
                 case 6:
-                    if((object)a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.attacker = fieldValue;}
                     break;
                 default:
-                    if((object)a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     b.AppendExtensionData(a);
                     break;
             }
-        if((object)a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
+        if(a == null) {Proto_JavaNet.S2CBuff newObj = new Proto_JavaNet.S2CBuff();ProtoReader.NoteObject(newObj, b);a = newObj;}
         return a;
     }
     
@@ -451,7 +451,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Proto_JavaNet.S2CBuffCreate a, ProtoWriter b)
     {
-        if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBuffCreate))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBuffCreate), ((object)a).GetType());
+        if(a.GetType() != typeof(Proto_JavaNet.S2CBuffCreate)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBuffCreate), a.GetType());
         int fieldValue_target = a.target;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_target, b);
@@ -473,29 +473,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0) switch (num)
             {
                 case 1:
-                    if((object)a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.target = fieldValue;}
                     break;
                 case 2:
-                    if((object)a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.buffId = fieldValue;}
                     break;
                 case 4:
-                    if((object)a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     {int fieldValue = b.ReadInt32();a.attacker = fieldValue;}
                     break;
                 default:
-                    if((object)a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
+                    if(a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
                     b.AppendExtensionData(a);
                     break;
             }
-        if((object)a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
+        if(a == null) {Proto_JavaNet.S2CBuffCreate newObj = new Proto_JavaNet.S2CBuffCreate();ProtoReader.NoteObject(newObj, b);a = newObj;}
         return a;
     }
     
     private static void Write(Proto_JavaNet.S2CBuffEffectNotify a, ProtoWriter b)
     {
-        if((object)(((object)a).GetType()) != (object)(typeof(Proto_JavaNet.S2CBuffEffectNotify))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBuffEffectNotify), ((object)a).GetType());
+        if(a.GetType() != typeof(Proto_JavaNet.S2CBuffEffectNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CBuffEffectNotify), a.GetType());
         int fieldValue_target = a.target;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(fieldValue_target, b);

@@ -13,23 +13,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChangeToPVE()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChangeToPVE(), source);
                     int num2 = source.ReadInt32();
                     object1.resultType = num2;
                     break;
                 }
                 default: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChangeToPVE()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChangeToPVE(), source);
                     // Unknown field numbers are kept as extension data rather than dropped. A
                     // Write that appends extension data can then send them on unchanged.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
         // An empty message still returns a fresh default instance, so the result is never null.
         if (object1 == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChangeToPVE()), source);
+            ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChangeToPVE(), source);
         return object1;
     }
     private static void Write(Proto_JavaNet.S2CChapterChestReceiveInfo object1, ProtoBuf.ProtoWriter dest) {
@@ -61,7 +61,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Extension data goes after all known fields. Writing known fields after it would still
         // parse, but would change the byte layout.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
     private static Proto_JavaNet.S2CChapterChestReceiveInfo Read(Proto_JavaNet.S2CChapterChestReceiveInfo object1, ProtoBuf.ProtoReader source) {
         int num;
@@ -69,14 +69,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo(), source);
                     int num2 = source.ReadInt32();
                     object1.chapterId = num2;
                     break;
                 }
                 case 2: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo(), source);
                     System.Collections.Generic.List<Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest> list = object1.cChests;
                     if (list == null)
                         list = new System.Collections.Generic.List<Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest>();
@@ -100,13 +100,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 default: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo()), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo(), source);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
         if (object1 == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo(), source);
         return object1;
     }
     private static void Write(Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest object1, ProtoBuf.ProtoWriter dest) {
@@ -125,7 +125,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         int num3 = object1.status;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
     private static Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest Read(Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest object1, ProtoBuf.ProtoReader source) {
         int num;
@@ -133,34 +133,34 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest(), source);
                     int num2 = source.ReadInt32();
                     object1.chapterId = num2;
                     break;
                 }
                 case 2: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest(), source);
                     int num3 = source.ReadInt32();
                     object1.orderId = num3;
                     break;
                 }
                 case 3: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest(), source);
                     int num4 = source.ReadInt32();
                     object1.status = num4;
                     break;
                 }
                 default: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest()), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest(), source);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
         if (object1 == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest()), source);
+            ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest(), source);
         return object1;
     }
     private static void Write(Proto_JavaNet.S2CChapterMissionActivity object1, ProtoBuf.ProtoWriter dest) {
@@ -177,7 +177,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
     private static Proto_JavaNet.S2CChapterMissionActivity Read(Proto_JavaNet.S2CChapterMissionActivity object1, ProtoBuf.ProtoReader source) {
         int num;
@@ -185,7 +185,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterMissionActivity()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterMissionActivity(), source);
                     System.Collections.Generic.List<Proto_JavaNet.AllChaperActivity> list = object1.activitys;
                     if (list == null)
                         list = new System.Collections.Generic.List<Proto_JavaNet.AllChaperActivity>();
@@ -203,13 +203,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 default: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterMissionActivity()), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterMissionActivity(), source);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
         if (object1 == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterMissionActivity()), source);
+            ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterMissionActivity(), source);
         return object1;
     }
     private static void Write(Proto_JavaNet.S2CChapterReceiving object1, ProtoBuf.ProtoWriter dest) {
@@ -242,7 +242,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
     private static Proto_JavaNet.S2CChapterReceiving Read(Proto_JavaNet.S2CChapterReceiving object1, ProtoBuf.ProtoReader source) {
         int num;
@@ -250,7 +250,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterReceiving()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterReceiving(), source);
                     System.Collections.Generic.List<Proto_JavaNet.S2CChapterReceiving.ItemCount> list = object1.itemCount;
                     if (list == null)
                         list = new System.Collections.Generic.List<Proto_JavaNet.S2CChapterReceiving.ItemCount>();
@@ -266,34 +266,34 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 case 2: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterReceiving()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterReceiving(), source);
                     int num2 = source.ReadInt32();
                     object1.rewardExp = num2;
                     break;
                 }
                 case 3: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterReceiving()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterReceiving(), source);
                     int num3 = source.ReadInt32();
                     object1.money2 = num3;
                     break;
                 }
                 case 4: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterReceiving()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterReceiving(), source);
                     int num4 = source.ReadInt32();
                     object1.money3 = num4;
                     break;
                 }
                 default: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterReceiving()), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterReceiving(), source);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
         if (object1 == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChapterReceiving()), source);
+            ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterReceiving(), source);
         return object1;
     }
     private static void Write(Proto_JavaNet.S2CChapterReceiving.ItemCount object1, ProtoBuf.ProtoWriter dest) {
@@ -313,7 +313,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
     private static Proto_JavaNet.S2CChapterReceiving.ItemCount Read(Proto_JavaNet.S2CChapterReceiving.ItemCount object1, ProtoBuf.ProtoReader source) {
         int num;
@@ -343,7 +343,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (object1 == null)
                         ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterReceiving.ItemCount(), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
@@ -366,7 +366,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
     private static Proto_JavaNet.S2CChapterReceivingChest Read(Proto_JavaNet.S2CChapterReceivingChest object1, ProtoBuf.ProtoReader source) {
         int num;
@@ -389,7 +389,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 default: {
                     if (object1 == null)
                         ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChapterReceivingChest(), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
@@ -411,7 +411,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
     private static Proto_JavaNet.S2CChatCommonMsg Read(Proto_JavaNet.S2CChatCommonMsg object1, ProtoBuf.ProtoReader source) {
         int num;
@@ -419,7 +419,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChatCommonMsg()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChatCommonMsg(), source);
                     System.Collections.Generic.List<Proto_JavaNet.ChatMsgInfo> list = object1.charMsgInfo;
                     if (list == null)
                         list = new System.Collections.Generic.List<Proto_JavaNet.ChatMsgInfo>();
@@ -437,13 +437,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 default: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChatCommonMsg()), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChatCommonMsg(), source);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
         if (object1 == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChatCommonMsg()), source);
+            ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChatCommonMsg(), source);
         return object1;
     }
     private static void Write(Proto_JavaNet.S2CChatResultMsg object1, ProtoBuf.ProtoWriter dest) {
@@ -454,7 +454,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         // apart from extension data.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
     private static Proto_JavaNet.S2CChatResultMsg Read(Proto_JavaNet.S2CChatResultMsg object1, ProtoBuf.ProtoReader source) {
         int num;
@@ -462,20 +462,20 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             switch (num) {
                 case 1: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChatResultMsg()), source);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChatResultMsg(), source);
                     int num2 = source.ReadInt32();
                     object1.chatCount = num2;
                     break;
                 }
                 default: {
                     if (object1 == null)
-                        ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChatResultMsg()), source);
-                    source.AppendExtensionData((ProtoBuf.IExtensible)object1);
+                        ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChatResultMsg(), source);
+                    source.AppendExtensionData(object1);
                     break;
                 }
             }
         if (object1 == null)
-            ProtoBuf.ProtoReader.NoteObject((object)(object1 = new Proto_JavaNet.S2CChatResultMsg()), source);
+            ProtoBuf.ProtoReader.NoteObject(object1 = new Proto_JavaNet.S2CChatResultMsg(), source);
         return object1;
     }
     private static void Write(Proto_JavaNet.S2CCheckLogin object1, ProtoBuf.ProtoWriter dest) {
@@ -544,6 +544,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteBoolean(flag3, dest);
         }
         // Unknown fields picked up by a matching Read are appended after field 10.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)object1, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(object1, dest);
     }
 }

@@ -14,7 +14,7 @@ using Proto_JavaNet;
     {
       // Only the exact type is accepted. A subclass would lose its extra fields without any
       // notice, so it is rejected before anything is written.
-      if ((object) message.GetType() != (object) typeof (S2CCountryLogin))
+      if (message.GetType() != typeof(S2CCountryLogin))
         TypeModel.ThrowUnexpectedSubtype(typeof (S2CCountryLogin), message.GetType());
       string countryName = message.countryName;
       // A null name and an empty name both produce no bytes, so the reader cannot tell them apart.
@@ -38,7 +38,7 @@ using Proto_JavaNet;
           // StartSubItem and EndSubItem must stay paired around the nested write, because the
           // token carries the length prefix for the castle. A throw between them leaves the writer
           // unusable.
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
           ProtoSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -92,7 +92,7 @@ using Proto_JavaNet;
         ProtoWriter.WriteInt32(pollStatu, writer);
       }
       // Unknown fields kept from an earlier read are written last, after all known fields.
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             string countryName = reader.ReadString();
@@ -130,7 +130,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             List<CountryCastle> countryCastles = message.countryCastles;
@@ -155,7 +155,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int buffStatus = reader.ReadInt32();
@@ -165,7 +165,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int businessLv = reader.ReadInt32();
@@ -175,7 +175,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int faithLv = reader.ReadInt32();
@@ -185,7 +185,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int forgeLv = reader.ReadInt32();
@@ -195,7 +195,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             long corps = reader.ReadInt64();
@@ -205,7 +205,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             string corpsName = reader.ReadString();
@@ -219,7 +219,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int pollStatu = reader.ReadInt32();
@@ -231,10 +231,10 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
             continue;
         }
       }
@@ -242,7 +242,7 @@ using Proto_JavaNet;
       if (message == null)
       {
         Proto_JavaNet.S2CCountryLogin instance = new Proto_JavaNet.S2CCountryLogin();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         message = instance;
       }
       return message;
@@ -253,7 +253,7 @@ using Proto_JavaNet;
     /// </summary>
     private static void Write(S2CCountryMemberExpel message, ProtoWriter writer)
     {
-      if ((object) message.GetType() != (object) typeof (S2CCountryMemberExpel))
+      if (message.GetType() != typeof(S2CCountryMemberExpel))
         TypeModel.ThrowUnexpectedSubtype(typeof (S2CCountryMemberExpel), message.GetType());
       // A result of 0 sends nothing, so the receiver sees it only as the default.
       int result = message.result;
@@ -280,7 +280,7 @@ using Proto_JavaNet;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(type, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -298,7 +298,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberExpel instance = new Proto_JavaNet.S2CCountryMemberExpel();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int result = reader.ReadInt32();
@@ -308,7 +308,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberExpel instance = new Proto_JavaNet.S2CCountryMemberExpel();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             string playerName = reader.ReadString();
@@ -322,7 +322,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberExpel instance = new Proto_JavaNet.S2CCountryMemberExpel();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int titleNum = reader.ReadInt32();
@@ -332,7 +332,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberExpel instance = new Proto_JavaNet.S2CCountryMemberExpel();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int type = reader.ReadInt32();
@@ -342,17 +342,17 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberExpel instance = new Proto_JavaNet.S2CCountryMemberExpel();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
             continue;
         }
       }
       if (message == null)
       {
         Proto_JavaNet.S2CCountryMemberExpel instance = new Proto_JavaNet.S2CCountryMemberExpel();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         message = instance;
       }
       return message;
@@ -364,17 +364,17 @@ using Proto_JavaNet;
     /// </summary>
     private static void Write(S2CCountryMemberInfo message, ProtoWriter writer)
     {
-      if ((object) message.GetType() != (object) typeof (S2CCountryMemberInfo))
+      if (message.GetType() != typeof(S2CCountryMemberInfo))
         TypeModel.ThrowUnexpectedSubtype(typeof (S2CCountryMemberInfo), message.GetType());
       CountryMember contryMember = message.contryMember;
       if (contryMember != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) contryMember, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(contryMember, writer);
         ProtoSerializer.Write(contryMember, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -392,7 +392,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberInfo instance = new Proto_JavaNet.S2CCountryMemberInfo();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             // The existing member is passed to the nested read, so a second field-1 entry is read
@@ -409,17 +409,17 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberInfo instance = new Proto_JavaNet.S2CCountryMemberInfo();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
             continue;
         }
       }
       if (message == null)
       {
         Proto_JavaNet.S2CCountryMemberInfo instance = new Proto_JavaNet.S2CCountryMemberInfo();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         message = instance;
       }
       return message;
@@ -430,7 +430,7 @@ using Proto_JavaNet;
     /// </summary>
     private static void Write(S2CCountryMemberParticular message, ProtoWriter writer)
     {
-      if ((object) message.GetType() != (object) typeof (S2CCountryMemberParticular))
+      if (message.GetType() != typeof(S2CCountryMemberParticular))
         TypeModel.ThrowUnexpectedSubtype(typeof (S2CCountryMemberParticular), message.GetType());
       string playerName = message.playerName;
       if (playerName != null && playerName != "")
@@ -514,7 +514,7 @@ using Proto_JavaNet;
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt64(talkState, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -532,7 +532,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             string playerName = reader.ReadString();
@@ -546,7 +546,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int playerLv = reader.ReadInt32();
@@ -556,7 +556,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int title = reader.ReadInt32();
@@ -566,7 +566,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int vipLv = reader.ReadInt32();
@@ -576,7 +576,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int nowRankId = reader.ReadInt32();
@@ -586,7 +586,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int bellipotent = reader.ReadInt32();
@@ -596,7 +596,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int highOut = reader.ReadInt32();
@@ -606,7 +606,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int winRate = reader.ReadInt32();
@@ -616,7 +616,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int expelState = reader.ReadInt32();
@@ -626,7 +626,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int muzzleState = reader.ReadInt32();
@@ -636,7 +636,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int titleSetState = reader.ReadInt32();
@@ -646,7 +646,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int changeKingState = reader.ReadInt32();
@@ -656,7 +656,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             long talkState = reader.ReadInt64();
@@ -667,17 +667,17 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
             continue;
         }
       }
       if (message == null)
       {
         Proto_JavaNet.S2CCountryMemberParticular instance = new Proto_JavaNet.S2CCountryMemberParticular();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         message = instance;
       }
       return message;
@@ -689,7 +689,7 @@ using Proto_JavaNet;
     /// </summary>
     private static void Write(S2CCountryMission message, ProtoWriter writer)
     {
-      if ((object) message.GetType() != (object) typeof (S2CCountryMission))
+      if (message.GetType() != typeof(S2CCountryMission))
         TypeModel.ThrowUnexpectedSubtype(typeof (S2CCountryMission), message.GetType());
       List<CountryMission> countryMission = message.countryMission;
       if (countryMission != null)
@@ -699,12 +699,12 @@ using Proto_JavaNet;
         {
           CountryMission current = enumerator.Current;
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
           ProtoSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -721,7 +721,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMission instance = new Proto_JavaNet.S2CCountryMission();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             List<CountryMission> countryMissions = message.countryMission;
@@ -745,17 +745,17 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryMission instance = new Proto_JavaNet.S2CCountryMission();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
             continue;
         }
       }
       if (message == null)
       {
         Proto_JavaNet.S2CCountryMission instance = new Proto_JavaNet.S2CCountryMission();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         message = instance;
       }
       return message;
@@ -766,7 +766,7 @@ using Proto_JavaNet;
     /// </summary>
     private static void Write(S2CCountryNowRank message, ProtoWriter writer)
     {
-      if ((object) message.GetType() != (object) typeof (S2CCountryNowRank))
+      if (message.GetType() != typeof(S2CCountryNowRank))
         TypeModel.ThrowUnexpectedSubtype(typeof (S2CCountryNowRank), message.GetType());
       int nowRankId = message.nowRankId;
       if (nowRankId != 0)
@@ -780,7 +780,7 @@ using Proto_JavaNet;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(oldContrib, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -797,7 +797,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryNowRank instance = new Proto_JavaNet.S2CCountryNowRank();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int nowRankId = reader.ReadInt32();
@@ -807,7 +807,7 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryNowRank instance = new Proto_JavaNet.S2CCountryNowRank();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
             int oldContrib = reader.ReadInt32();
@@ -817,17 +817,17 @@ using Proto_JavaNet;
             if (message == null)
             {
               Proto_JavaNet.S2CCountryNowRank instance = new Proto_JavaNet.S2CCountryNowRank();
-              ProtoReader.NoteObject((object) instance, reader);
+              ProtoReader.NoteObject(instance, reader);
               message = instance;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
             continue;
         }
       }
       if (message == null)
       {
         Proto_JavaNet.S2CCountryNowRank instance = new Proto_JavaNet.S2CCountryNowRank();
-        ProtoReader.NoteObject((object) instance, reader);
+        ProtoReader.NoteObject(instance, reader);
         message = instance;
       }
       return message;
@@ -838,7 +838,7 @@ using Proto_JavaNet;
     /// </summary>
     private static void Write(S2CCountryOldKing message, ProtoWriter writer)
     {
-      if ((object) message.GetType() != (object) typeof (S2CCountryOldKing))
+      if (message.GetType() != typeof(S2CCountryOldKing))
         TypeModel.ThrowUnexpectedSubtype(typeof (S2CCountryOldKing), message.GetType());
       List<CountryOldKing> countryOldKings = message.countryOldKings;
       if (countryOldKings != null)
@@ -850,11 +850,11 @@ using Proto_JavaNet;
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
           // The token fixes the length prefix for this king's bytes. It must be ended before the
           // next header is written.
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
           ProtoSerializer.Write(current, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
   }

@@ -16,7 +16,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // The new instance is registered with the reader as soon as it exists.
                         // Every branch does this before it touches a field.
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CCountryOldKing()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCountryOldKing(), source);
                     }
                     // On a field-1 record the list is taken from value.countryOldKings. When that
                     // is null, a fresh list is made here for the entries that follow.
@@ -46,18 +46,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object)(value = new Proto_JavaNet.S2CCountryOldKing()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCountryOldKing(), source);
                     }
                     // Any field number not handled above is kept raw on the object, so Write can
                     // emit it again.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         // An empty payload with no fields still yields a non-null instance with default values.
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object)(value = new Proto_JavaNet.S2CCountryOldKing()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCountryOldKing(), source);
         }
         return value;
     }
@@ -65,9 +65,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     {
         // This is an exact type check. A subclass would be written with only the base fields and
         // lose its own, so it is rejected instead.
-        if (((object)value).GetType() != typeof(Proto_JavaNet.S2CCreateCorps))
+        if (value.GetType() != typeof(Proto_JavaNet.S2CCreateCorps))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CCreateCorps), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CCreateCorps), value.GetType());
         }
         // corpsId is written even when it is zero, unlike the zero-skipping fields in
         // S2CCreateTeam. With value 300 the bytes are 0x08 (field 1, varint) and then 0xAC 0x02.
@@ -76,7 +76,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt64(corpsId1, dest);
         // Unknown fields captured by Read go out after the known ones. A message read and written
         // again keeps fields this code does not name.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static Proto_JavaNet.S2CCreateCorps Read(Proto_JavaNet.S2CCreateCorps value, ProtoBuf.ProtoReader source)
@@ -89,7 +89,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CCreateCorps()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCreateCorps(), source);
                     }
                     // If field 1 appears more than once, each read overwrites the last, so the
                     // final value wins.
@@ -99,23 +99,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CCreateCorps()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCreateCorps(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CCreateCorps()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCreateCorps(), source);
         }
         return value;
     }
     private static void Write(Proto_JavaNet.S2CCreateTeam value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(Proto_JavaNet.S2CCreateTeam))
+        if (value.GetType() != typeof(Proto_JavaNet.S2CCreateTeam))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CCreateTeam), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CCreateTeam), value.GetType());
         }
         long teamid1 = value.teamid;
         // Zero is skipped on the wire. Read leaves teamid unchanged when field 1 is absent, so a
@@ -131,7 +131,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(taskid1, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static Proto_JavaNet.S2CCreateTeam Read(Proto_JavaNet.S2CCreateTeam value, ProtoBuf.ProtoReader source)
@@ -144,7 +144,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CCreateTeam()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCreateTeam(), source);
                     }
                     long teamid1 = source.ReadInt64();
                     value.teamid = teamid1;
@@ -152,7 +152,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CCreateTeam()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCreateTeam(), source);
                     }
                     int taskid1 = source.ReadInt32();
                     value.taskid = taskid1;
@@ -160,28 +160,28 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CCreateTeam()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCreateTeam(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CCreateTeam()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CCreateTeam(), source);
         }
         return value;
     }
     private static void Write(Proto_JavaNet.S2CDataSender value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(Proto_JavaNet.S2CDataSender))
+        if (value.GetType() != typeof(Proto_JavaNet.S2CDataSender))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CDataSender), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CDataSender), value.GetType());
         }
         long playerId1 = value.playerId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(playerId1, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static Proto_JavaNet.S2CDataSender Read(Proto_JavaNet.S2CDataSender value, ProtoBuf.ProtoReader source)
@@ -194,7 +194,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDataSender()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDataSender(), source);
                     }
                     long playerId1 = source.ReadInt64();
                     value.playerId = playerId1;
@@ -202,23 +202,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDataSender()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDataSender(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDataSender()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDataSender(), source);
         }
         return value;
     }
     private static void Write(Proto_JavaNet.S2CDonateList value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(Proto_JavaNet.S2CDonateList))
+        if (value.GetType() != typeof(Proto_JavaNet.S2CDonateList))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CDonateList), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CDonateList), value.GetType());
         }
         System.Collections.Generic.List<Proto_JavaNet.S2CDonateList.DonateObj> donateObj1 = value.donateObj;
         // A null list writes nothing, which is the same wire result as an empty list. Read cannot
@@ -238,7 +238,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     // byte is 0x0A. StartSubItem and EndSubItem wrap the nested Write so the
                     // length prefix matches the bytes it produced.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -248,7 +248,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 enumerator.Dispose();
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static Proto_JavaNet.S2CDonateList Read(Proto_JavaNet.S2CDonateList value, ProtoBuf.ProtoReader source)
@@ -261,7 +261,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList(), source);
                     }
                     System.Collections.Generic.List<Proto_JavaNet.S2CDonateList.DonateObj> donateObj1 = value.donateObj;
                     if (donateObj1 == null)
@@ -282,23 +282,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList(), source);
         }
         return value;
     }
     private static void Write(Proto_JavaNet.S2CDonateList.DonateObj value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof (Proto_JavaNet.S2CDonateList.DonateObj))
+        if (value.GetType() != typeof (Proto_JavaNet.S2CDonateList.DonateObj))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CDonateList.DonateObj), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CDonateList.DonateObj), value.GetType());
         }
         // Each int field is skipped at zero, so an object with all defaults writes only its
         // extension data.
@@ -354,7 +354,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(resourceId1, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static Proto_JavaNet.S2CDonateList.DonateObj Read(Proto_JavaNet.S2CDonateList.DonateObj value, ProtoBuf.ProtoReader source)
@@ -370,7 +370,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
                     itemId1 = source.ReadInt32();
                     value.itemId = itemId1;
@@ -378,7 +378,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
                     itemId1 = source.ReadInt32();
                     value.moneyType = itemId1;
@@ -386,7 +386,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 3:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
                     itemId1 = source.ReadInt32();
                     value.contribution = itemId1;
@@ -394,7 +394,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
                     itemId1 = source.ReadInt32();
                     value.count1 = itemId1;
@@ -402,7 +402,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 5:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
                     itemId1 = source.ReadInt32();
                     value.count2 = itemId1;
@@ -410,7 +410,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 6:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
                     string str = source.ReadString();
                     // A null result leaves the existing info untouched.
@@ -422,7 +422,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 7:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
                     itemId1 = source.ReadInt32();
                     value.status = itemId1;
@@ -430,7 +430,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 8:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
                     itemId1 = source.ReadInt32();
                     value.resourceId = itemId1;
@@ -438,23 +438,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CDonateList.DonateObj()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CDonateList.DonateObj(), source);
         }
         return value;
     }
     private static void Write(Proto_JavaNet.S2CEmbattle value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(Proto_JavaNet.S2CEmbattle))
+        if (value.GetType() != typeof(Proto_JavaNet.S2CEmbattle))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CEmbattle), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CEmbattle), value.GetType());
         }
         // Each hero entry becomes its own length-delimited field-1 record. Read rebuilds the list
         // in the same order.
@@ -468,7 +468,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     Proto_JavaNet.HeroShowInfo current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -478,7 +478,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 enumerator.Dispose();
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static Proto_JavaNet.S2CEmbattle Read(Proto_JavaNet.S2CEmbattle value, ProtoBuf.ProtoReader source)
@@ -491,7 +491,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEmbattle()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEmbattle(), source);
                     }
                     System.Collections.Generic.List<Proto_JavaNet.HeroShowInfo> heroList1 = value.heroList;
                     if (heroList1 == null)
@@ -512,23 +512,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEmbattle()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEmbattle(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEmbattle()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEmbattle(), source);
         }
         return value;
     }
     private static void Write(Proto_JavaNet.S2CEnterBattleNotify value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(Proto_JavaNet.S2CEnterBattleNotify))
+        if (value.GetType() != typeof(Proto_JavaNet.S2CEnterBattleNotify))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CEnterBattleNotify), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CEnterBattleNotify), value.GetType());
         }
         // A null battleData omits field 1 entirely, and a reader then keeps whatever battleData it
         // already had.
@@ -536,11 +536,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         if (battleData1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) battleData1, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(battleData1, dest);
             Write(battleData1, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static Proto_JavaNet.S2CEnterBattleNotify Read(Proto_JavaNet.S2CEnterBattleNotify value, ProtoBuf.ProtoReader source)
@@ -553,7 +553,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEnterBattleNotify()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEnterBattleNotify(), source);
                     }
                     Proto_JavaNet.BattleData battleData1 = value.battleData;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -572,23 +572,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEnterBattleNotify()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEnterBattleNotify(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEnterBattleNotify()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEnterBattleNotify(), source);
         }
         return value;
     }
     private static void Write(Proto_JavaNet.S2CEnterChristmas value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(Proto_JavaNet.S2CEnterChristmas))
+        if (value.GetType() != typeof(Proto_JavaNet.S2CEnterChristmas))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CEnterChristmas), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CEnterChristmas), value.GetType());
         }
         // This has the same layout as the hero list. Each ChristmasInfo is a separate field-1
         // record, with no count written ahead of them.
@@ -602,7 +602,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 {
                     Proto_JavaNet.ChristmasInfo current = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
                     Write(current, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
@@ -612,7 +612,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 enumerator.Dispose();
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static Proto_JavaNet.S2CEnterChristmas Read(Proto_JavaNet.S2CEnterChristmas value, ProtoBuf.ProtoReader source)
@@ -625,7 +625,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEnterChristmas()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEnterChristmas(), source);
                     }
                     System.Collections.Generic.List<Proto_JavaNet.ChristmasInfo> christmas1 = value.christmas;
                     if (christmas1 == null)
@@ -646,23 +646,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (value == null)
                     {
-                        ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEnterChristmas()), source);
+                        ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEnterChristmas(), source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    source.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Proto_JavaNet.S2CEnterChristmas()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Proto_JavaNet.S2CEnterChristmas(), source);
         }
         return value;
     }
     private static void Write(Proto_JavaNet.S2CEnterColiseum value, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(Proto_JavaNet.S2CEnterColiseum))
+        if (value.GetType() != typeof(Proto_JavaNet.S2CEnterColiseum))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CEnterColiseum), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Proto_JavaNet.S2CEnterColiseum), value.GetType());
         }
         // Fields 1 to 8 are always written, even at zero, so the receiver always sees them
         // present. Only status and showTime are skipped when zero.
@@ -709,6 +709,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(showTime1, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)value, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

@@ -132,7 +132,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject(targ = new Proto_JavaNet.S2CEnterColiseum(), source);
               instance = targ;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -218,7 +218,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
       }
       // Unknown fields kept by Read are appended after the known ones, so they survive a read
       // followed by a write.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Proto_JavaNet.S2CEnterColiseumRank Read(Proto_JavaNet.S2CEnterColiseumRank instance, ProtoBuf.ProtoReader source)
@@ -329,7 +329,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject(targ = new Proto_JavaNet.S2CEnterColiseumRank(), source);
               instance = targ;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -379,7 +379,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(isRemind, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Proto_JavaNet.S2CEnterCorps Read(Proto_JavaNet.S2CEnterCorps instance, ProtoBuf.ProtoReader source)
@@ -478,7 +478,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject(targ = new Proto_JavaNet.S2CEnterCorps(), source);
               instance = targ;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -525,7 +525,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Proto_JavaNet.S2CEnterExchangeSoul Read(Proto_JavaNet.S2CEnterExchangeSoul instance, ProtoBuf.ProtoReader source)
@@ -628,7 +628,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject(targ = new Proto_JavaNet.S2CEnterExchangeSoul(), source);
               instance = targ;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -698,7 +698,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
       bool chestsIsOpen = instance.chestsIsOpen;
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(chestsIsOpen, dest);
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Proto_JavaNet.S2CEnterHunting Read(Proto_JavaNet.S2CEnterHunting instance, ProtoBuf.ProtoReader source)
@@ -836,7 +836,7 @@ public sealed partial class ProtoSerializer  : ProtoBuf.Meta.TypeModel
               ProtoBuf.ProtoReader.NoteObject(targ = new Proto_JavaNet.S2CEnterHunting(), source);
               instance = targ;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }

@@ -27,7 +27,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// Unknown field numbers are stored as extension data, so Write can emit them again
 				// through AppendExtensionData instead of dropping them.
-				reader.AppendExtensionData((IExtensible)instance);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{
@@ -127,7 +127,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							instance = new Proto_JavaNet.S2CGetAuctionState();
 							ProtoReader.NoteObject(instance, reader);
 						}
-						reader.AppendExtensionData((IExtensible)instance);
+						reader.AppendExtensionData(instance);
 					}
 					else
 					{
@@ -259,7 +259,7 @@ public sealed partial class ProtoSerializer : TypeModel
 											instance = new Proto_JavaNet.S2CGetBattleLoadingPanelInfo();
 											ProtoReader.NoteObject(instance, reader);
 										}
-										reader.AppendExtensionData((IExtensible)instance);
+										reader.AppendExtensionData(instance);
 									}
 									else
 									{
@@ -433,7 +433,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							instance = new Proto_JavaNet.S2CGetBillDefine();
 							ProtoReader.NoteObject(instance, reader);
 						}
-						reader.AppendExtensionData((IExtensible)instance);
+						reader.AppendExtensionData(instance);
 					}
 					else
 					{
@@ -559,7 +559,7 @@ public sealed partial class ProtoSerializer : TypeModel
 								instance = new Proto_JavaNet.S2CGetChapterProgress();
 								ProtoReader.NoteObject(instance, reader);
 							}
-							reader.AppendExtensionData((IExtensible)instance);
+							reader.AppendExtensionData(instance);
 						}
 						else
 						{
@@ -696,7 +696,7 @@ public sealed partial class ProtoSerializer : TypeModel
 										instance = new Proto_JavaNet.S2CGetChapterProgress.Section();
 										ProtoReader.NoteObject(instance, reader);
 									}
-									reader.AppendExtensionData((IExtensible)instance);
+									reader.AppendExtensionData(instance);
 								}
 								else
 								{
@@ -803,7 +803,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					instance = new Proto_JavaNet.S2CGetCorpsById();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				reader.AppendExtensionData((IExtensible)instance);
+				reader.AppendExtensionData(instance);
 			}
 			else
 			{

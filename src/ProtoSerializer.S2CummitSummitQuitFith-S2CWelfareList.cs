@@ -15,7 +15,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Compares the runtime type by reference against the declared type. A derived instance
         // fails this check even though it is assignable.
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CummitSummitQuitFith)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CummitSummitQuitFith), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CummitSummitQuitFith)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CummitSummitQuitFith), message.GetType());
         // result is written every time, even when it is 0, so field 1 is always on the wire for
         // this message. Other messages in this file skip zero values instead.
         int num = message.result;
@@ -23,7 +23,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         // Unknown fields captured by Read are written again after the known ones, so fields added
         // by the peer survive a read-then-write round trip. Keep this call last.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Reads into message, or into a new instance when message is null. The instance is created
@@ -58,7 +58,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     message = obj2;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         // Handles input with no fields: the caller still gets an empty message with default
@@ -76,17 +76,17 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Proto_JavaNet.S2CUpdateAuction message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CUpdateAuction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateAuction), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CUpdateAuction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateAuction), message.GetType());
         if(message.updateGoods!=null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must stay paired around the nested write. The token
                 // is what closes the length-delimited block.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) message.updateGoods, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(message.updateGoods, writer);
                 ProtoSerializer.Write(message.updateGoods, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static global::Proto_JavaNet.S2CUpdateAuction Read(global::Proto_JavaNet.S2CUpdateAuction message, global::ProtoBuf.ProtoReader reader)
     {
@@ -119,7 +119,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
                     message = obj3;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){
@@ -135,16 +135,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Proto_JavaNet.S2CUpdateDefine message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CUpdateDefine)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateDefine), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CUpdateDefine)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateDefine), message.GetType());
         if(message.datas!=null)
             foreach(global::Proto_JavaNet.DefineMeg item in message.datas)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 ProtoSerializer.Write(item, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static global::Proto_JavaNet.S2CUpdateDefine Read(global::Proto_JavaNet.S2CUpdateDefine message, global::ProtoBuf.ProtoReader reader)
     {
@@ -180,7 +180,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     message = obj2;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){
@@ -195,11 +195,11 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Proto_JavaNet.S2CUpdateGameSetting message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CUpdateGameSetting)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateGameSetting), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CUpdateGameSetting)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateGameSetting), message.GetType());
         int num = message.settings;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static global::Proto_JavaNet.S2CUpdateGameSetting Read(global::Proto_JavaNet.S2CUpdateGameSetting message, global::ProtoBuf.ProtoReader reader)
     {
@@ -222,7 +222,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     message = obj2;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){
@@ -238,16 +238,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Proto_JavaNet.S2CUpdateMapData message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CUpdateMapData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateMapData), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CUpdateMapData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateMapData), message.GetType());
         if(message.datas!=null)
             foreach(global::Proto_JavaNet.DefineMeg item in message.datas)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 ProtoSerializer.Write(item, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static global::Proto_JavaNet.S2CUpdateMapData Read(global::Proto_JavaNet.S2CUpdateMapData message, global::ProtoBuf.ProtoReader reader)
     {
@@ -279,7 +279,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     message = obj2;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){
@@ -295,16 +295,16 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Proto_JavaNet.S2CUpdateXmlData message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CUpdateXmlData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateXmlData), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CUpdateXmlData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUpdateXmlData), message.GetType());
         if(message.datas!=null)
             foreach(global::Proto_JavaNet.DefineMeg item in message.datas)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 ProtoSerializer.Write(item, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static global::Proto_JavaNet.S2CUpdateXmlData Read(global::Proto_JavaNet.S2CUpdateXmlData message, global::ProtoBuf.ProtoReader reader)
     {
@@ -336,7 +336,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     message = obj2;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){
@@ -348,7 +348,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Proto_JavaNet.S2CUseItemPower message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CUseItemPower)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUseItemPower), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CUseItemPower)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CUseItemPower), message.GetType());
         // powerId is always written. powerValue is written only when it is non-zero.
         int num = message.powerId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -362,7 +362,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(powerValue, writer);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Fields may arrive in any order and may repeat. For scalars, the last value read wins.
@@ -397,7 +397,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj3, reader);
                     message = obj3;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){
@@ -409,18 +409,18 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Proto_JavaNet.S2CWarMapPoints message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CWarMapPoints)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CWarMapPoints), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CWarMapPoints)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CWarMapPoints), message.GetType());
         // Each map point is written as a separate field-1 sub-message. List order is preserved on
         // the wire.
         if(message.mapPoint!=null)
             foreach(global::Proto_JavaNet.MapPoint item in message.mapPoint)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
                 ProtoSerializer.Write(item, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static global::Proto_JavaNet.S2CWarMapPoints Read(global::Proto_JavaNet.S2CWarMapPoints message, global::ProtoBuf.ProtoReader reader)
     {
@@ -452,7 +452,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
                     message = obj2;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){
@@ -468,7 +468,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Proto_JavaNet.S2CWelfareIntegral message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CWelfareIntegral)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CWelfareIntegral), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CWelfareIntegral)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CWelfareIntegral), message.GetType());
         var integral = message.integral;
         if(integral!= 0)
             {
@@ -489,7 +489,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(state, writer);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static global::Proto_JavaNet.S2CWelfareIntegral Read(global::Proto_JavaNet.S2CWelfareIntegral message, global::ProtoBuf.ProtoReader reader)
     {
@@ -560,7 +560,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj4, reader);
                     message = obj4;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){
@@ -576,12 +576,12 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Proto_JavaNet.S2CWelfareList message, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object) ((object) message).GetType()!=(object) typeof(global::Proto_JavaNet.S2CWelfareList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CWelfareList), ((object) message).GetType());
+        if(message.GetType()!=typeof(global::Proto_JavaNet.S2CWelfareList)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CWelfareList), message.GetType());
         if(message.welfares!=null)
             foreach(global::Proto_JavaNet.WelfareObj welfare in message.welfares)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) welfare, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(welfare, writer);
                 ProtoSerializer.Write(welfare, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -589,13 +589,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             foreach(global::Proto_JavaNet.MaterialObj material in message.material)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object) material, writer);
+                global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(material, writer);
                 ProtoSerializer.Write(material, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
             }
         // A null itemName and an empty itemName are both omitted, so after a round trip both read
         // back as the target's existing value.
-        if((object) message.itemName!=null)
+        if(message.itemName!=null)
         {
             var itemName = message.itemName;
             if(!(itemName== ""))
@@ -608,7 +608,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
             foreach(global::Proto_JavaNet.ExchangeObj exchange in message.exchange)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem((object) exchange, writer);
+                global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(exchange, writer);
                 ProtoSerializer.Write(exchange, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
             }
@@ -620,7 +620,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
     private static global::Proto_JavaNet.S2CWelfareList Read(global::Proto_JavaNet.S2CWelfareList message, global::ProtoBuf.ProtoReader reader)
     {
@@ -712,7 +712,7 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(obj6, reader);
                     message = obj6;
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible)message);
+                reader.AppendExtensionData(message);
                 break;
         }
         if (message == null){

@@ -14,7 +14,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg newObj = new global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg();
             // NoteObject registers the new instance with the reader before any field is read into
             // it, so the reader's object tracking refers to the same object that gets filled. The
@@ -30,7 +30,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
           continue;
         }
         case 2: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg newObj = new global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -40,7 +40,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
           continue;
         }
         case 3: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg newObj = new global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -50,7 +50,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
           continue;
         }
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg newObj = new global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -66,7 +66,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     // obj can still be null here only when the caller passed null and the message held no fields,
     // as with a zero-length payload. Creating it here means Read never returns null and an empty
     // message gives a default instance.
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg newObj = new global::Proto_JavaNet.SummitAcceptInvitation.C2SMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -78,7 +78,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     // The exact type is required. A subclass could carry members this method never writes, so it
     // is rejected instead of being written in part. obj must be non-null, because GetType on null
     // throws NullReferenceException.
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitAcceptInvitation.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitAcceptInvitation.S2CMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitAcceptInvitation.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitAcceptInvitation.S2CMsg), obj.GetType());
     // This message has no known fields, so the bytes written are exactly the unknown fields stored
     // when it was read.
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -92,7 +92,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitAcceptInvitation.S2CMsg newObj = new global::Proto_JavaNet.SummitAcceptInvitation.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -102,7 +102,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitAcceptInvitation.S2CMsg newObj = new global::Proto_JavaNet.SummitAcceptInvitation.S2CMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -111,7 +111,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::Proto_JavaNet.SummitCreateTeam obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitCreateTeam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitCreateTeam), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitCreateTeam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitCreateTeam), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>
@@ -122,7 +122,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitCreateTeam newObj = new global::Proto_JavaNet.SummitCreateTeam();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -132,7 +132,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitCreateTeam newObj = new global::Proto_JavaNet.SummitCreateTeam();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -141,7 +141,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::Proto_JavaNet.SummitCreateTeam.C2SMsg obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitCreateTeam.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitCreateTeam.C2SMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitCreateTeam.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitCreateTeam.C2SMsg), obj.GetType());
     // matchType is always written, even for Normal (0), so field 1 is present in every message.
     // The header is (1 << 3) | 0 = 0x08, so Select_Hero goes out as 0x08 0x01 and Normal as 0x08
     // 0x00.
@@ -166,7 +166,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitCreateTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitCreateTeam.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -184,7 +184,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           continue;
         }
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitCreateTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitCreateTeam.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -194,7 +194,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitCreateTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitCreateTeam.C2SMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -203,7 +203,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitCreateTeam.S2CMsg obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitCreateTeam.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitCreateTeam.S2CMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitCreateTeam.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitCreateTeam.S2CMsg), obj.GetType());
     global::Proto_JavaNet.SummitMatchTeam.MatchType val = obj.matchType;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (val) {
@@ -219,7 +219,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitCreateTeam.S2CMsg newObj = new global::Proto_JavaNet.SummitCreateTeam.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -234,7 +234,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           continue;
         }
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitCreateTeam.S2CMsg newObj = new global::Proto_JavaNet.SummitCreateTeam.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -244,7 +244,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitCreateTeam.S2CMsg newObj = new global::Proto_JavaNet.SummitCreateTeam.S2CMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -253,7 +253,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitHeroChangedNotify obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitHeroChangedNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitHeroChangedNotify), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitHeroChangedNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitHeroChangedNotify), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static global::Proto_JavaNet.SummitHeroChangedNotify Read(global::Proto_JavaNet.SummitHeroChangedNotify obj, global::ProtoBuf.ProtoReader reader) {
@@ -261,7 +261,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitHeroChangedNotify newObj = new global::Proto_JavaNet.SummitHeroChangedNotify();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -271,7 +271,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitHeroChangedNotify newObj = new global::Proto_JavaNet.SummitHeroChangedNotify();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -281,7 +281,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
   private static void Write(global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg obj, global::ProtoBuf.ProtoWriter writer) {
     // Field 1 holds the ScenePlayer and is written through the ScenePlayer Write overload.
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg), obj.GetType());
     global::Proto_JavaNet.ScenePlayer val = obj.player;
     // A null player omits field 1 entirely. The reader then leaves player as it was, so null and
     // "unchanged" look the same on the wire.
@@ -303,7 +303,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg newObj = new global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -318,13 +318,13 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           ProtoBuf.ProtoReader.EndSubItem(tok, reader);
           global::Proto_JavaNet.ScenePlayer prop = newVal;
           // Only a non-null result replaces player.
-          if ((object)(prop) != null) {
+          if (prop != null) {
             obj.player = prop;
           }
           continue;
         }
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg newObj = new global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -334,7 +334,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg newObj = new global::Proto_JavaNet.SummitHeroChangedNotify.S2CMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -343,7 +343,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitKickedOutNotify obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitKickedOutNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickedOutNotify), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitKickedOutNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickedOutNotify), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static global::Proto_JavaNet.SummitKickedOutNotify Read(global::Proto_JavaNet.SummitKickedOutNotify obj, global::ProtoBuf.ProtoReader reader) {
@@ -351,7 +351,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitKickedOutNotify newObj = new global::Proto_JavaNet.SummitKickedOutNotify();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -361,7 +361,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitKickedOutNotify newObj = new global::Proto_JavaNet.SummitKickedOutNotify();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -370,7 +370,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg Read(global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg obj, global::ProtoBuf.ProtoReader reader) {
@@ -378,7 +378,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg newObj = new global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -388,7 +388,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg newObj = new global::Proto_JavaNet.SummitKickedOutNotify.S2CMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -397,7 +397,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitKickOutTeam obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitKickOutTeam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickOutTeam), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitKickOutTeam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickOutTeam), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static global::Proto_JavaNet.SummitKickOutTeam Read(global::Proto_JavaNet.SummitKickOutTeam obj, global::ProtoBuf.ProtoReader reader) {
@@ -405,7 +405,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitKickOutTeam newObj = new global::Proto_JavaNet.SummitKickOutTeam();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -415,7 +415,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitKickOutTeam newObj = new global::Proto_JavaNet.SummitKickOutTeam();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -424,7 +424,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitKickOutTeam.C2SMsg obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitKickOutTeam.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickOutTeam.C2SMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitKickOutTeam.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickOutTeam.C2SMsg), obj.GetType());
     // pid is written unconditionally, including 0. As a varint, 300 goes out as 0xAC 0x02. A
     // negative pid is sign-extended to 64 bits and takes 10 bytes.
     long val = obj.pid;
@@ -437,7 +437,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitKickOutTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitKickOutTeam.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -449,7 +449,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           continue;
         }
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitKickOutTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitKickOutTeam.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -459,7 +459,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitKickOutTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitKickOutTeam.C2SMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -471,7 +471,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   /// S2CMsg uses the same layout as C2SMsg: pid as field 1, followed by any unknown fields.
   /// </summary>
   private static void Write(global::Proto_JavaNet.SummitKickOutTeam.S2CMsg obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitKickOutTeam.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickOutTeam.S2CMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitKickOutTeam.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitKickOutTeam.S2CMsg), obj.GetType());
     long val = obj.pid;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoBuf.ProtoWriter.WriteInt64(val, writer);
@@ -482,7 +482,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitKickOutTeam.S2CMsg newObj = new global::Proto_JavaNet.SummitKickOutTeam.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -492,7 +492,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           continue;
         }
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitKickOutTeam.S2CMsg newObj = new global::Proto_JavaNet.SummitKickOutTeam.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -502,7 +502,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitKickOutTeam.S2CMsg newObj = new global::Proto_JavaNet.SummitKickOutTeam.S2CMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -511,7 +511,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitMatchingBreak obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitMatchingBreak)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchingBreak), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitMatchingBreak)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchingBreak), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static global::Proto_JavaNet.SummitMatchingBreak Read(global::Proto_JavaNet.SummitMatchingBreak obj, global::ProtoBuf.ProtoReader reader) {
@@ -519,7 +519,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitMatchingBreak newObj = new global::Proto_JavaNet.SummitMatchingBreak();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -529,7 +529,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitMatchingBreak newObj = new global::Proto_JavaNet.SummitMatchingBreak();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -538,7 +538,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitMatchingBreak.C2SMsg obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitMatchingBreak.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchingBreak.C2SMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitMatchingBreak.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchingBreak.C2SMsg), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static global::Proto_JavaNet.SummitMatchingBreak.C2SMsg Read(global::Proto_JavaNet.SummitMatchingBreak.C2SMsg obj, global::ProtoBuf.ProtoReader reader) {
@@ -546,7 +546,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitMatchingBreak.C2SMsg newObj = new global::Proto_JavaNet.SummitMatchingBreak.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -556,7 +556,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitMatchingBreak.C2SMsg newObj = new global::Proto_JavaNet.SummitMatchingBreak.C2SMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -565,7 +565,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitMatchingBreak.S2CMsg obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitMatchingBreak.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchingBreak.S2CMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitMatchingBreak.S2CMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchingBreak.S2CMsg), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static global::Proto_JavaNet.SummitMatchingBreak.S2CMsg Read(global::Proto_JavaNet.SummitMatchingBreak.S2CMsg obj, global::ProtoBuf.ProtoReader reader) {
@@ -573,7 +573,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitMatchingBreak.S2CMsg newObj = new global::Proto_JavaNet.SummitMatchingBreak.S2CMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -583,7 +583,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitMatchingBreak.S2CMsg newObj = new global::Proto_JavaNet.SummitMatchingBreak.S2CMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -592,7 +592,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static void Write(global::Proto_JavaNet.SummitMatchTeam obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitMatchTeam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchTeam), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitMatchTeam)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchTeam), obj.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   private static global::Proto_JavaNet.SummitMatchTeam Read(global::Proto_JavaNet.SummitMatchTeam obj, global::ProtoBuf.ProtoReader reader) {
@@ -600,7 +600,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitMatchTeam newObj = new global::Proto_JavaNet.SummitMatchTeam();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -610,7 +610,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitMatchTeam newObj = new global::Proto_JavaNet.SummitMatchTeam();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;
@@ -623,7 +623,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   /// with Normal as 0 and Select_Hero as 1.
   /// </summary>
   private static void Write(global::Proto_JavaNet.SummitMatchTeam.C2SMsg obj, global::ProtoBuf.ProtoWriter writer) {
-    if(((object)obj).GetType() != typeof(global::Proto_JavaNet.SummitMatchTeam.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchTeam.C2SMsg), ((object)obj).GetType());
+    if(obj.GetType() != typeof(global::Proto_JavaNet.SummitMatchTeam.C2SMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.SummitMatchTeam.C2SMsg), obj.GetType());
     global::Proto_JavaNet.SummitMatchTeam.MatchType val = obj.matchType;
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     switch (val) {
@@ -639,7 +639,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     while((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitMatchTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitMatchTeam.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -654,7 +654,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
           continue;
         }
         default: {
-          if ((object)(obj) == null) {
+          if (obj == null) {
             global::Proto_JavaNet.SummitMatchTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitMatchTeam.C2SMsg();
             ProtoBuf.ProtoReader.NoteObject(newObj, reader);
             obj = newObj;
@@ -664,7 +664,7 @@ ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
       }
     }
-    if ((object)(obj) == null) {
+    if (obj == null) {
       global::Proto_JavaNet.SummitMatchTeam.C2SMsg newObj = new global::Proto_JavaNet.SummitMatchTeam.C2SMsg();
       ProtoBuf.ProtoReader.NoteObject(newObj, reader);
       obj = newObj;

@@ -91,7 +91,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     // Field numbers outside 1 to 25 are kept as extension data, so fields unknown
                     // here survive a read and are written back out unchanged. The cast throws if
                     // Vip does not implement IExtensible.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -103,14 +103,14 @@ public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Proto_JavaNet.WelfareObj obj, ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A derived type would lose its extra members when
         // written, so this throws instead.
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.WelfareObj)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.WelfareObj), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.WelfareObj)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.WelfareObj), obj.GetType());
         // Every field is written, even when it is zero. A negative int32 written as a varint takes
         // ten bytes; -1, for example, takes ten.
         int id = obj.id; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         int status = obj.status; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         int amount = obj.amount; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(amount, dest);
         // Unknown fields kept on read are written after the known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.WelfareObj Read(Proto_JavaNet.WelfareObj obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -127,7 +127,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.amount = source.ReadInt32();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }
@@ -135,11 +135,11 @@ public sealed partial class ProtoSerializer : TypeModel {
         return obj;
     }
     private static void Write(Proto_JavaNet.WorldMapInfo obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.WorldMapInfo)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.WorldMapInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.WorldMapInfo)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.WorldMapInfo), obj.GetType());
         int id = obj.id; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         // The bool is written as a varint of 0 or 1.
         bool isMeet = obj.isMeet; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteBoolean(isMeet, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Proto_JavaNet.WorldMapInfo Read(Proto_JavaNet.WorldMapInfo obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -153,7 +153,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                     obj.isMeet = source.ReadBoolean();
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
             }
         }

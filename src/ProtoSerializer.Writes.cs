@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// </summary>
 public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Proto_JavaNet.AuctionGoodsList obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.AuctionGoodsList)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.AuctionGoodsList), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.AuctionGoodsList)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.AuctionGoodsList), obj.GetType());
         long valId = obj.Id;
         if (valId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(valId, dest); }
         int valGoodsId = obj.goodsId;
@@ -48,18 +48,18 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (valParticipated != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valParticipated, dest); }
         int valOrder = obj.order;
         if (valOrder != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valOrder, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(Proto_JavaNet.C2SGodhoodUp obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.C2SGodhoodUp)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.C2SGodhoodUp), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.C2SGodhoodUp)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.C2SGodhoodUp), obj.GetType());
         int valHeroMiniId = obj.heroMiniId;
         if (valHeroMiniId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valHeroMiniId, dest); }
         int valGodElite = obj.godElite;
         if (valGodElite != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valGodElite, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(Proto_JavaNet.OutpostHero obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.OutpostHero)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.OutpostHero), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.OutpostHero)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.OutpostHero), obj.GetType());
         int valTeamId = obj.teamId;
         if (valTeamId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valTeamId, dest); }
         long valPid = obj.pid;
@@ -68,32 +68,32 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (valIcon != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valIcon, dest); }
         int valFightValue = obj.fightValue;
         if (valFightValue != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valFightValue, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(Proto_JavaNet.RatingInfo obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.RatingInfo)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.RatingInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.RatingInfo)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.RatingInfo), obj.GetType());
         string valInfo = obj.info;
         if (valInfo != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(valInfo, dest); }
         bool valIsGet = obj.isGet;
         if (valIsGet) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteBoolean(valIsGet, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(Proto_JavaNet.S2CChangeToPVE obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.S2CChangeToPVE)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CChangeToPVE), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.S2CChangeToPVE)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CChangeToPVE), obj.GetType());
         int valResultType = obj.resultType;
         if (valResultType != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valResultType, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(Proto_JavaNet.S2CExchangeSoul obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.S2CExchangeSoul)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CExchangeSoul), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.S2CExchangeSoul)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CExchangeSoul), obj.GetType());
         int valNewRecruitSoulId = obj.newRecruitSoulId;
         if (valNewRecruitSoulId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valNewRecruitSoulId, dest); }
         int valRecruitSoulId = obj.recruitSoulId;
         if (valRecruitSoulId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valRecruitSoulId, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(Proto_JavaNet.S2CGetTeamPanelInfo obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.S2CGetTeamPanelInfo)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CGetTeamPanelInfo), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.S2CGetTeamPanelInfo)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CGetTeamPanelInfo), obj.GetType());
         int valMyselfIdentity = obj.myselfIdentity;
         if (valMyselfIdentity != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valMyselfIdentity, dest); }
         int valState = obj.state;
@@ -102,10 +102,10 @@ public sealed partial class ProtoSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(Proto_JavaNet.S2CShopBuy obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.S2CShopBuy)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CShopBuy), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.S2CShopBuy)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.S2CShopBuy), obj.GetType());
         int valShopId = obj.shopId;
         if (valShopId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valShopId, dest); }
         int valItemId = obj.itemId;
@@ -116,10 +116,10 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (valPersonalNow != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valPersonalNow, dest); }
         int valGoodwill = obj.goodwill;
         if (valGoodwill != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valGoodwill, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static void Write(Proto_JavaNet.ShopItem obj, ProtoBuf.ProtoWriter dest) {
-        if (((object)obj).GetType() != typeof(Proto_JavaNet.ShopItem)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ShopItem), ((object)obj).GetType());
+        if (obj.GetType() != typeof(Proto_JavaNet.ShopItem)) ThrowUnexpectedSubtype(typeof(Proto_JavaNet.ShopItem), obj.GetType());
         int valItemId = obj.itemId;
         if (valItemId != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valItemId, dest); }
         int valMoneyType = obj.moneyType;
@@ -146,6 +146,6 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (valItemType != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valItemType, dest); }
         int valTag = obj.tag;
         if (valTag != 0) { ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(valTag, dest); }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }
