@@ -32,7 +32,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             obj = __typed_obj;
                         }
                         // A field that repeats is simply assigned again, so the last value wins.
-                        long value = (long)source.ReadInt64();
+                        long value = source.ReadInt64();
                         obj.id = value;
                         continue;
                     }
@@ -60,7 +60,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.level = value;
                         continue;
                     }
@@ -72,7 +72,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.vipLevel = value;
                         continue;
                     }
@@ -84,7 +84,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.countryId = value;
                         continue;
                     }
@@ -96,7 +96,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.countryHonor = value;
                         continue;
                     }
@@ -123,7 +123,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.playerStatus = value;
                         continue;
                     }
@@ -135,7 +135,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.vipLeaveTime = value;
                         continue;
                     }
@@ -147,7 +147,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.contrib = value;
                         continue;
                     }
@@ -159,7 +159,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.oldContrib = value;
                         continue;
                     }
@@ -171,7 +171,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        long value = (long)source.ReadInt64();
+                        long value = source.ReadInt64();
                         obj.corps = value;
                         continue;
                     }
@@ -198,7 +198,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.corpsLevel = value;
                         continue;
                     }
@@ -210,7 +210,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.countryGodId = value;
                         continue;
                     }
@@ -222,7 +222,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.subscribeStatus = value;
                         continue;
                     }
@@ -234,7 +234,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        long value = (long)source.ReadInt64();
+                        long value = source.ReadInt64();
                         obj.subscribeTime = value;
                         continue;
                     }
@@ -246,7 +246,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.serverId = value;
                         continue;
                     }
@@ -279,7 +279,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // guildId is always written, even when 0. Example: guildId 300 gives header 0x08 (field 1,
         // varint) and then AC 02, three bytes in all.
-        long value = (long)obj.guildId;
+        long value = obj.guildId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(value, dest);
         string reference = obj.name;
@@ -293,19 +293,19 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(reference, dest);
         }
-        int value2 = (int)obj.level;
+        int value2 = obj.level;
         if (value2 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
         }
-        int value3 = (int)obj.roleNum;
+        int value3 = obj.roleNum;
         if (value3 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
         }
-        int value4 = (int)obj.playerStatus;
+        int value4 = obj.playerStatus;
         // playerStatus is skipped only when it equals -1, not 0 as with the other ints, so a
         // status of 0 is always sent. A reader that finds no field 5 leaves the field at whatever
         // a new GuildInfo starts with, so -1 comes back only if that is the type's initial value.
@@ -338,7 +338,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        long value = (long)source.ReadInt64();
+                        long value = source.ReadInt64();
                         obj.guildId = value;
                         continue;
                     }
@@ -365,7 +365,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.level = value;
                         continue;
                     }
@@ -377,7 +377,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.roleNum = value;
                         continue;
                     }
@@ -389,7 +389,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.playerStatus = value;
                         continue;
                     }
@@ -419,13 +419,13 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // All three GuildSkill fields are written even when zero, so they are always present on
         // the wire. Example: modelId 0, level 0, position 0 gives six bytes: 08 00 10 00 18 00.
-        int value = (int)obj.modelId;
+        int value = obj.modelId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
-        int value2 = (int)obj.level;
+        int value2 = obj.level;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
-        int value3 = (int)obj.position;
+        int value3 = obj.position;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
         // Extension data follows the three fixed fields, as in every writer here.
@@ -446,7 +446,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.modelId = value;
                         continue;
                     }
@@ -458,7 +458,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.level = value;
                         continue;
                     }
@@ -470,7 +470,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.position = value;
                         continue;
                     }
@@ -533,7 +533,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // Each BattleRecord scalar below is skipped when it is 0, false or empty. The reader then
         // keeps the initial value for that field.
-        int value = (int)obj.icon;
+        int value = obj.icon;
         if (value != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -548,20 +548,20 @@ public sealed partial class ProtoSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(reference, dest);
         }
-        int value2 = (int)obj.fightValue;
+        int value2 = obj.fightValue;
         if (value2 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
         }
-        int value3 = (int)obj.change;
+        int value3 = obj.change;
         if (value3 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
         }
         // logTime is a 64-bit varint. A value of 0 is skipped like the 32-bit fields.
-        long value4 = (long)obj.logTime;
+        long value4 = obj.logTime;
         if (value4 != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
@@ -569,13 +569,13 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // isWin is written only when true, so false and an absent field 6 look the same on the
         // wire.
-        bool value5 = (bool)obj.isWin;
+        bool value5 = obj.isWin;
         if (value5)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value5, dest);
         }
-        int value6 = (int)obj.level;
+        int value6 = obj.level;
         if (value6 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
@@ -598,7 +598,7 @@ public sealed partial class ProtoSerializer : TypeModel
         }
         // Field 9 is written after the nested heroBase, but readers match on field numbers, so
         // this order does not matter for reading.
-        int value7 = (int)obj.mobaLastTitleId;
+        int value7 = obj.mobaLastTitleId;
         if (value7 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
@@ -625,7 +625,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.icon = value;
                         continue;
                     }
@@ -652,7 +652,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.fightValue = value;
                         continue;
                     }
@@ -664,7 +664,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.change = value;
                         continue;
                     }
@@ -676,7 +676,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        long value = (long)source.ReadInt64();
+                        long value = source.ReadInt64();
                         obj.logTime = value;
                         continue;
                     }
@@ -688,7 +688,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        bool value = (bool)source.ReadBoolean();
+                        bool value = source.ReadBoolean();
                         obj.isWin = value;
                         continue;
                     }
@@ -700,7 +700,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.level = value;
                         continue;
                     }
@@ -736,7 +736,7 @@ public sealed partial class ProtoSerializer : TypeModel
                             ProtoBuf.ProtoReader.NoteObject(__typed_obj, source);
                             obj = __typed_obj;
                         }
-                        int value = (int)source.ReadInt32();
+                        int value = source.ReadInt32();
                         obj.mobaLastTitleId = value;
                         continue;
                     }
@@ -975,7 +975,7 @@ public sealed partial class ProtoSerializer : TypeModel
             }
         }
         // pid is omitted when 0, so a reader then keeps the initial pid of a new C2SMsg.
-        long value2 = (long)obj.pid;
+        long value2 = obj.pid;
         if (value2 != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);

@@ -92,10 +92,10 @@ public sealed partial class ProtoSerializer: TypeModel {
 		if ((value.GetType()) != ((typeof(Proto_JavaNet.PartObj)))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PartObj), value.GetType());
 		}
-		int num = (int) value.partId;
+		int num = value.partId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, racemenet);
 		ProtoWriter.WriteInt32(num, racemenet);
-		int num2 = (int) value.hp;
+		int num2 = value.hp;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, racemenet);
 		ProtoWriter.WriteInt32(num2, racemenet);
 		// Extension data is written last, so the unknown fields follow the known ones. Their field
@@ -157,7 +157,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 		if ((value.GetType()) != ((typeof(Proto_JavaNet.PkCountryInfo)))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkCountryInfo), value.GetType());
 		}
-		int num = (int) value.state;
+		int num = value.state;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num, feature);
 		string text = value.name;
@@ -165,13 +165,13 @@ public sealed partial class ProtoSerializer: TypeModel {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, feature);
 			ProtoWriter.WriteString(text, feature);
 		}
-		int num2 = (int) value.level;
+		int num2 = value.level;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num2, feature);
-		int num3 = (int) value.sumWinTimes;
+		int num3 = value.sumWinTimes;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num3, feature);
-		int num4 = (int) value.sumLoseTimes;
+		int num4 = value.sumLoseTimes;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num4, feature);
 		ProtoWriter.AppendExtensionData(value, feature);
@@ -269,13 +269,13 @@ public sealed partial class ProtoSerializer: TypeModel {
 		if ((value.GetType()) != ((typeof(Proto_JavaNet.PkInvitePlayerInfo)))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkInvitePlayerInfo), value.GetType());
 		}
-		long num = (long) value.playerId;
+		long num = value.playerId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, feature);
 		ProtoWriter.WriteInt64(num, feature);
-		int num2 = (int) value.heroType;
+		int num2 = value.heroType;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num2, feature);
-		int num3 = (int) value.heroQuality;
+		int num3 = value.heroQuality;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num3, feature);
 		string text = value.name;
@@ -283,13 +283,13 @@ public sealed partial class ProtoSerializer: TypeModel {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, feature);
 			ProtoWriter.WriteString(text, feature);
 		}
-		int num4 = (int) value.level;
+		int num4 = value.level;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num4, feature);
-		int num5 = (int) value.fightValue;
+		int num5 = value.fightValue;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num5, feature);
-		int num6 = (int) value.state;
+		int num6 = value.state;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num6, feature);
 		ProtoWriter.AppendExtensionData(value, feature);
@@ -407,13 +407,13 @@ public sealed partial class ProtoSerializer: TypeModel {
 		if ((value.GetType()) != ((typeof(Proto_JavaNet.PkInviteTeamInfo)))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PkInviteTeamInfo), value.GetType());
 		}
-		long num = (long) value.playerId;
+		long num = value.playerId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, feature);
 		ProtoWriter.WriteInt64(num, feature);
-		int num2 = (int) value.heroType;
+		int num2 = value.heroType;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num2, feature);
-		int num3 = (int) value.heroQuality;
+		int num3 = value.heroQuality;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num3, feature);
 		string text = value.name;
@@ -421,16 +421,16 @@ public sealed partial class ProtoSerializer: TypeModel {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, feature);
 			ProtoWriter.WriteString(text, feature);
 		}
-		int num4 = (int) value.level;
+		int num4 = value.level;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num4, feature);
-		int num5 = (int) value.fightValue;
+		int num5 = value.fightValue;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num5, feature);
-		int num6 = (int) value.num;
+		int num6 = value.num;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num6, feature);
-		int num7 = (int) value.maxNum;
+		int num7 = value.maxNum;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, feature);
 		ProtoWriter.WriteInt32(num7, feature);
 		ProtoWriter.AppendExtensionData(value, feature);
@@ -561,10 +561,10 @@ public sealed partial class ProtoSerializer: TypeModel {
 		}
 		// hasPlayer is always written, even when false, so readers can tell an explicit empty slot
 		// from a missing field only by this field.
-		bool flag = (bool) value.hasPlayer;
+		bool flag = value.hasPlayer;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, feature);
 		ProtoWriter.WriteBoolean(flag, feature);
-		int num = (int) value.identity;
+		int num = value.identity;
 		// Zero counts as the default and is not sent. A reader that starts from a fresh object
 		// gets 0 back. A reader that fills an existing object keeps that object's old value for
 		// any omitted field.
@@ -572,22 +572,22 @@ public sealed partial class ProtoSerializer: TypeModel {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num, feature);
 		}
-		long num2 = (long) value.playerId;
+		long num2 = value.playerId;
 		if (num2 != 0L) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, feature);
 			ProtoWriter.WriteInt64(num2, feature);
 		}
-		int num3 = (int) value.heroType;
+		int num3 = value.heroType;
 		if (num3 != 0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num3, feature);
 		}
-		int num4 = (int) value.heroQuality;
+		int num4 = value.heroQuality;
 		if (num4 != 0) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num4, feature);
 		}
-		int num5 = (int) value.heroMiniId;
+		int num5 = value.heroMiniId;
 		if (num5 != 0) {
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num5, feature);
@@ -600,27 +600,27 @@ public sealed partial class ProtoSerializer: TypeModel {
 			ProtoWriter.WriteFieldHeader(7, WireType.String, feature);
 			ProtoWriter.WriteString(text, feature);
 		}
-		int num6 = (int) value.level;
+		int num6 = value.level;
 		if (num6 != 0) {
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num6, feature);
 		}
-		int num7 = (int) value.fightValue;
+		int num7 = value.fightValue;
 		if (num7 != 0) {
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num7, feature);
 		}
-		int num8 = (int) value.position;
+		int num8 = value.position;
 		if (num8 != 0) {
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num8, feature);
 		}
-		int num9 = (int) value.positionId;
+		int num9 = value.positionId;
 		if (num9 != 0) {
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num9, feature);
 		}
-		int num10 = (int) value.prepareState;
+		int num10 = value.prepareState;
 		if (num10 != 0) {
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, feature);
 			ProtoWriter.WriteInt32(num10, feature);
@@ -795,7 +795,7 @@ public sealed partial class ProtoSerializer: TypeModel {
 		if ((value.GetType()) != ((typeof(Proto_JavaNet.PlayerInfo)))) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Proto_JavaNet.PlayerInfo), value.GetType());
 		}
-		long num = (long) value.playerId;
+		long num = value.playerId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, script);
 		ProtoWriter.WriteInt64(num, script);
 		string text = value.name;
@@ -803,32 +803,32 @@ public sealed partial class ProtoSerializer: TypeModel {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, script);
 			ProtoWriter.WriteString(text, script);
 		}
-		int num2 = (int) value.groupId;
+		int num2 = value.groupId;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, script);
 		ProtoWriter.WriteInt32(num2, script);
-		int num3 = (int) value.fightValue;
+		int num3 = value.fightValue;
 		if (num3 != 0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, script);
 			ProtoWriter.WriteInt32(num3, script);
 		}
-		int num4 = (int) value.level;
+		int num4 = value.level;
 		if (num4 != 0) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, script);
 			ProtoWriter.WriteInt32(num4, script);
 		}
-		int num5 = (int) value.icon;
+		int num5 = value.icon;
 		if (num5 != 0) {
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, script);
 			ProtoWriter.WriteInt32(num5, script);
 		}
-		int num6 = (int) value.mobaTitleID;
+		int num6 = value.mobaTitleID;
 		if (num6 != 0) {
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, script);
 			ProtoWriter.WriteInt32(num6, script);
 		}
 		// iconFrame uses field number 9. Field 8 is not written by this method, so a reader must
 		// not assume the numbers are contiguous.
-		int num7 = (int) value.iconFrame;
+		int num7 = value.iconFrame;
 		if (num7 != 0) {
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, script);
 			ProtoWriter.WriteInt32(num7, script);

@@ -138,7 +138,7 @@ using Proto_JavaNet;
               countryCastles = new List<CountryCastle>();
             // The field number is saved so that the loop takes only consecutive field-2 entries.
             // Entries split up by other fields come back through this case.
-            int fieldNumber = (int) reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
               List<CountryCastle> list = countryCastles;
@@ -729,7 +729,7 @@ using Proto_JavaNet;
               countryMissions = new List<CountryMission>();
             // Only entries with this same field number are taken by the loop below. Any other
             // header ends it.
-            int fieldNumber = (int) reader.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
               List<CountryMission> list = countryMissions;
