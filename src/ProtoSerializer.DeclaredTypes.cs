@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Read and Write for the declared classes and enums that had neither. Messages follow their ProtoMember attributes; enums without named members pass the number through.
+/// Read and Write for the declared classes and for the enums that the other pieces do not serialize. Messages follow their ProtoMember attributes; enums without named members pass the number through.
 /// </summary>
 public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Proto_JavaNet.CountryMission obj, ProtoBuf.ProtoWriter dest) {

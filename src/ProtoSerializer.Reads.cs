@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Read for the types whose Write is in the first commit, field for field as that Write sends them.
+/// Reads of the types that the other pieces only write, field for field as their Writes send them.
 /// </summary>
 public sealed partial class ProtoSerializer : TypeModel {
     private static Proto_JavaNet.C2SAddFriend Read(Proto_JavaNet.C2SAddFriend obj, ProtoBuf.ProtoReader source) {

@@ -1,7 +1,7 @@
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Write for the types whose Read is in the first commit, field for field as that Read takes them. A field equal to its default is left off the wire.
+/// Writes of the types that the other pieces only read, field for field as their Reads take them. A field equal to its default is left off the wire.
 /// </summary>
 public sealed partial class ProtoSerializer : TypeModel {
     private static void Write(Proto_JavaNet.AuctionGoodsList obj, ProtoBuf.ProtoWriter dest) {

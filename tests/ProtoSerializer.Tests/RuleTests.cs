@@ -2,7 +2,7 @@ using System.Linq;
 using Proto_JavaNet;
 using Xunit;
 
-/// <summary>The wire rules that the jobs rest on.</summary>
+/// <summary>The wire rules that encoding and decoding rest on.</summary>
 public class RuleTests
 {
     [Fact]

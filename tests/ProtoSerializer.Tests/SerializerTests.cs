@@ -6,13 +6,13 @@ using ProtoBuf;
 using Proto_JavaNet;
 using Xunit;
 
-/// <summary>One test for each job of the serializer, through new ProtoSerializer() as a client uses it.</summary>
-public class JobTests
+/// <summary>What a client does with new ProtoSerializer(): encode, decode, merge, keep unknown fields, enums, refusals.</summary>
+public class SerializerTests
 {
     static readonly Type[] Registered = typeof(ProtoSerializer).Assembly.GetTypes()
         .Where(t => t.Namespace == "Proto_JavaNet" && Messages.Model.IsDefined(t)).ToArray();
 
-    /// <summary>Jobs 1 and 2: every message type, filled and left at its defaults.</summary>
+    /// <summary>Every message type, filled and left at its defaults.</summary>
     [Fact]
     public void EveryMessageTypeEncodesAndDecodesBackEqual()
     {
