@@ -8,21 +8,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// Decodes RatingInfo. Field 1 is the info string and field 2 is the isGet flag. Any other
 	/// field number goes to extension data, so it survives a later Write.
 	/// </summary>
-	private static Proto_JavaNet.RatingInfo Read(Proto_JavaNet.RatingInfo a, ProtoBuf.ProtoReader b)
+	private static Proto_JavaNet.RatingInfo Read(Proto_JavaNet.RatingInfo message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			default:
-				if (a == null)
+				if (message == null)
 				{
 					RatingInfo ratingInfo3 = new RatingInfo();
-					ProtoBuf.ProtoReader.NoteObject(ratingInfo3, b);
-					a = ratingInfo3;
+					ProtoBuf.ProtoReader.NoteObject(ratingInfo3, reader);
+					message = ratingInfo3;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(message);
 				continue;
 			// Field 1 only breaks out of the switch. The string read after the switch handles it,
 			// while every other case uses continue and skips that read.
@@ -30,184 +30,184 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				if (a == null)
+				if (message == null)
 				{
 					RatingInfo ratingInfo4 = new RatingInfo();
-					ProtoBuf.ProtoReader.NoteObject(ratingInfo4, b);
-					a = ratingInfo4;
+					ProtoBuf.ProtoReader.NoteObject(ratingInfo4, reader);
+					message = ratingInfo4;
 				}
-				bool isGet = b.ReadBoolean();
-				a.isGet = isGet;
+				bool isGet = reader.ReadBoolean();
+				message.isGet = isGet;
 				continue;
 			}
 			}
 			// Only field 1 reaches this point. If the target is created here, it is registered
 			// with the reader before any value is stored.
-			if (a == null)
+			if (message == null)
 			{
 				RatingInfo ratingInfo = new RatingInfo();
-				ProtoBuf.ProtoReader.NoteObject(ratingInfo, b);
-				a = ratingInfo;
+				ProtoBuf.ProtoReader.NoteObject(ratingInfo, reader);
+				message = ratingInfo;
 			}
-			string text = b.ReadString();
+			string text = reader.ReadString();
 			// A null string leaves any earlier value of info in place rather than clearing it.
 			if (text != null)
 			{
-				a.info = text;
+				message.info = text;
 			}
 		}
 		// A message with no fields still returns a new, registered instance, so callers never get
 		// null back.
-		if (a == null)
+		if (message == null)
 		{
 			RatingInfo ratingInfo2 = new RatingInfo();
-			ProtoBuf.ProtoReader.NoteObject(ratingInfo2, b);
-			a = ratingInfo2;
+			ProtoBuf.ProtoReader.NoteObject(ratingInfo2, reader);
+			message = ratingInfo2;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// ReceiveSignRewards has no known fields. Only preserved extension data is written, so an
 	/// empty instance encodes to zero bytes.
 	/// </summary>
-	private static void Write(ReceiveSignRewards a, ProtoBuf.ProtoWriter b)
+	private static void Write(ReceiveSignRewards message, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass would have fields this writer knows nothing
 		// about, so it throws instead.
-		if (a.GetType() != typeof(ReceiveSignRewards))
+		if (message.GetType() != typeof(ReceiveSignRewards))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReceiveSignRewards), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReceiveSignRewards), message.GetType());
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 	/// <summary>
 	/// Every field is unknown here, so each one is stored as extension data and nothing is
 	/// discarded.
 	/// </summary>
-	private static ReceiveSignRewards Read(ReceiveSignRewards a, ProtoBuf.ProtoReader b)
+	private static ReceiveSignRewards Read(ReceiveSignRewards message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// The instance is created lazily on the first field. A caller-supplied instance is
 			// filled in place instead.
-			if (a == null)
+			if (message == null)
 			{
 				ReceiveSignRewards receiveSignRewards2 = new ReceiveSignRewards();
-				ProtoBuf.ProtoReader.NoteObject(receiveSignRewards2, b);
-				a = receiveSignRewards2;
+				ProtoBuf.ProtoReader.NoteObject(receiveSignRewards2, reader);
+				message = receiveSignRewards2;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(message);
 		}
-		if (a == null)
+		if (message == null)
 		{
 			ReceiveSignRewards receiveSignRewards = new ReceiveSignRewards();
-			ProtoBuf.ProtoReader.NoteObject(receiveSignRewards, b);
-			a = receiveSignRewards;
+			ProtoBuf.ProtoReader.NoteObject(receiveSignRewards, reader);
+			message = receiveSignRewards;
 		}
-		return a;
+		return message;
 	}
-	private static void Write(ReceiveSignRewards.C2SMsg a, ProtoBuf.ProtoWriter b)
+	private static void Write(ReceiveSignRewards.C2SMsg message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(ReceiveSignRewards.C2SMsg))
+		if (message.GetType() != typeof(ReceiveSignRewards.C2SMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReceiveSignRewards.C2SMsg), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReceiveSignRewards.C2SMsg), message.GetType());
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 	/// <summary>
 	/// Same pattern as the outer message: all fields go to extension data, and an empty payload
 	/// yields a fresh instance.
 	/// </summary>
-	private static ReceiveSignRewards.C2SMsg Read(ReceiveSignRewards.C2SMsg a, ProtoBuf.ProtoReader b)
+	private static ReceiveSignRewards.C2SMsg Read(ReceiveSignRewards.C2SMsg message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (message == null)
 			{
 				ReceiveSignRewards.C2SMsg c2SMsg2 = new ReceiveSignRewards.C2SMsg();
-				ProtoBuf.ProtoReader.NoteObject(c2SMsg2, b);
-				a = c2SMsg2;
+				ProtoBuf.ProtoReader.NoteObject(c2SMsg2, reader);
+				message = c2SMsg2;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(message);
 		}
-		if (a == null)
+		if (message == null)
 		{
 			ReceiveSignRewards.C2SMsg c2SMsg = new ReceiveSignRewards.C2SMsg();
-			ProtoBuf.ProtoReader.NoteObject(c2SMsg, b);
-			a = c2SMsg;
+			ProtoBuf.ProtoReader.NoteObject(c2SMsg, reader);
+			message = c2SMsg;
 		}
-		return a;
+		return message;
 	}
-	private static void Write(ReceiveSignRewards.S2CMsg a, ProtoBuf.ProtoWriter b)
+	private static void Write(ReceiveSignRewards.S2CMsg message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(ReceiveSignRewards.S2CMsg))
+		if (message.GetType() != typeof(ReceiveSignRewards.S2CMsg))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReceiveSignRewards.S2CMsg), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReceiveSignRewards.S2CMsg), message.GetType());
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 	/// <summary>
 	/// Same pattern as the outer message: all fields go to extension data, and an empty payload
 	/// yields a fresh instance.
 	/// </summary>
-	private static ReceiveSignRewards.S2CMsg Read(ReceiveSignRewards.S2CMsg a, ProtoBuf.ProtoReader b)
+	private static ReceiveSignRewards.S2CMsg Read(ReceiveSignRewards.S2CMsg message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (message == null)
 			{
 				ReceiveSignRewards.S2CMsg s2CMsg2 = new ReceiveSignRewards.S2CMsg();
-				ProtoBuf.ProtoReader.NoteObject(s2CMsg2, b);
-				a = s2CMsg2;
+				ProtoBuf.ProtoReader.NoteObject(s2CMsg2, reader);
+				message = s2CMsg2;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(message);
 		}
-		if (a == null)
+		if (message == null)
 		{
 			ReceiveSignRewards.S2CMsg s2CMsg = new ReceiveSignRewards.S2CMsg();
-			ProtoBuf.ProtoReader.NoteObject(s2CMsg, b);
-			a = s2CMsg;
+			ProtoBuf.ProtoReader.NoteObject(s2CMsg, reader);
+			message = s2CMsg;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// The enum is written as field 1 with wire values 1 and 2. Any other enum value throws, so
 	/// nothing unknown is ever put on the wire.
 	/// </summary>
-	private static void Write(RoleMoveStopType a, ProtoBuf.ProtoWriter b)
+	private static void Write(RoleMoveStopType message, ProtoBuf.ProtoWriter writer)
 	{
 		// The header is written before the value check. A value that throws has already emitted a
 		// header, so the writer's output should be discarded on failure.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		switch (a)
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		switch (message)
 		{
 		case RoleMoveStopType.ROLE_MOVE_STOP_TYPE_ARRIVE:
-			ProtoBuf.ProtoWriter.WriteInt32(1, b);
+			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
 		case RoleMoveStopType.ROLE_MOVE_STOP_TYPE_INTERRUPT:
-			ProtoBuf.ProtoWriter.WriteInt32(2, b);
+			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
-			ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+			ProtoBuf.ProtoWriter.ThrowEnumException(writer, message);
 			break;
 		}
 	}
 	/// <summary>
 	/// The incoming value is ignored. The result depends only on the int read from the stream.
 	/// </summary>
-	private static RoleMoveStopType Read(RoleMoveStopType a, ProtoBuf.ProtoReader b)
+	private static RoleMoveStopType Read(RoleMoveStopType message, ProtoBuf.ProtoReader reader)
 	{
 		RoleMoveStopType result = default(RoleMoveStopType);
-		int num = b.ReadInt32();
+		int num = reader.ReadInt32();
 		switch (num)
 		{
 		// An unknown wire value throws rather than mapping to a default. This means a newer stop
 		// type sent by a peer fails the decode.
 		default:
-			b.ThrowEnumException(typeof(RoleMoveStopType), num);
+			reader.ThrowEnumException(typeof(RoleMoveStopType), num);
 			break;
 		case 1:
 			result = RoleMoveStopType.ROLE_MOVE_STOP_TYPE_ARRIVE;
@@ -222,334 +222,334 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// All three int fields are written unconditionally, so zero values still take space on the
 	/// wire. Extension data is appended after the known fields.
 	/// </summary>
-	private static void Write(RouletteInfo a, ProtoBuf.ProtoWriter b)
+	private static void Write(RouletteInfo message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(RouletteInfo))
+		if (message.GetType() != typeof(RouletteInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RouletteInfo), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RouletteInfo), message.GetType());
 		}
-		int orderId = a.orderId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(orderId, b);
-		int number = a.number;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(number, b);
-		int time = a.time;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(time, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		int orderId = message.orderId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(orderId, writer);
+		int number = message.number;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(number, writer);
+		int time = message.time;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(time, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 	/// <summary>
 	/// Fields may arrive in any order, and a repeated field number overwrites the earlier value.
 	/// </summary>
-	private static RouletteInfo Read(RouletteInfo a, ProtoBuf.ProtoReader b)
+	private static RouletteInfo Read(RouletteInfo message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// This one local holds whichever int field is being read, not just orderId.
 			int orderId;
 			switch (num)
 			{
 			default:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteInfo rouletteInfo4 = new RouletteInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteInfo4, b);
-					a = rouletteInfo4;
+					ProtoBuf.ProtoReader.NoteObject(rouletteInfo4, reader);
+					message = rouletteInfo4;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(message);
 				break;
 			case 1:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteInfo rouletteInfo = new RouletteInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteInfo, b);
-					a = rouletteInfo;
+					ProtoBuf.ProtoReader.NoteObject(rouletteInfo, reader);
+					message = rouletteInfo;
 				}
-				orderId = b.ReadInt32();
-				a.orderId = orderId;
+				orderId = reader.ReadInt32();
+				message.orderId = orderId;
 				break;
 			case 2:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteInfo rouletteInfo2 = new RouletteInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteInfo2, b);
-					a = rouletteInfo2;
+					ProtoBuf.ProtoReader.NoteObject(rouletteInfo2, reader);
+					message = rouletteInfo2;
 				}
-				orderId = b.ReadInt32();
-				a.number = orderId;
+				orderId = reader.ReadInt32();
+				message.number = orderId;
 				break;
 			case 3:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteInfo rouletteInfo3 = new RouletteInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteInfo3, b);
-					a = rouletteInfo3;
+					ProtoBuf.ProtoReader.NoteObject(rouletteInfo3, reader);
+					message = rouletteInfo3;
 				}
-				orderId = b.ReadInt32();
-				a.time = orderId;
+				orderId = reader.ReadInt32();
+				message.time = orderId;
 				break;
 			}
 		}
-		if (a == null)
+		if (message == null)
 		{
 			RouletteInfo rouletteInfo5 = new RouletteInfo();
-			ProtoBuf.ProtoReader.NoteObject(rouletteInfo5, b);
-			a = rouletteInfo5;
+			ProtoBuf.ProtoReader.NoteObject(rouletteInfo5, reader);
+			message = rouletteInfo5;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// All five ints are always written, including zeros. Field numbers 1 to 5 must match Read
 	/// below.
 	/// </summary>
-	private static void Write(RouletteItemInfo a, ProtoBuf.ProtoWriter b)
+	private static void Write(RouletteItemInfo message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(RouletteItemInfo))
+		if (message.GetType() != typeof(RouletteItemInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RouletteItemInfo), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RouletteItemInfo), message.GetType());
 		}
-		int locationId = a.locationId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(locationId, b);
-		int itemId = a.itemId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(itemId, b);
-		int state = a.state;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(state, b);
-		int maxValue = a.maxValue;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(maxValue, b);
-		int value = a.value;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(value, b);
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		int locationId = message.locationId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(locationId, writer);
+		int itemId = message.itemId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
+		int state = message.state;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(state, writer);
+		int maxValue = message.maxValue;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(maxValue, writer);
+		int value = message.value;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(value, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
-	private static RouletteItemInfo Read(RouletteItemInfo a, ProtoBuf.ProtoReader b)
+	private static RouletteItemInfo Read(RouletteItemInfo message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			// This one local holds whichever int field is being read, not just locationId.
 			int locationId;
 			switch (num)
 			{
 			default:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteItemInfo rouletteItemInfo6 = new RouletteItemInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo6, b);
-					a = rouletteItemInfo6;
+					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo6, reader);
+					message = rouletteItemInfo6;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(message);
 				break;
 			case 1:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteItemInfo rouletteItemInfo = new RouletteItemInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo, b);
-					a = rouletteItemInfo;
+					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo, reader);
+					message = rouletteItemInfo;
 				}
-				locationId = b.ReadInt32();
-				a.locationId = locationId;
+				locationId = reader.ReadInt32();
+				message.locationId = locationId;
 				break;
 			case 2:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteItemInfo rouletteItemInfo2 = new RouletteItemInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo2, b);
-					a = rouletteItemInfo2;
+					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo2, reader);
+					message = rouletteItemInfo2;
 				}
-				locationId = b.ReadInt32();
-				a.itemId = locationId;
+				locationId = reader.ReadInt32();
+				message.itemId = locationId;
 				break;
 			case 3:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteItemInfo rouletteItemInfo3 = new RouletteItemInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo3, b);
-					a = rouletteItemInfo3;
+					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo3, reader);
+					message = rouletteItemInfo3;
 				}
-				locationId = b.ReadInt32();
-				a.state = locationId;
+				locationId = reader.ReadInt32();
+				message.state = locationId;
 				break;
 			case 4:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteItemInfo rouletteItemInfo4 = new RouletteItemInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo4, b);
-					a = rouletteItemInfo4;
+					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo4, reader);
+					message = rouletteItemInfo4;
 				}
-				locationId = b.ReadInt32();
-				a.maxValue = locationId;
+				locationId = reader.ReadInt32();
+				message.maxValue = locationId;
 				break;
 			case 5:
-				if (a == null)
+				if (message == null)
 				{
 					RouletteItemInfo rouletteItemInfo5 = new RouletteItemInfo();
-					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo5, b);
-					a = rouletteItemInfo5;
+					ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo5, reader);
+					message = rouletteItemInfo5;
 				}
-				locationId = b.ReadInt32();
-				a.value = locationId;
+				locationId = reader.ReadInt32();
+				message.value = locationId;
 				break;
 			}
 		}
-		if (a == null)
+		if (message == null)
 		{
 			RouletteItemInfo rouletteItemInfo7 = new RouletteItemInfo();
-			ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo7, b);
-			a = rouletteItemInfo7;
+			ProtoBuf.ProtoReader.NoteObject(rouletteItemInfo7, reader);
+			message = rouletteItemInfo7;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Each achievement is written as its own field-1 entry with a length-delimited sub-item, so
 	/// the list is not packed. A null list writes nothing, and so does an empty one.
 	/// </summary>
-	private static void Write(S2CAchievementList a, ProtoBuf.ProtoWriter b)
+	private static void Write(S2CAchievementList message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(S2CAchievementList))
+		if (message.GetType() != typeof(S2CAchievementList))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CAchievementList), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CAchievementList), message.GetType());
 		}
-		List<AchievementObj> achievementks = a.achievementks;
+		List<AchievementObj> achievementks = message.achievementks;
 		if (achievementks != null)
 		{
 			List<AchievementObj> list = achievementks;
 			foreach (AchievementObj item in list)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				// The sub-item token must be closed by EndSubItem after the nested Write, so the
 				// length prefix covers exactly that item.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-				Write(item, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
-	private static S2CAchievementList Read(S2CAchievementList a, ProtoBuf.ProtoReader b)
+	private static S2CAchievementList Read(S2CAchievementList message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (message == null)
 				{
 					S2CAchievementList s2CAchievementList3 = new S2CAchievementList();
-					ProtoBuf.ProtoReader.NoteObject(s2CAchievementList3, b);
-					a = s2CAchievementList3;
+					ProtoBuf.ProtoReader.NoteObject(s2CAchievementList3, reader);
+					message = s2CAchievementList3;
 				}
 				// An existing list on the instance is appended to, not replaced.
-				List<AchievementObj> list = a.achievementks ?? new List<AchievementObj>();
+				List<AchievementObj> list = message.achievementks ?? new List<AchievementObj>();
 				// The loop reads consecutive entries with the same field number without returning
 				// to the outer header loop. TryReadFieldHeader consumes the next header only when
 				// it matches.
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<AchievementObj> list2 = list;
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Each element is decoded into a fresh object, never into an existing list
 					// item.
-					AchievementObj item = Read((AchievementObj)null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					AchievementObj item = Read((AchievementObj)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list2.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if (a == null)
+			if (message == null)
 			{
 				S2CAchievementList s2CAchievementList = new S2CAchievementList();
-				ProtoBuf.ProtoReader.NoteObject(s2CAchievementList, b);
-				a = s2CAchievementList;
+				ProtoBuf.ProtoReader.NoteObject(s2CAchievementList, reader);
+				message = s2CAchievementList;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(message);
 		}
-		if (a == null)
+		if (message == null)
 		{
 			S2CAchievementList s2CAchievementList2 = new S2CAchievementList();
-			ProtoBuf.ProtoReader.NoteObject(s2CAchievementList2, b);
-			a = s2CAchievementList2;
+			ProtoBuf.ProtoReader.NoteObject(s2CAchievementList2, reader);
+			message = s2CAchievementList2;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Received and next achievements use fields 1 and 2. Each element carries its own header, and
 	/// null lists are skipped.
 	/// </summary>
-	private static void Write(S2CAchievementReceive a, ProtoBuf.ProtoWriter b)
+	private static void Write(S2CAchievementReceive message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(S2CAchievementReceive))
+		if (message.GetType() != typeof(S2CAchievementReceive))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CAchievementReceive), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CAchievementReceive), message.GetType());
 		}
-		List<AchievementObj> receivedAchievementks = a.receivedAchievementks;
+		List<AchievementObj> receivedAchievementks = message.receivedAchievementks;
 		if (receivedAchievementks != null)
 		{
 			List<AchievementObj> list = receivedAchievementks;
 			foreach (AchievementObj item in list)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-				Write(item, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		List<AchievementObj> nextAchievementks = a.nextAchievementks;
+		List<AchievementObj> nextAchievementks = message.nextAchievementks;
 		if (nextAchievementks != null)
 		{
 			List<AchievementObj> list = nextAchievementks;
 			foreach (AchievementObj item2 in list)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, b);
-				Write(item2, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
+				Write(item2, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
-	private static S2CAchievementReceive Read(S2CAchievementReceive a, ProtoBuf.ProtoReader b)
+	private static S2CAchievementReceive Read(S2CAchievementReceive message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			default:
-				if (a == null)
+				if (message == null)
 				{
 					S2CAchievementReceive s2CAchievementReceive5 = new S2CAchievementReceive();
-					ProtoBuf.ProtoReader.NoteObject(s2CAchievementReceive5, b);
-					a = s2CAchievementReceive5;
+					ProtoBuf.ProtoReader.NoteObject(s2CAchievementReceive5, reader);
+					message = s2CAchievementReceive5;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(message);
 				continue;
 			case 1:
 			{
-				if (a == null)
+				if (message == null)
 				{
 					S2CAchievementReceive s2CAchievementReceive2 = new S2CAchievementReceive();
-					ProtoBuf.ProtoReader.NoteObject(s2CAchievementReceive2, b);
-					a = s2CAchievementReceive2;
+					ProtoBuf.ProtoReader.NoteObject(s2CAchievementReceive2, reader);
+					message = s2CAchievementReceive2;
 				}
-				List<AchievementObj> list3 = a.receivedAchievementks ?? new List<AchievementObj>();
-				int fieldNumber3 = b.FieldNumber;
+				List<AchievementObj> list3 = message.receivedAchievementks ?? new List<AchievementObj>();
+				int fieldNumber3 = reader.FieldNumber;
 				do
 				{
 					List<AchievementObj> list4 = list3;
-					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
-					AchievementObj item3 = Read((AchievementObj)null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token3, b);
+					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					AchievementObj item3 = Read((AchievementObj)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token3, reader);
 					list4.Add(item3);
 				}
-				while (b.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(fieldNumber3));
 				continue;
 			}
 			// Field 2 breaks out of the switch to the nextAchievementks read below. Fields 1 and
@@ -557,278 +557,278 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			case 2:
 				break;
 			}
-			if (a == null)
+			if (message == null)
 			{
 				S2CAchievementReceive s2CAchievementReceive3 = new S2CAchievementReceive();
-				ProtoBuf.ProtoReader.NoteObject(s2CAchievementReceive3, b);
-				a = s2CAchievementReceive3;
+				ProtoBuf.ProtoReader.NoteObject(s2CAchievementReceive3, reader);
+				message = s2CAchievementReceive3;
 			}
 			// An existing nextAchievementks list is appended to, not replaced.
-			List<AchievementObj> list = a.nextAchievementks ?? new List<AchievementObj>();
-			int fieldNumber = b.FieldNumber;
+			List<AchievementObj> list = message.nextAchievementks ?? new List<AchievementObj>();
+			int fieldNumber = reader.FieldNumber;
 			do
 			{
 				List<AchievementObj> list2 = list;
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-				AchievementObj item = Read((AchievementObj)null, b);
-				ProtoBuf.ProtoReader.EndSubItem(token, b);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				AchievementObj item = Read((AchievementObj)null, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				list2.Add(item);
 			}
-			while (b.TryReadFieldHeader(fieldNumber));
+			while (reader.TryReadFieldHeader(fieldNumber));
 		}
-		if (a == null)
+		if (message == null)
 		{
 			S2CAchievementReceive s2CAchievementReceive = new S2CAchievementReceive();
-			ProtoBuf.ProtoReader.NoteObject(s2CAchievementReceive, b);
-			a = s2CAchievementReceive;
+			ProtoBuf.ProtoReader.NoteObject(s2CAchievementReceive, reader);
+			message = s2CAchievementReceive;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// This notification has no known fields. Only extension data is written.
 	/// </summary>
-	private static void Write(S2CActivityClosedNotify a, ProtoBuf.ProtoWriter b)
+	private static void Write(S2CActivityClosedNotify message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(S2CActivityClosedNotify))
+		if (message.GetType() != typeof(S2CActivityClosedNotify))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CActivityClosedNotify), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CActivityClosedNotify), message.GetType());
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 	/// <summary>
 	/// Every field is kept as extension data, and an empty payload still yields an instance.
 	/// </summary>
-	private static S2CActivityClosedNotify Read(S2CActivityClosedNotify a, ProtoBuf.ProtoReader b)
+	private static S2CActivityClosedNotify Read(S2CActivityClosedNotify message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (message == null)
 			{
 				S2CActivityClosedNotify s2CActivityClosedNotify2 = new S2CActivityClosedNotify();
-				ProtoBuf.ProtoReader.NoteObject(s2CActivityClosedNotify2, b);
-				a = s2CActivityClosedNotify2;
+				ProtoBuf.ProtoReader.NoteObject(s2CActivityClosedNotify2, reader);
+				message = s2CActivityClosedNotify2;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(message);
 		}
-		if (a == null)
+		if (message == null)
 		{
 			S2CActivityClosedNotify s2CActivityClosedNotify = new S2CActivityClosedNotify();
-			ProtoBuf.ProtoReader.NoteObject(s2CActivityClosedNotify, b);
-			a = s2CActivityClosedNotify;
+			ProtoBuf.ProtoReader.NoteObject(s2CActivityClosedNotify, reader);
+			message = s2CActivityClosedNotify;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Activities are written as repeated field 1, one length-delimited sub-item each. A null list
 	/// writes nothing.
 	/// </summary>
-	private static void Write(S2CActivityList a, ProtoBuf.ProtoWriter b)
+	private static void Write(S2CActivityList message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(S2CActivityList))
+		if (message.GetType() != typeof(S2CActivityList))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CActivityList), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CActivityList), message.GetType());
 		}
-		List<ActivityObj> activitys = a.activitys;
+		List<ActivityObj> activitys = message.activitys;
 		if (activitys != null)
 		{
 			List<ActivityObj> list = activitys;
 			foreach (ActivityObj item in list)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-				Write(item, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
-	private static S2CActivityList Read(S2CActivityList a, ProtoBuf.ProtoReader b)
+	private static S2CActivityList Read(S2CActivityList message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (message == null)
 				{
 					S2CActivityList s2CActivityList3 = new S2CActivityList();
-					ProtoBuf.ProtoReader.NoteObject(s2CActivityList3, b);
-					a = s2CActivityList3;
+					ProtoBuf.ProtoReader.NoteObject(s2CActivityList3, reader);
+					message = s2CActivityList3;
 				}
 				// An existing activitys list is appended to, not replaced.
-				List<ActivityObj> list = a.activitys ?? new List<ActivityObj>();
+				List<ActivityObj> list = message.activitys ?? new List<ActivityObj>();
 				// Consecutive field-1 entries are consumed in this inner loop, and entries
 				// separated by other fields re-enter it later.
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<ActivityObj> list2 = list;
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-					ActivityObj item = Read((ActivityObj)null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					ActivityObj item = Read((ActivityObj)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list2.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
-			if (a == null)
+			if (message == null)
 			{
 				S2CActivityList s2CActivityList = new S2CActivityList();
-				ProtoBuf.ProtoReader.NoteObject(s2CActivityList, b);
-				a = s2CActivityList;
+				ProtoBuf.ProtoReader.NoteObject(s2CActivityList, reader);
+				message = s2CActivityList;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(message);
 		}
-		if (a == null)
+		if (message == null)
 		{
 			S2CActivityList s2CActivityList2 = new S2CActivityList();
-			ProtoBuf.ProtoReader.NoteObject(s2CActivityList2, b);
-			a = s2CActivityList2;
+			ProtoBuf.ProtoReader.NoteObject(s2CActivityList2, reader);
+			message = s2CActivityList2;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// activitys is field 1 and changeActivitys is field 2. Each element carries its own header.
 	/// </summary>
-	private static void Write(S2CActivityReceive a, ProtoBuf.ProtoWriter b)
+	private static void Write(S2CActivityReceive message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(S2CActivityReceive))
+		if (message.GetType() != typeof(S2CActivityReceive))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CActivityReceive), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CActivityReceive), message.GetType());
 		}
-		List<ActivityObj> activitys = a.activitys;
+		List<ActivityObj> activitys = message.activitys;
 		if (activitys != null)
 		{
 			List<ActivityObj> list = activitys;
 			foreach (ActivityObj item in list)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-				Write(item, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		List<ActivityObj> changeActivitys = a.changeActivitys;
+		List<ActivityObj> changeActivitys = message.changeActivitys;
 		if (changeActivitys != null)
 		{
 			List<ActivityObj> list = changeActivitys;
 			foreach (ActivityObj item2 in list)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, b);
-				Write(item2, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
+				Write(item2, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
-	private static S2CActivityReceive Read(S2CActivityReceive a, ProtoBuf.ProtoReader b)
+	private static S2CActivityReceive Read(S2CActivityReceive message, ProtoBuf.ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			default:
-				if (a == null)
+				if (message == null)
 				{
 					S2CActivityReceive s2CActivityReceive5 = new S2CActivityReceive();
-					ProtoBuf.ProtoReader.NoteObject(s2CActivityReceive5, b);
-					a = s2CActivityReceive5;
+					ProtoBuf.ProtoReader.NoteObject(s2CActivityReceive5, reader);
+					message = s2CActivityReceive5;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(message);
 				continue;
 			case 1:
 			{
-				if (a == null)
+				if (message == null)
 				{
 					S2CActivityReceive s2CActivityReceive2 = new S2CActivityReceive();
-					ProtoBuf.ProtoReader.NoteObject(s2CActivityReceive2, b);
-					a = s2CActivityReceive2;
+					ProtoBuf.ProtoReader.NoteObject(s2CActivityReceive2, reader);
+					message = s2CActivityReceive2;
 				}
-				List<ActivityObj> list3 = a.activitys ?? new List<ActivityObj>();
-				int fieldNumber3 = b.FieldNumber;
+				List<ActivityObj> list3 = message.activitys ?? new List<ActivityObj>();
+				int fieldNumber3 = reader.FieldNumber;
 				do
 				{
 					List<ActivityObj> list4 = list3;
-					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
-					ActivityObj item3 = Read((ActivityObj)null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token3, b);
+					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+					ActivityObj item3 = Read((ActivityObj)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token3, reader);
 					list4.Add(item3);
 				}
-				while (b.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(fieldNumber3));
 				continue;
 			}
 			// Field 2 falls out of the switch into the changeActivitys read below.
 			case 2:
 				break;
 			}
-			if (a == null)
+			if (message == null)
 			{
 				S2CActivityReceive s2CActivityReceive3 = new S2CActivityReceive();
-				ProtoBuf.ProtoReader.NoteObject(s2CActivityReceive3, b);
-				a = s2CActivityReceive3;
+				ProtoBuf.ProtoReader.NoteObject(s2CActivityReceive3, reader);
+				message = s2CActivityReceive3;
 			}
 			// An existing changeActivitys list is appended to, not replaced.
-			List<ActivityObj> list = a.changeActivitys ?? new List<ActivityObj>();
-			int fieldNumber = b.FieldNumber;
+			List<ActivityObj> list = message.changeActivitys ?? new List<ActivityObj>();
+			int fieldNumber = reader.FieldNumber;
 			do
 			{
 				List<ActivityObj> list2 = list;
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-				ActivityObj item = Read((ActivityObj)null, b);
-				ProtoBuf.ProtoReader.EndSubItem(token, b);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+				ActivityObj item = Read((ActivityObj)null, reader);
+				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				list2.Add(item);
 			}
-			while (b.TryReadFieldHeader(fieldNumber));
+			while (reader.TryReadFieldHeader(fieldNumber));
 		}
-		if (a == null)
+		if (message == null)
 		{
 			S2CActivityReceive s2CActivityReceive = new S2CActivityReceive();
-			ProtoBuf.ProtoReader.NoteObject(s2CActivityReceive, b);
-			a = s2CActivityReceive;
+			ProtoBuf.ProtoReader.NoteObject(s2CActivityReceive, reader);
+			message = s2CActivityReceive;
 		}
-		return a;
+		return message;
 	}
 	/// <summary>
 	/// Only the exact type is accepted; a subclass throws.
 	/// </summary>
-	private static void Write(S2CAddFriendMessage a, ProtoBuf.ProtoWriter b)
+	private static void Write(S2CAddFriendMessage message, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(S2CAddFriendMessage))
+		if (message.GetType() != typeof(S2CAddFriendMessage))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CAddFriendMessage), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(S2CAddFriendMessage), message.GetType());
 		}
 		// id, level, vipLevel and heroTableId are always written even when zero. name is skipped
 		// when null, and mobaTitleId is skipped when it is zero.
-		long id = a.id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt64(id, b);
-		string name = a.name;
+		long id = message.id;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+		string name = message.name;
 		if (name != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(name, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(name, writer);
 		}
-		int level = a.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(level, b);
-		int vipLevel = a.vipLevel;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(vipLevel, b);
-		int heroTableId = a.heroTableId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-		ProtoBuf.ProtoWriter.WriteInt32(heroTableId, b);
-		int mobaTitleId = a.mobaTitleId;
+		int level = message.level;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(level, writer);
+		int vipLevel = message.vipLevel;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(vipLevel, writer);
+		int heroTableId = message.heroTableId;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(heroTableId, writer);
+		int mobaTitleId = message.mobaTitleId;
 		// A zero mobaTitleId is omitted. A reader therefore sees the same result for zero as for
 		// an absent field.
 		if (mobaTitleId != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(mobaTitleId, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(mobaTitleId, writer);
 		}
 		// Preserved unknown fields go after the known ones, so newer fields round-trip unchanged.
-		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 }
