@@ -23,9 +23,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					// sees the same object that gets filled in.
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.isMonsterBoss = source.ReadBoolean();
 					continue;
@@ -35,9 +35,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.totalDamage = source.ReadInt32();
 					continue;
@@ -47,9 +47,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.monsterId = source.ReadInt32();
 					continue;
@@ -59,16 +59,16 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					// ReadString can yield null. Guarding against it keeps the previous name
 					// instead of overwriting it with null.
-					string x = source.ReadString();
-					if(x != null)
+					string name = source.ReadString();
+					if(name != null)
 					{
-						instance.name = x;
+						instance.name = name;
 					}
 					continue;
 				}
@@ -77,9 +77,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.fightValue = source.ReadInt32();
 					continue;
@@ -89,9 +89,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.heroIconId = source.ReadInt32();
 					continue;
@@ -101,9 +101,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.heroQuality = source.ReadInt32();
 					continue;
@@ -115,9 +115,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				default:
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					source.AppendExtensionData(instance);
 					continue;
@@ -127,9 +127,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		// back.
 		if(instance == null) 
 		{
-			Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member y = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
-			ProtoBuf.ProtoReader.NoteObject(y, source);
-			instance = y;
+			Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member created = new Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -259,9 +259,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.myTotalScore = source.ReadInt32();
 					continue;
@@ -271,9 +271,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.otherTotalScore = source.ReadInt32();
 					continue;
@@ -283,9 +283,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.gameTime = source.ReadInt64();
 					continue;
@@ -295,14 +295,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
-					var z = instance.myTeam;
-					if(z == null)
+					var team = instance.myTeam;
+					if(team == null)
 					{
-						z = new System.Collections.Generic.List<Proto_JavaNet.BattleEndData_DeadModel.PlayerStat>();
+						team = new System.Collections.Generic.List<Proto_JavaNet.BattleEndData_DeadModel.PlayerStat>();
 					}
 					// Repeated players are usually packed as adjacent field 4 records.
 					// TryReadFieldHeader takes each following record with the same number in turn.
@@ -310,13 +310,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 					// case.
 					do
 					{
-						var x = z;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each player is read into a new object by passing default, never into an
 						// existing entry of the list.
-						var w = Read(default(Proto_JavaNet.BattleEndData_DeadModel.PlayerStat), source);
+						var player = Read(default(Proto_JavaNet.BattleEndData_DeadModel.PlayerStat), source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						x.Add(w);
+						team.Add(player);
 					}while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
@@ -325,22 +324,21 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
-					var z = instance.otherTeam;
-					if(z == null)
+					var team = instance.otherTeam;
+					if(team == null)
 					{
-						z = new System.Collections.Generic.List<Proto_JavaNet.BattleEndData_DeadModel.PlayerStat>();
+						team = new System.Collections.Generic.List<Proto_JavaNet.BattleEndData_DeadModel.PlayerStat>();
 					}
 					do
 					{
-						var x = z;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-						var w = Read(default(Proto_JavaNet.BattleEndData_DeadModel.PlayerStat), source);
+						var player = Read(default(Proto_JavaNet.BattleEndData_DeadModel.PlayerStat), source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						x.Add(w);
+						team.Add(player);
 					}while (source.TryReadFieldHeader(fieldNumber));
 					continue;
 				}
@@ -349,9 +347,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.money3 = source.ReadInt32();
 					continue;
@@ -361,9 +359,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.exp = source.ReadInt32();
 					continue;
@@ -373,9 +371,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.contrib = source.ReadInt32();
 					continue;
@@ -385,9 +383,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.heroLevelbefore = source.ReadInt32();
 					continue;
@@ -397,9 +395,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.heroExpbefore = source.ReadInt32();
 					continue;
@@ -409,9 +407,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.heroSpBefore = source.ReadInt32();
 					continue;
@@ -420,9 +418,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				default:
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					source.AppendExtensionData(instance);
 					continue;
@@ -430,9 +428,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if(instance == null) 
 		{
-			Proto_JavaNet.BattleEndData_DeadModel y = new Proto_JavaNet.BattleEndData_DeadModel();
-			ProtoBuf.ProtoReader.NoteObject(y, source);
-			instance = y;
+			Proto_JavaNet.BattleEndData_DeadModel created = new Proto_JavaNet.BattleEndData_DeadModel();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
@@ -590,9 +588,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.table_id = source.ReadInt32();
 					continue;
@@ -602,9 +600,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.grade = source.ReadInt32();
 					continue;
@@ -614,14 +612,14 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
-					string x = source.ReadString();
-					if(x != null)
+					string name = source.ReadString();
+					if(name != null)
 					{
-						instance.name = x;
+						instance.name = name;
 					}
 					continue;
 				}
@@ -630,9 +628,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.score = source.ReadInt32();
 					continue;
@@ -642,9 +640,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.cost = source.ReadInt32();
 					continue;
@@ -654,9 +652,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.kills = source.ReadInt32();
 					continue;
@@ -666,9 +664,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.deaths = source.ReadInt32();
 					continue;
@@ -678,9 +676,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.assist = source.ReadInt32();
 					continue;
@@ -690,9 +688,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.pid = source.ReadInt64();
 					continue;
@@ -702,9 +700,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.status = source.ReadInt32();
 					continue;
@@ -714,9 +712,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.isFriend = source.ReadBoolean();
 					continue;
@@ -726,9 +724,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.level = source.ReadInt32();
 					continue;
@@ -738,33 +736,33 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
-					Proto_JavaNet.TableType x = default(Proto_JavaNet.TableType);
+					Proto_JavaNet.TableType tableType = default(Proto_JavaNet.TableType);
 					int value = source.ReadInt32();
 					// Only wire values 0 to 3 are accepted. Any other number throws, rather than
 					// keeping it as extension data or storing an undefined enum value.
 					switch (value)
 					{
 						case 0:
-						x = Proto_JavaNet.TableType.TableType_Undefine;
+						tableType = Proto_JavaNet.TableType.TableType_Undefine;
 						break;
 						case 1:
-						x = Proto_JavaNet.TableType.TableType_Normal;
+						tableType = Proto_JavaNet.TableType.TableType_Normal;
 						break;
 						case 2:
-						x = Proto_JavaNet.TableType.TableType_Friend;
+						tableType = Proto_JavaNet.TableType.TableType_Friend;
 						break;
 						case 3:
-						x = Proto_JavaNet.TableType.TableType_Monster;
+						tableType = Proto_JavaNet.TableType.TableType_Monster;
 						break;
 						default:
 						source.ThrowEnumException(typeof(Proto_JavaNet.TableType), value);
 						break;
 					}
-					instance.tableType = x;
+					instance.tableType = tableType;
 					continue;
 				}
 				
@@ -772,9 +770,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.mobaTitleId = source.ReadInt32();
 					continue;
@@ -784,9 +782,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				{
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					instance.iconFrame = source.ReadInt32();
 					continue;
@@ -795,9 +793,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				default:
 					if(instance == null) 
 					{
-						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-						ProtoBuf.ProtoReader.NoteObject(y, source);
-						instance = y;
+						Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+						ProtoBuf.ProtoReader.NoteObject(created, source);
+						instance = created;
 					}
 					source.AppendExtensionData(instance);
 					continue;
@@ -805,9 +803,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		if(instance == null) 
 		{
-			Proto_JavaNet.BattleEndData_DeadModel.PlayerStat y = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
-			ProtoBuf.ProtoReader.NoteObject(y, source);
-			instance = y;
+			Proto_JavaNet.BattleEndData_DeadModel.PlayerStat created = new Proto_JavaNet.BattleEndData_DeadModel.PlayerStat();
+			ProtoBuf.ProtoReader.NoteObject(created, source);
+			instance = created;
 		}
 		return instance;
 	}
