@@ -337,7 +337,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads fields in any order until the end of the message. When a is null, a new FightObj is
+    /// Reads fields in any order until the end of the message. When message is null, a new FightObj is
     /// created the first time a field is seen, or at the end if there were none. Each time an
     /// object is created it is registered with NoteObject, so the reader can keep track of it. A
     /// field that appears twice keeps the last value, except for the lists, which collect entries.

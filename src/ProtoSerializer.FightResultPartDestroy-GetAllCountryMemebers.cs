@@ -25,7 +25,7 @@ public sealed partial class ProtoSerializer : TypeModel
     }
 
     /// <summary>
-    /// If a is null, the instance is created only when the first field arrives or after the loop
+    /// If message is null, the instance is created only when the first field arrives or after the loop
     /// ends. An empty input therefore still returns a new instance, never null.
     /// </summary>
     private static FightResultPartDestroy Read(Proto_JavaNet.FightResultPartDestroy message, ProtoReader reader)
