@@ -229,13 +229,12 @@ public sealed partial class ProtoSerializer : TypeModel
 					num2 = reader.FieldNumber;
 					do
 					{
-						List<Proto_JavaNet.ColiseumPlayer> list2 = list;
 						subItemToken = ProtoReader.StartSubItem(reader);
 						// default(...) is null, so each element is read into a fresh object rather
 						// than merged into an existing one.
 						Proto_JavaNet.ColiseumPlayer coliseumPlayer = ProtoSerializer.Read(default(Proto_JavaNet.ColiseumPlayer), reader);
 						ProtoReader.EndSubItem(subItemToken, reader);
-						list2.Add(coliseumPlayer);
+						list.Add(coliseumPlayer);
 					}
 					while (reader.TryReadFieldHeader(num2));
 				}
@@ -254,11 +253,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				num2 = reader.FieldNumber;
 				do
 				{
-					List<Proto_JavaNet.ColiseumPlayer> list2 = list;
 					subItemToken = ProtoReader.StartSubItem(reader);
 					Proto_JavaNet.ColiseumPlayer coliseumPlayer2 = ProtoSerializer.Read(default(Proto_JavaNet.ColiseumPlayer), reader);
 					ProtoReader.EndSubItem(subItemToken, reader);
-					list2.Add(coliseumPlayer2);
+					list.Add(coliseumPlayer2);
 				}
 				while (reader.TryReadFieldHeader(num2));
 			}
@@ -328,11 +326,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<Proto_JavaNet.ColiseumPlayer> list2 = list;
 					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
 					Proto_JavaNet.ColiseumPlayer coliseumPlayer = ProtoSerializer.Read(default(Proto_JavaNet.ColiseumPlayer), reader);
 					ProtoReader.EndSubItem(subItemToken, reader);
-					list2.Add(coliseumPlayer);
+					list.Add(coliseumPlayer);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -421,11 +418,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					num2 = reader.FieldNumber;
 					do
 					{
-						List<Proto_JavaNet.ColiseumPlayer> list2 = list;
 						subItemToken = ProtoReader.StartSubItem(reader);
 						Proto_JavaNet.ColiseumPlayer coliseumPlayer = ProtoSerializer.Read(default(Proto_JavaNet.ColiseumPlayer), reader);
 						ProtoReader.EndSubItem(subItemToken, reader);
-						list2.Add(coliseumPlayer);
+						list.Add(coliseumPlayer);
 					}
 					while (reader.TryReadFieldHeader(num2));
 				}
@@ -444,11 +440,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				num2 = reader.FieldNumber;
 				do
 				{
-					List<Proto_JavaNet.ColiseumPlayer> list2 = list;
 					subItemToken = ProtoReader.StartSubItem(reader);
 					Proto_JavaNet.ColiseumPlayer coliseumPlayer2 = ProtoSerializer.Read(default(Proto_JavaNet.ColiseumPlayer), reader);
 					ProtoReader.EndSubItem(subItemToken, reader);
-					list2.Add(coliseumPlayer2);
+					list.Add(coliseumPlayer2);
 				}
 				while (reader.TryReadFieldHeader(num2));
 			}
@@ -639,11 +634,10 @@ public sealed partial class ProtoSerializer : TypeModel
 															num2 = reader.FieldNumber;
 															do
 															{
-																List<Proto_JavaNet.ItemCount> list4 = itemList;
 																subItemToken = ProtoReader.StartSubItem(reader);
 																Proto_JavaNet.ItemCount itemCount = ProtoSerializer.Read(default(Proto_JavaNet.ItemCount), reader);
 																ProtoReader.EndSubItem(subItemToken, reader);
-																list4.Add(itemCount);
+																itemList.Add(itemCount);
 															}
 															while (reader.TryReadFieldHeader(num2));
 														}
@@ -744,11 +738,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					num2 = reader.FieldNumber;
 					do
 					{
-						List<Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member> list2 = list;
 						subItemToken = ProtoReader.StartSubItem(reader);
 						Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member corps_Pk_Member = ProtoSerializer.Read(default(Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member), reader);
 						ProtoReader.EndSubItem(subItemToken, reader);
-						list2.Add(corps_Pk_Member);
+						list.Add(corps_Pk_Member);
 					}
 					while (reader.TryReadFieldHeader(num2));
 				}
@@ -768,11 +761,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				num2 = reader.FieldNumber;
 				do
 				{
-					List<Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member> list3 = list;
 					subItemToken = ProtoReader.StartSubItem(reader);
 					Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member corps_Pk_Member2 = ProtoSerializer.Read(default(Proto_JavaNet.BattleEndData_Corps_Pk.Corps_Pk_Member), reader);
 					ProtoReader.EndSubItem(subItemToken, reader);
-					list3.Add(corps_Pk_Member2);
+					list.Add(corps_Pk_Member2);
 				}
 				while (reader.TryReadFieldHeader(num2));
 			}

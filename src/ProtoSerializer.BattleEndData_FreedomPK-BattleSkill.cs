@@ -42,14 +42,13 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				// of repeated players is read without going back through the switch.
 				do
 				{
-					System.Collections.Generic.List<global::Proto_JavaNet.FreedomPKPlayer> obj2 = list2;
 					// Each player is a length-prefixed sub-message, and every StartSubItem must be
 					// matched by EndSubItem before the next header is read. Otherwise the reader's
 					// position and its end-of-message limit get out of step.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::Proto_JavaNet.FreedomPKPlayer item = global::ProtoSerializer.Read(default(global::Proto_JavaNet.FreedomPKPlayer), reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					obj2.Add(item);
+					list2.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber2));
 				break;
@@ -66,11 +65,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<global::Proto_JavaNet.FreedomPKPlayer> obj4 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::Proto_JavaNet.FreedomPKPlayer item = global::ProtoSerializer.Read(default(global::Proto_JavaNet.FreedomPKPlayer), reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					obj4.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -171,11 +169,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				int fieldNumber2 = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<global::Proto_JavaNet.FreedomPKPlayer> obj2 = list2;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::Proto_JavaNet.FreedomPKPlayer item = global::ProtoSerializer.Read(default(global::Proto_JavaNet.FreedomPKPlayer), reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					obj2.Add(item);
+					list2.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber2));
 				break;
@@ -192,11 +189,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<global::Proto_JavaNet.FreedomPKPlayer> obj4 = list;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::Proto_JavaNet.FreedomPKPlayer item = global::ProtoSerializer.Read(default(global::Proto_JavaNet.FreedomPKPlayer), reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					obj4.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -396,11 +392,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				int fieldNumber2 = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<global::Proto_JavaNet.ItemCount> obj2 = list2;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::Proto_JavaNet.ItemCount item = global::ProtoSerializer.Read(default(global::Proto_JavaNet.ItemCount), reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					obj2.Add(item);
+					list2.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber2));
 				break;
@@ -526,11 +521,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				int fieldNumber10 = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<global::Proto_JavaNet.HeroInfo> obj14 = list10;
 					global::ProtoBuf.SubItemToken token11 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::Proto_JavaNet.HeroInfo item10 = global::ProtoSerializer.Read(default(global::Proto_JavaNet.HeroInfo), reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token11, reader);
-					obj14.Add(item10);
+					list10.Add(item10);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber10));
 				break;
@@ -556,11 +550,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
 				int fieldNumber3 = reader.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<global::Proto_JavaNet.DamageTopData> obj7 = list3;
 					global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					global::Proto_JavaNet.DamageTopData item5 = global::ProtoSerializer.Read(default(global::Proto_JavaNet.DamageTopData), reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-					obj7.Add(item5);
+					list3.Add(item5);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber3));
 				break;

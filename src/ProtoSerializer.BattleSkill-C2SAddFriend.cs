@@ -259,8 +259,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		List<Proto_JavaNet.BillItem> items = obj.items;
 		if (items != null)
 		{
-			List<Proto_JavaNet.BillItem> list = items;
-			foreach (Proto_JavaNet.BillItem billItem in list)
+			foreach (Proto_JavaNet.BillItem billItem in items)
 			{
 				// Each item is a separate length-prefixed field 5 (key byte (5 << 3) | 2 = 0x2A).
 				// StartSubItem and EndSubItem must pair with the same token so the length prefix
@@ -394,7 +393,6 @@ public sealed partial class ProtoSerializer : TypeModel
 				// field, re-enters this case on its own.
 				do
 				{
-					List<Proto_JavaNet.BillItem> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Null is passed so each element is always a fresh BillItem built by its own
 					// Read. Its fields are bounded by the sub-item token, so its ReadFieldHeader
@@ -402,7 +400,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// message.
 					Proto_JavaNet.BillItem billItem = ProtoSerializer.Read((Proto_JavaNet.BillItem)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(billItem);
+					list.Add(billItem);
 				}
 				while (source.TryReadFieldHeader(num));
 				continue;
@@ -765,8 +763,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<int> ids = obj.ids;
 			if (ids != null)
 			{
-				List<int> list = ids;
-				foreach (int current in list)
+				foreach (int current in ids)
 				{
 					// Ids are written unpacked, with a separate header per element, so the peer
 					// must accept unpacked repeats. A null or empty list writes nothing, so an
@@ -901,8 +898,7 @@ public sealed partial class ProtoSerializer : TypeModel
 			List<int> ids = obj.ids;
 			if (ids != null)
 			{
-				List<int> list = ids;
-				foreach (int current in list)
+				foreach (int current in ids)
 				{
 					// Unpacked, one header per id, matching the read side's non-packed branch.
 					ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -364,13 +364,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // the same number are taken in one pass.
                 int fieldNumber = reader.FieldNumber;
                 do {
-                    System.Collections.Generic.List<Proto_JavaNet.ItemUseInfo> target = itemUseInfo;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The nested Read is bounded by the sub-item. Unknown fields inside an element
                     // go to that element's extension data, not to the batch's.
                     Proto_JavaNet.ItemUseInfo item = Read((Proto_JavaNet.ItemUseInfo)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    itemUseInfo.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:

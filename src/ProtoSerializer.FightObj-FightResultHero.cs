@@ -744,7 +744,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                             int fieldNumber4 = reader.FieldNumber;
                                                                             do
                                                                             {
-                                                                                System.Collections.Generic.List<Proto_JavaNet.BattleSkill> value23 = skills;
                                                                                 ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(reader);
                                                                                 // Each element starts from null, so every entry
                                                                                 // becomes a new BattleSkill rather than being merged
@@ -752,7 +751,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                                 Proto_JavaNet.BattleSkill obj15 = Read((Proto_JavaNet.BattleSkill)null, reader);
                                                                                 ProtoBuf.ProtoReader.EndSubItem(token4, reader);
                                                                                 Proto_JavaNet.BattleSkill value24 = obj15;
-                                                                                value23.Add(value24);
+                                                                                skills.Add(value24);
                                                                             }
                                                                             while (reader.TryReadFieldHeader(fieldNumber4));
                                                                         }
@@ -786,14 +785,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                                                     int fieldNumber3 = reader.FieldNumber;
                                                                     do
                                                                     {
-                                                                        System.Collections.Generic.List<Proto_JavaNet.PartObj> value25 = parts;
                                                                         ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
                                                                         // Each part starts from null, so every entry becomes
                                                                         // a new PartObj.
                                                                         Proto_JavaNet.PartObj obj11 = Read((Proto_JavaNet.PartObj)null, reader);
                                                                         ProtoBuf.ProtoReader.EndSubItem(token3, reader);
                                                                         Proto_JavaNet.PartObj value26 = obj11;
-                                                                        value25.Add(value26);
+                                                                        parts.Add(value26);
                                                                     }
                                                                     while (reader.TryReadFieldHeader(fieldNumber3));
                                                                 }

@@ -243,8 +243,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		List<Proto_JavaNet.CountryMember> list = obj.members;
 		if (list != null)
 		{
-			List<Proto_JavaNet.CountryMember> list2 = list;
-			foreach (Proto_JavaNet.CountryMember item in list2)
+			foreach (Proto_JavaNet.CountryMember item in list)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// StartSubItem and EndSubItem must pair around each element so the length prefix
@@ -473,8 +472,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		List<Proto_JavaNet.GetCountryTreasuryAndSalary.Salary> list = obj.salaries;
 		if (list != null)
 		{
-			List<Proto_JavaNet.GetCountryTreasuryAndSalary.Salary> list2 = list;
-			foreach (Proto_JavaNet.GetCountryTreasuryAndSalary.Salary item in list2)
+			foreach (Proto_JavaNet.GetCountryTreasuryAndSalary.Salary item in list)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);

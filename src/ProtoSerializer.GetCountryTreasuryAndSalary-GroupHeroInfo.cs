@@ -307,14 +307,13 @@ public sealed partial class ProtoSerializer : TypeModel
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            List<global::Proto_JavaNet.CountryMember> list2 = list;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each member is read into a fresh object, passing null, instead of
                             // reusing an existing element. This way each wire entry becomes one
                             // new list item, in order.
                             global::Proto_JavaNet.CountryMember item = Read((global::Proto_JavaNet.CountryMember)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            list2.Add(item);
+                            list.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
                         continue;

@@ -719,12 +719,11 @@ public sealed partial class ProtoSerializer : TypeModel
                         var token__typed_value = ProtoBuf.ProtoReader.StartSubItem(source);
                         var __result__typed_value = Read(__typed_value, source);
                         ProtoBuf.ProtoReader.EndSubItem(token__typed_value, source);
-                        var __recycle__typed_value = __result__typed_value;
                         // heroBase is replaced only by a non-null result; otherwise the previous
                         // reference stays.
-                        if (__recycle__typed_value != null)
+                        if (__result__typed_value != null)
                         {
-                            obj.heroBase = __recycle__typed_value;
+                            obj.heroBase = __result__typed_value;
                         }
                         continue;
                     }
@@ -848,8 +847,7 @@ public sealed partial class ProtoSerializer : TypeModel
         List<Proto_JavaNet.HellBattleRecord.BattleRecord> list = obj.records;
         if (list != null)
         {
-            List<Proto_JavaNet.HellBattleRecord.BattleRecord> field = list;
-            foreach (Proto_JavaNet.HellBattleRecord.BattleRecord item in field)
+            foreach (Proto_JavaNet.HellBattleRecord.BattleRecord item in list)
             {
                 // Example: the header byte for field 1 with wire type String is (1 << 3) | 2 =
                 // 0x0A. It precedes each record's length and bytes.
@@ -889,13 +887,12 @@ public sealed partial class ProtoSerializer : TypeModel
                         int atField = source.FieldNumber;
                         do
                         {
-                            List<Proto_JavaNet.HellBattleRecord.BattleRecord> field = list;
                             var token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read with a null target, so every record becomes a
                             // new object and none is merged into an earlier one.
                             var tmp = Read((Proto_JavaNet.HellBattleRecord.BattleRecord)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            field.Add(tmp);
+                            list.Add(tmp);
                         }
                         while (source.TryReadFieldHeader(atField));
                         continue;

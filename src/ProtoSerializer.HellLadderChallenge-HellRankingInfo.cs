@@ -379,7 +379,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
             // comes back through case 1 and is appended the same way.
             do
             {
-              System.Collections.Generic.List<global::Proto_JavaNet.HellMatch.Guild> __voidTarget = __values;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Each element starts from null, so it is always a new Guild. It is never merged
               // into an element already in the list.
@@ -387,7 +386,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
               // EndSubItem checks that the guild body used up exactly its length prefix before the
               // next header is read.
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              __voidTarget.Add(__item);
+              __values.Add(__item);
             }
             while (reader.TryReadFieldHeader(field2));
           }

@@ -242,13 +242,12 @@ using ProtoBuf.Meta;
 						// field number.
 						int field = source.FieldNumber;
 						do {
-							List<global::Proto_JavaNet.HellTopTen.HellChallengerInfo> oldVal2 = oldVal;
 							SubItemToken token = ProtoReader.StartSubItem(source);
 							// Each element starts from a fresh object (default), so separate wire
 							// entries are never merged into one challenger.
 							global::Proto_JavaNet.HellTopTen.HellChallengerInfo val = Read(default(global::Proto_JavaNet.HellTopTen.HellChallengerInfo), source);
 							ProtoReader.EndSubItem(token, source);
-							oldVal2.Add(val);
+							oldVal.Add(val);
 						}
 						while (source.TryReadFieldHeader(field))
 							;

@@ -121,10 +121,9 @@
                         // EndSubItem checks that the nested read stopped exactly at the declared
                         // length, so a nested reader that overruns or underruns is caught here.
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpequipInfo5, source);
-                        var tmpequipInfo7 = tmpequipInfo6;
                         // The result is assigned only when it is not null, so an existing value is
                         // never cleared by this step.
-                        if (tmpequipInfo7 is not null) (instance).equipInfo = tmpequipInfo7;
+                        if (tmpequipInfo6 is not null) (instance).equipInfo = tmpequipInfo6;
                         break;
                     case 11:
                         if (instance is null) { instance = new Proto_JavaNet.HeroBase(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -293,8 +292,7 @@
                         var tmpbase = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var tmpbase2 = Read(tmpbase0, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpbase, source);
-                        var tmpbase3 = tmpbase2;
-                        if (tmpbase3 is not null) (instance).@base = tmpbase3;
+                        if (tmpbase2 is not null) (instance).@base = tmpbase2;
                         break;
                     case 2:
                         if (instance is null) { instance = new Proto_JavaNet.Hero(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -313,14 +311,13 @@
                         num = source.FieldNumber;
                         do
                         {
-                            var tmpskills = tmpskills4;
                             var tmpskills2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each entry starts from a null instance, so the nested reader always
                             // creates a new record per entry instead of merging into an earlier
                             // one.
                             var tmpskills3 = Read(default(Proto_JavaNet.HeroSkill), source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmpskills2, source);
-                            tmpskills.Add(tmpskills3);
+                            tmpskills4.Add(tmpskills3);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;
@@ -365,13 +362,12 @@
                         num = source.FieldNumber;
                         do
                         {
-                            var tmptrainingPowers = tmptrainingPowers5;
                             var tmptrainingPowers2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each training entry starts from null, so entries are never merged
                             // with one another.
                             var tmptrainingPowers3 = Read(default(Proto_JavaNet.HeroTraining), source);
                             global::ProtoBuf.ProtoReader.EndSubItem(tmptrainingPowers2, source);
-                            tmptrainingPowers.Add(tmptrainingPowers3);
+                            tmptrainingPowers5.Add(tmptrainingPowers3);
                         }
                         while (source.TryReadFieldHeader(num));
                         break;

@@ -418,8 +418,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<AchievementObj> achievementks = message.achievementks;
 		if (achievementks != null)
 		{
-			List<AchievementObj> list = achievementks;
-			foreach (AchievementObj item in list)
+			foreach (AchievementObj item in achievementks)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				// The sub-item token must be closed by EndSubItem after the nested Write, so the
@@ -452,13 +451,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<AchievementObj> list2 = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Each element is decoded into a fresh object, never into an existing list
 					// item.
 					AchievementObj item = Read((AchievementObj)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -492,8 +490,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<AchievementObj> receivedAchievementks = message.receivedAchievementks;
 		if (receivedAchievementks != null)
 		{
-			List<AchievementObj> list = receivedAchievementks;
-			foreach (AchievementObj item in list)
+			foreach (AchievementObj item in receivedAchievementks)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -504,8 +501,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<AchievementObj> nextAchievementks = message.nextAchievementks;
 		if (nextAchievementks != null)
 		{
-			List<AchievementObj> list = nextAchievementks;
-			foreach (AchievementObj item2 in list)
+			foreach (AchievementObj item2 in nextAchievementks)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
@@ -543,11 +539,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				int fieldNumber3 = reader.FieldNumber;
 				do
 				{
-					List<AchievementObj> list4 = list3;
 					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					AchievementObj item3 = Read((AchievementObj)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-					list4.Add(item3);
+					list3.Add(item3);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber3));
 				continue;
@@ -568,11 +563,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
-				List<AchievementObj> list2 = list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				AchievementObj item = Read((AchievementObj)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				list2.Add(item);
+				list.Add(item);
 			}
 			while (reader.TryReadFieldHeader(fieldNumber));
 		}
@@ -632,8 +626,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<ActivityObj> activitys = message.activitys;
 		if (activitys != null)
 		{
-			List<ActivityObj> list = activitys;
-			foreach (ActivityObj item in list)
+			foreach (ActivityObj item in activitys)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -663,11 +656,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<ActivityObj> list2 = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					ActivityObj item = Read((ActivityObj)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
@@ -700,8 +692,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<ActivityObj> activitys = message.activitys;
 		if (activitys != null)
 		{
-			List<ActivityObj> list = activitys;
-			foreach (ActivityObj item in list)
+			foreach (ActivityObj item in activitys)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
@@ -712,8 +703,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		List<ActivityObj> changeActivitys = message.changeActivitys;
 		if (changeActivitys != null)
 		{
-			List<ActivityObj> list = changeActivitys;
-			foreach (ActivityObj item2 in list)
+			foreach (ActivityObj item2 in changeActivitys)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(item2, writer);
@@ -751,11 +741,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				int fieldNumber3 = reader.FieldNumber;
 				do
 				{
-					List<ActivityObj> list4 = list3;
 					ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					ActivityObj item3 = Read((ActivityObj)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-					list4.Add(item3);
+					list3.Add(item3);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber3));
 				continue;
@@ -775,11 +764,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
-				List<ActivityObj> list2 = list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				ActivityObj item = Read((ActivityObj)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				list2.Add(item);
+				list.Add(item);
 			}
 			while (reader.TryReadFieldHeader(fieldNumber));
 		}

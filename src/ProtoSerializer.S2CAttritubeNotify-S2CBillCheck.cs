@@ -60,13 +60,12 @@ public sealed partial class ProtoSerializer : TypeModel
 				// entry that turns up after some other field re-enters through the outer loop.
 				do
 				{
-					List<FightObj> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes the nested reader build a new FightObj for each element
 					// rather than merging into an existing one.
 					FightObj fightObj = ProtoSerializer.Read((FightObj)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(fightObj);
+					list.Add(fightObj);
 				}
 				while(reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -113,11 +112,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<BasicAuctionLog> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					BasicAuctionLog basicAuctionLog = ProtoSerializer.Read((BasicAuctionLog)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(basicAuctionLog);
+					list.Add(basicAuctionLog);
 				}
 				while(reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -231,11 +229,10 @@ public sealed partial class ProtoSerializer : TypeModel
 							int fieldNumber = reader.FieldNumber;
 							do
 							{
-								List<EmitterCreate> list2 = list;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
 								EmitterCreate emitterCreate = ProtoSerializer.Read((EmitterCreate)null, reader);
 								ProtoReader.EndSubItem(token, reader);
-								list2.Add(emitterCreate);
+								list.Add(emitterCreate);
 							}
 							while(reader.TryReadFieldHeader(fieldNumber));
 						}
@@ -346,10 +343,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<long> list2 = list;
 						long item = reader.ReadInt64();
-						List<long> list3 = list2;
-						list3.Add(item);
+						list.Add(item);
 					}
 					while(reader.TryReadFieldHeader(fieldNumber));
 				}
@@ -360,10 +355,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					// used up. An empty block adds nothing.
 					while(ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						List<long> list2 = list;
 						long item = reader.ReadInt64();
-						List<long> list3 = list2;
-						list3.Add(item);
+						list.Add(item);
 					}
 					ProtoReader.EndSubItem(token, reader);
 				}
@@ -411,10 +404,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						List<int> list2 = list;
 						int item = reader.ReadInt32();
-						List<int> list3 = list2;
-						list3.Add(item);
+						list.Add(item);
 					}
 					while(reader.TryReadFieldHeader(fieldNumber));
 				}
@@ -423,10 +414,8 @@ public sealed partial class ProtoSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					while(ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
-						List<int> list2 = list;
 						int item = reader.ReadInt32();
-						List<int> list3 = list2;
-						list3.Add(item);
+						list.Add(item);
 					}
 					ProtoReader.EndSubItem(token, reader);
 				}
@@ -504,13 +493,12 @@ public sealed partial class ProtoSerializer : TypeModel
 						int fieldNumber = reader.FieldNumber;
 						do
 						{
-							List<FightObj> list2 = list;
 							// The reader limits the nested FightObj to the length prefix, and
 							// EndSubItem moves past that block before the next entry is read.
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							FightObj fightObj = ProtoSerializer.Read((FightObj)null, reader);
 							ProtoReader.EndSubItem(token, reader);
-							list2.Add(fightObj);
+							list.Add(fightObj);
 						}
 						while(reader.TryReadFieldHeader(fieldNumber));
 					}
@@ -603,11 +591,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<BillOrderStatus> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					BillOrderStatus billOrderStatus = ProtoSerializer.Read((BillOrderStatus)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(billOrderStatus);
+					list.Add(billOrderStatus);
 				}
 				while(reader.TryReadFieldHeader(fieldNumber));
 			}

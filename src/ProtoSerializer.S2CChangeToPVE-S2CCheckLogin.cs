@@ -85,7 +85,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     // fields, enters this case again.
                     int fieldNumber = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<Proto_JavaNet.S2CChapterChestReceiveInfo.ChapterChest> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Null is passed so each element is read into a new instance, never into
                         // one already in the list.
@@ -94,7 +93,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         // It moves the reader to the end of the length-delimited block, so the
                         // next header is read from the right place.
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
@@ -193,11 +192,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     // entries are consumed in one pass.
                     int fieldNumber = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<Proto_JavaNet.AllChaperActivity> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         Proto_JavaNet.AllChaperActivity item = ProtoSerializer.Read((Proto_JavaNet.AllChaperActivity)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
@@ -256,11 +254,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                         list = new System.Collections.Generic.List<Proto_JavaNet.S2CChapterReceiving.ItemCount>();
                     int fieldNumber = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<Proto_JavaNet.S2CChapterReceiving.ItemCount> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         Proto_JavaNet.S2CChapterReceiving.ItemCount item = ProtoSerializer.Read((Proto_JavaNet.S2CChapterReceiving.ItemCount)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }
@@ -427,11 +424,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                     // number or the end of the message.
                     int fieldNumber = source.FieldNumber;
                     do {
-                        System.Collections.Generic.List<Proto_JavaNet.ChatMsgInfo> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         Proto_JavaNet.ChatMsgInfo item = ProtoSerializer.Read((Proto_JavaNet.ChatMsgInfo)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 }

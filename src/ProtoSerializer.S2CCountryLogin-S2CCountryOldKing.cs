@@ -141,13 +141,12 @@ using Proto_JavaNet;
             int fieldNumber = reader.FieldNumber;
             do
             {
-              List<CountryCastle> list = countryCastles;
               SubItemToken token = ProtoReader.StartSubItem(reader);
               // Each castle is read from null, so a new object is made per element and nothing is
               // merged into an existing element.
               CountryCastle countryCastle = Read((CountryCastle) null, reader);
               ProtoReader.EndSubItem(token, reader);
-              list.Add(countryCastle);
+              countryCastles.Add(countryCastle);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             continue;
@@ -732,12 +731,11 @@ using Proto_JavaNet;
             int fieldNumber = reader.FieldNumber;
             do
             {
-              List<CountryMission> list = countryMissions;
               SubItemToken token = ProtoReader.StartSubItem(reader);
               // Every mission is read from null, so each entry becomes its own object.
               CountryMission countryMission = Read((CountryMission) null, reader);
               ProtoReader.EndSubItem(token, reader);
-              list.Add(countryMission);
+              countryMissions.Add(countryMission);
             }
             while (reader.TryReadFieldHeader(fieldNumber));
             continue;

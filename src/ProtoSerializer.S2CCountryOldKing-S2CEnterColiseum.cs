@@ -32,14 +32,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Proto_JavaNet.CountryOldKing> list = countryOldKings;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each entry is read from null, so entries never merge into one another.
                         // The token brackets the entry's length prefix, so the nested Read stops
                         // at the end of that entry.
                         Proto_JavaNet.CountryOldKing item = Read((Proto_JavaNet.CountryOldKing) null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        countryOldKings.Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     continue;
@@ -271,11 +270,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Proto_JavaNet.S2CDonateList.DonateObj> list = donateObj1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         Proto_JavaNet.S2CDonateList.DonateObj item = Read((Proto_JavaNet.S2CDonateList.DonateObj) null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        donateObj1.Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     continue;
@@ -501,11 +499,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Proto_JavaNet.HeroShowInfo> list = heroList1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         Proto_JavaNet.HeroShowInfo item = Read((Proto_JavaNet.HeroShowInfo) null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        heroList1.Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     continue;
@@ -635,11 +632,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                     int field = source.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Proto_JavaNet.ChristmasInfo> list = christmas1;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         Proto_JavaNet.ChristmasInfo item = Read((Proto_JavaNet.ChristmasInfo) null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list.Add(item);
+                        christmas1.Add(item);
                     }
                     while (source.TryReadFieldHeader(field));
                     continue;

@@ -59,11 +59,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 		if (obj.GetType() != typeof(global::Proto_JavaNet.S2CExtractAttachmentByType)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CExtractAttachmentByType), obj.GetType());
 		List<long> ids = obj.ids;
 		if (ids != null) {
-			List<long> list = ids;
 			// Ids are written unpacked, so each element gets its own header byte 0x08 (field 1 <<
 			// 3 | Variant 0). Three ids therefore cost three headers plus their varints. A null or
 			// empty list writes nothing.
-			foreach (long current in list) {
+			foreach (long current in ids) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
 			}
@@ -97,8 +96,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		}
 		List<global::Proto_JavaNet.MailItem> items = obj.items;
 		if (items != null) {
-			List<global::Proto_JavaNet.MailItem> list2 = items;
-			foreach (global::Proto_JavaNet.MailItem current2 in list2) {
+			foreach (global::Proto_JavaNet.MailItem current2 in items) {
 				// Each mail item is length-prefixed with header 0x3A (7 << 3 | String 2). It is
 				// followed by the size that is settled when EndSubItem closes the token.
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
@@ -198,11 +196,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 					// passed in, so every entry is a new MailItem and no two entries share state.
 					int num2 = reader.FieldNumber;
 					do {
-						List<global::Proto_JavaNet.MailItem> itemList = items;
 						SubItemToken token2 = ProtoReader.StartSubItem(reader);
 						global::Proto_JavaNet.MailItem item = ProtoSerializer.Read((global::Proto_JavaNet.MailItem)null, reader);
 						ProtoReader.EndSubItem(token2, reader);
-						itemList.Add(item);
+						items.Add(item);
 					} while (reader.TryReadFieldHeader(num2));
 					break;
 				}
@@ -508,8 +505,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		if (obj.GetType() != typeof(global::Proto_JavaNet.S2CFindCorpsList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CFindCorpsList), obj.GetType());
 		List<global::Proto_JavaNet.CorpsInfo> corpsList = obj.corpsList;
 		if (corpsList != null) {
-			List<global::Proto_JavaNet.CorpsInfo> list = corpsList;
-			foreach (global::Proto_JavaNet.CorpsInfo current in list) {
+			foreach (global::Proto_JavaNet.CorpsInfo current in corpsList) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 				ProtoSerializer.Write(current, writer);
@@ -541,11 +537,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 					if (corpsList == null) corpsList = new List<global::Proto_JavaNet.CorpsInfo>();
 					int num = reader.FieldNumber;
 					do {
-						List<global::Proto_JavaNet.CorpsInfo> targetList = corpsList;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						global::Proto_JavaNet.CorpsInfo item = ProtoSerializer.Read((global::Proto_JavaNet.CorpsInfo)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						targetList.Add(item);
+						corpsList.Add(item);
 					} while (reader.TryReadFieldHeader(num));
 					break;
 				}
@@ -586,8 +581,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		if (obj.GetType() != typeof(global::Proto_JavaNet.S2CFindFriendList)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Proto_JavaNet.S2CFindFriendList), obj.GetType());
 		List<global::Proto_JavaNet.FriendInfo> friends = obj.friends;
 		if (friends != null) {
-			List<global::Proto_JavaNet.FriendInfo> list = friends;
-			foreach (global::Proto_JavaNet.FriendInfo current in list) {
+			foreach (global::Proto_JavaNet.FriendInfo current in friends) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 				ProtoSerializer.Write(current, writer);
@@ -618,11 +612,10 @@ public sealed partial class ProtoSerializer : TypeModel {
 				if (friends == null) friends = new List<global::Proto_JavaNet.FriendInfo>();
 				int num = reader.FieldNumber;
 				do {
-					List<global::Proto_JavaNet.FriendInfo> friendList = friends;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					global::Proto_JavaNet.FriendInfo item = ProtoSerializer.Read((global::Proto_JavaNet.FriendInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					friendList.Add(item);
+					friends.Add(item);
 				} while (reader.TryReadFieldHeader(num));
 			}
 		}
@@ -642,8 +635,7 @@ public sealed partial class ProtoSerializer : TypeModel {
 		ProtoWriter.WriteInt32(allCount, writer);
 		List<global::Proto_JavaNet.Goods> goodsList = obj.goodsList;
 		if (goodsList != null) {
-			List<global::Proto_JavaNet.Goods> list = goodsList;
-			foreach (global::Proto_JavaNet.Goods current in list) {
+			foreach (global::Proto_JavaNet.Goods current in goodsList) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 				ProtoSerializer.Write(current, writer);

@@ -50,7 +50,6 @@ public sealed partial class ProtoSerializer : TypeModel
 				// loop.
 				do
 				{
-					System.Collections.Generic.List<Proto_JavaNet.CorpsMembeApplyInfo> lhsInstance = list;
 					// Each entry is a length-prefixed nested message, and StartSubItem limits the
 					// nested Read to that length. EndSubItem must run before the next header is
 					// read, or the reader's position and nesting depth fall out of step.
@@ -59,7 +58,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					// earlier one.
 					Proto_JavaNet.CorpsMembeApplyInfo value = Read((Proto_JavaNet.CorpsMembeApplyInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					lhsInstance.Add(value);
+					list.Add(value);
 				}
 				while (reader.TryReadFieldHeader(field));
 			}
@@ -276,11 +275,10 @@ public sealed partial class ProtoSerializer : TypeModel
 										num2 = reader.FieldNumber;
 										do
 										{
-											System.Collections.Generic.List<Proto_JavaNet.LoadingTeamMemberInfo> lhsInstance = teamMemberListB;
 											SubItemToken token = ProtoReader.StartSubItem(reader);
 											Proto_JavaNet.LoadingTeamMemberInfo value = Read((Proto_JavaNet.LoadingTeamMemberInfo)null, reader);
 											ProtoReader.EndSubItem(token, reader);
-											lhsInstance.Add(value);
+											teamMemberListB.Add(value);
 										}
 										while (reader.TryReadFieldHeader(num2));
 									}
@@ -300,11 +298,10 @@ public sealed partial class ProtoSerializer : TypeModel
 									num2 = reader.FieldNumber;
 									do
 									{
-										System.Collections.Generic.List<Proto_JavaNet.LoadingTeamMemberInfo> lhsInstance = teamMemberListA;
 										SubItemToken token = ProtoReader.StartSubItem(reader);
 										Proto_JavaNet.LoadingTeamMemberInfo value = Read((Proto_JavaNet.LoadingTeamMemberInfo)null, reader);
 										ProtoReader.EndSubItem(token, reader);
-										lhsInstance.Add(value);
+										teamMemberListA.Add(value);
 									}
 									while (reader.TryReadFieldHeader(num2));
 								}
@@ -450,11 +447,10 @@ public sealed partial class ProtoSerializer : TypeModel
 						num2 = reader.FieldNumber;
 						do
 						{
-							System.Collections.Generic.List<Proto_JavaNet.BillLinkInfo> lhsInstance = links;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							Proto_JavaNet.BillLinkInfo value = Read((Proto_JavaNet.BillLinkInfo)null, reader);
 							ProtoReader.EndSubItem(token, reader);
-							lhsInstance.Add(value);
+							links.Add(value);
 						}
 						while (reader.TryReadFieldHeader(num2));
 					}
@@ -474,11 +470,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					num2 = reader.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<Proto_JavaNet.BillDefineInfo> lhsInstance = billDefine;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						Proto_JavaNet.BillDefineInfo value = Read((Proto_JavaNet.BillDefineInfo)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						lhsInstance.Add(value);
+						billDefine.Add(value);
 					}
 					while (reader.TryReadFieldHeader(num2));
 				}
@@ -598,11 +593,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					num2 = reader.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<Proto_JavaNet.S2CGetChapterProgress.Section> lhsInstance = sections;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
 						Proto_JavaNet.S2CGetChapterProgress.Section value = Read((Proto_JavaNet.S2CGetChapterProgress.Section)null, reader);
 						ProtoReader.EndSubItem(token, reader);
-						lhsInstance.Add(value);
+						sections.Add(value);
 					}
 					while (reader.TryReadFieldHeader(num2));
 				}

@@ -43,7 +43,6 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<global::Proto_JavaNet.PkMemberInfo> list = value.pkMembersList;
                     if (list == null) list = new List<global::Proto_JavaNet.PkMemberInfo>(); do
                     {
-                        List<global::Proto_JavaNet.PkMemberInfo> target = list;
                         // The sub-item token bounds the length-prefixed entry, so the nested Read
                         // stops at its end and the outer loop resumes after it.
                         SubItemToken token = ProtoReader.StartSubItem(source);
@@ -51,7 +50,7 @@ public sealed partial class ProtoSerializer : TypeModel {
                         // merged into an earlier one.
                         global::Proto_JavaNet.PkMemberInfo item = Read(default(global::Proto_JavaNet.PkMemberInfo), source);
                         ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(repeatedField));
                     continue;
@@ -119,11 +118,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<global::Proto_JavaNet.Vip> list = value.vipinfo;
                     if (list == null) list = new List<global::Proto_JavaNet.Vip>(); do
                     {
-                        List<global::Proto_JavaNet.Vip> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::Proto_JavaNet.Vip item = Read(default(global::Proto_JavaNet.Vip), source);
                         ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(repeatedField));
                     continue;
@@ -176,11 +174,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<global::Proto_JavaNet.WorldMapInfo> list = value.worldMapInfo;
                     if (list == null) list = new List<global::Proto_JavaNet.WorldMapInfo>(); do
                     {
-                        List<global::Proto_JavaNet.WorldMapInfo> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::Proto_JavaNet.WorldMapInfo item = Read(default(global::Proto_JavaNet.WorldMapInfo), source);
                         ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(repeatedField));
                     continue;
@@ -293,11 +290,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<global::Proto_JavaNet.S2CGuildBossImgInfo.BossImgs> list = value.bossImg;
                     if (list == null) list = new List<global::Proto_JavaNet.S2CGuildBossImgInfo.BossImgs>(); do
                     {
-                        List<global::Proto_JavaNet.S2CGuildBossImgInfo.BossImgs> target = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::Proto_JavaNet.S2CGuildBossImgInfo.BossImgs item = Read(default(global::Proto_JavaNet.S2CGuildBossImgInfo.BossImgs), source);
                         ProtoReader.EndSubItem(token, source);
-                        target.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(repeatedField));
                     continue;

@@ -54,11 +54,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<S2CGuildSubscibe.Subscribes> subscribes2 = subscribes;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						S2CGuildSubscibe.Subscribes value = Read((S2CGuildSubscibe.Subscribes)null, source);
 						ProtoReader.EndSubItem(token, source);
-						subscribes2.Add(value);
+						subscribes.Add(value);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					break;
@@ -272,11 +271,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<HelpBase> helpBases = helps;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						HelpBase value = Read((HelpBase)null, source);
 						ProtoReader.EndSubItem(token, source);
-						helpBases.Add(value);
+						helps.Add(value);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					break;
@@ -422,11 +420,10 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<S2CHeroCollectionList.HeroBook> heroBooks2 = heroBooks;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						S2CHeroCollectionList.HeroBook value = Read((S2CHeroCollectionList.HeroBook)null, source);
 						ProtoReader.EndSubItem(token, source);
-						heroBooks2.Add(value);
+						heroBooks.Add(value);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					break;
@@ -698,13 +695,12 @@ public sealed partial class ProtoSerializer : TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						List<HeroBase> heroBases = heros;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Every HeroBase element is read from null, so list entries never share an
 						// object.
 						HeroBase value = Read((HeroBase)null, source);
 						ProtoReader.EndSubItem(token, source);
-						heroBases.Add(value);
+						heros.Add(value);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 					break;

@@ -71,11 +71,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                     // it leaves it for the outer switch. Each element is read from null, so every
                     // entry becomes a new item and is never merged into an earlier one.
                     do {
-                        List<StallGoods> list2 = list;
                         token = ProtoReader.StartSubItem(reader);
                         item = Read((StallGoods)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list2.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(num));
                     continue;
@@ -704,11 +703,10 @@ public sealed partial class ProtoSerializer : TypeModel {
                     List<SuperSkillList> list = obj.superSkill ?? new List<SuperSkillList>();
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<SuperSkillList> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         SuperSkillList item = Read((SuperSkillList)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        list2.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     break;

@@ -107,11 +107,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 var read = ProtoSerializer.Read(current, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                var goods = read;
                 // Only a non-null result overwrites the field. The nested Read never returns null,
                 // so in practice this always assigns.
-                if(goods !=null)
-                    message.updateGoods = goods;
+                if(read !=null)
+                    message.updateGoods = read;
                 break;
             default:
                 if (message == null){
@@ -167,11 +166,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    var target = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = ProtoSerializer.Read((global::Proto_JavaNet.DefineMeg)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    list.Add(item);
                 }while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:
@@ -266,11 +264,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    var target = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = ProtoSerializer.Read((global::Proto_JavaNet.DefineMeg)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    list.Add(item);
                 }while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:
@@ -323,11 +320,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    var target = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = ProtoSerializer.Read((global::Proto_JavaNet.DefineMeg)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    list.Add(item);
                 }while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:
@@ -439,11 +435,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 int fieldNumber = reader.FieldNumber;
                 do
                 {
-                    var target = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = ProtoSerializer.Read((global::Proto_JavaNet.MapPoint)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    list.Add(item);
                 }while(reader.TryReadFieldHeader(fieldNumber));
                 break;
             default:
@@ -524,9 +519,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     int fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var target = already;
                         var item = reader.ReadInt32();
-                        target.Add(item);
+                        already.Add(item);
                     }while(reader.TryReadFieldHeader(fieldNumber));
                 }
                 else
@@ -536,9 +530,8 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                     // empty block therefore adds nothing.
                     while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     {
-                        var target = already;
                         var item = reader.ReadInt32();
-                        target.Add(item);
+                        already.Add(item);
                     }
                     // Closes the packed block. Leaving this out would make the reader treat the
                     // rest of the block as the parent message.
@@ -642,11 +635,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 int welfareField = reader.FieldNumber;
                 do
                 {
-                    var target = welfares;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = ProtoSerializer.Read((global::Proto_JavaNet.WelfareObj)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    welfares.Add(item);
                 }while(reader.TryReadFieldHeader(welfareField));
                 break;
             case 2:
@@ -660,11 +652,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 int materialField = reader.FieldNumber;
                 do
                 {
-                    var target = materials;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = ProtoSerializer.Read((global::Proto_JavaNet.MaterialObj)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    materials.Add(item);
                 }while(reader.TryReadFieldHeader(materialField));
                 break;
             case 3:
@@ -690,11 +681,10 @@ public sealed partial class ProtoSerializer : global::ProtoBuf.Meta.TypeModel
                 int exchangeField = reader.FieldNumber;
                 do
                 {
-                    var target = exchanges;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = ProtoSerializer.Read((global::Proto_JavaNet.ExchangeObj)null, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(item);
+                    exchanges.Add(item);
                 }while(reader.TryReadFieldHeader(exchangeField));
                 break;
             case 5:

@@ -438,10 +438,9 @@ public sealed partial class ProtoSerializer : TypeModel
                     // message can fill the existing object instead of starting a new one.
                     var tmp = Read(oldVal_1, source);
                     ProtoReader.EndSubItem(token, source);
-                    var newVal_1 = tmp;
                     // A null result keeps the player already on the message.
-                    if (newVal_1 != null)
-                        value.player = newVal_1;
+                    if (tmp != null)
+                        value.player = tmp;
                     continue;
                 default:
                     if (value == null)

@@ -704,13 +704,12 @@ public sealed partial class ProtoSerializer : TypeModel {
                     do
                     {
                         // Players are appended after any entries the list already holds.
-                        List<ScenePlayer> list2 = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes the ScenePlayer reader build a fresh instance for
                         // every entry, so no two players share an object.
                         ScenePlayer item = Read((ScenePlayer)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        list2.Add(item);
+                        list.Add(item);
                     }
                     while (reader.TryReadFieldHeader(num2));
                     continue;

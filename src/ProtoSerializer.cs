@@ -664,7 +664,6 @@ public sealed partial class ProtoSerializer : TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Proto_JavaNet.FightObj> list0 = list;
 							// The sub-item token bounds the reader to this entry's length prefix.
 							// EndSubItem must run before the next header is read, or the outer
 							// position is wrong.
@@ -673,7 +672,7 @@ public sealed partial class ProtoSerializer : TypeModel
 							// merging into an earlier one.
 							Proto_JavaNet.FightObj newItem = Read((Proto_JavaNet.FightObj)null, source);
 							ProtoReader.EndSubItem(item, source);
-							list0.Add(newItem);
+							list.Add(newItem);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -757,11 +756,10 @@ public sealed partial class ProtoSerializer : TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Proto_JavaNet.PlayerInfo> list0 = list;
 							SubItemToken item = ProtoReader.StartSubItem(source);
 							Proto_JavaNet.PlayerInfo newItem = Read((Proto_JavaNet.PlayerInfo)null, source);
 							ProtoReader.EndSubItem(item, source);
-							list0.Add(newItem);
+							list.Add(newItem);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -782,11 +780,10 @@ public sealed partial class ProtoSerializer : TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Proto_JavaNet.GroupHeroInfo> list0 = list;
 							SubItemToken item = ProtoReader.StartSubItem(source);
 							Proto_JavaNet.GroupHeroInfo newItem = Read((Proto_JavaNet.GroupHeroInfo)null, source);
 							ProtoReader.EndSubItem(item, source);
-							list0.Add(newItem);
+							list.Add(newItem);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -807,11 +804,10 @@ public sealed partial class ProtoSerializer : TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Proto_JavaNet.GroupDataForDeadModel> list0 = list;
 							SubItemToken item = ProtoReader.StartSubItem(source);
 							Proto_JavaNet.GroupDataForDeadModel newItem = Read((Proto_JavaNet.GroupDataForDeadModel)null, source);
 							ProtoReader.EndSubItem(item, source);
-							list0.Add(newItem);
+							list.Add(newItem);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
@@ -832,11 +828,10 @@ public sealed partial class ProtoSerializer : TypeModel
 						int fieldNumber = source.FieldNumber;
 						do
 						{
-							List<Proto_JavaNet.CorpsFightInfo> list0 = list;
 							SubItemToken item = ProtoReader.StartSubItem(source);
 							Proto_JavaNet.CorpsFightInfo newItem = Read((Proto_JavaNet.CorpsFightInfo)null, source);
 							ProtoReader.EndSubItem(item, source);
-							list0.Add(newItem);
+							list.Add(newItem);
 						}
 						while (source.TryReadFieldHeader(fieldNumber));
 					}
