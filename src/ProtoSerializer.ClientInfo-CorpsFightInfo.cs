@@ -39,8 +39,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         str = value.terminal;
         // The == operator compares string contents, so both null and "" end up writing nothing. A
         // receiver therefore cannot tell an empty terminal from a missing one.
-        if(str == global::System.String.Empty);
-        else if(str != null) {
+        if(str != null && str != global::System.String.Empty) {
             // Length-delimited strings use wire type 2, so the tag for field 5 is (5 << 3) | 2 =
             // 42.
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
@@ -58,43 +57,37 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         global::System.String str0;
         str0 = value.deviceName;
-        if(str0 == global::System.String.Empty);
-        else if(str0 != null) {
+        if(str0 != null && str0 != global::System.String.Empty) {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
             ProtoWriter.WriteString(str0, dest);
         }
         global::System.String str1;
         str1 = value.operatingSystem;
-        if(str1 == global::System.String.Empty);
-        else if(str1 != null) {
+        if(str1 != null && str1 != global::System.String.Empty) {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
             ProtoWriter.WriteString(str1, dest);
         }
         global::System.String str2;
         str2 = value.deviceID;
-        if(str2 == global::System.String.Empty);
-        else if(str2 != null) {
+        if(str2 != null && str2 != global::System.String.Empty) {
             ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
             ProtoWriter.WriteString(str2, dest);
         }
         global::System.String str3;
         str3 = value.gamecenterID;
-        if(str3 == global::System.String.Empty);
-        else if(str3 != null) {
+        if(str3 != null && str3 != global::System.String.Empty) {
             ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
             ProtoWriter.WriteString(str3, dest);
         }
         global::System.String str4;
         str4 = value.gamecenterName;
-        if(str4 == global::System.String.Empty);
-        else if(str4 != null) {
+        if(str4 != null && str4 != global::System.String.Empty) {
             ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
             ProtoWriter.WriteString(str4, dest);
         }
         global::System.String str5;
         str5 = value.udfa;
-        if(str5 == global::System.String.Empty);
-        else if(str5 != null) {
+        if(str5 != null && str5 != global::System.String.Empty) {
             ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
             ProtoWriter.WriteString(str5, dest);
         }
@@ -770,8 +763,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         }
         global::System.String str;
         str = value.corpsName;
-        if(str == global::System.String.Empty);
-        else if(str != null) {
+        if(str != null && str != global::System.String.Empty) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteString(str, dest);
         }
@@ -788,8 +780,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         list = value.memberInfo;
         // A null list writes no members. An empty list gives the same bytes, so the two cannot be
         // distinguished on the wire.
-        if(list == null);
-        else {
+        if(list != null) {
             // Changing the list while it is being written throws InvalidOperationException from
             // the enumerator.
             global::System.Collections.Generic.List<global::Proto_JavaNet.CorpsFightInfo.CorpsFightMemberInfo>.Enumerator en = list.GetEnumerator();
@@ -947,8 +938,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteInt64(num, dest);
         global::System.String str;
         str = value.name;
-        if(str == global::System.String.Empty);
-        else if(str != null) {
+        if(str != null && str != global::System.String.Empty) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             ProtoWriter.WriteString(str, dest);
         }
